@@ -1,0 +1,24 @@
+using SM2.DAL;
+using SM2.Model;
+
+namespace SM2.BLL
+{
+    public class USER_FORM_CONFIG
+    {
+        /// <summary>
+        /// Static and shared by all callers, so form settings always follow the logged-in user.
+        /// </summary>
+        private static DAL.USER_FORM_CONFIG dal = new DAL.USER_FORM_CONFIG();
+        public static byte[] GetValue(string formId)
+        {
+            return dal.GetValue(Login.User.ID, formId);
+        }
+
+        public static bool SetValue(string formId, byte[] b)
+        {
+            // Writes under UserInformation while GetValue reads under the user ID, so both must
+            // hold the same value for a read to find a write.
+            return dal.SetValue(new SM2.Model.USER_FORM_CONFIG() { USER_ID = Login.User.UserInformation, FORM_ID = formId, VALUE = b }) > 0;
+        }
+    }
+}
