@@ -16,9 +16,7 @@ namespace SM2.BLL
 
         public static bool SetValue(string formId, byte[] b)
         {
-            // Writes under UserInformation while GetValue reads under the user ID, so both must
-            // hold the same value for a read to find a write.
-            return dal.SetValue(new SM2.Model.USER_FORM_CONFIG() { USER_ID = Login.User.UserInformation, FORM_ID = formId, VALUE = b }) > 0;
+            return dal.SetValue(new SM2.Model.USER_FORM_CONFIG() { USER_ID = Login.User.ID, FORM_ID = formId, VALUE = b }) > 0;
         }
     }
 }

@@ -81,10 +81,10 @@ namespace SM2.DAL
                     mod.TOTAL_OUT_AMOUNT = modOld.TOTAL_OUT_AMOUNT;
                     mod.RECEIVE_AMOUNT = modOld.RECEIVE_AMOUNT;
                     mod.OUT_CREDIT_BALANCE = modOld.OUT_CREDIT_BALANCE;
-                    db.Entry(modOld).State = System.Data.EntityState.Deleted;
+                    db.Entry(modOld).State = System.Data.Entity.EntityState.Deleted;
                 }
                 // When no row exists, mod is inserted with its totals as given.
-                db.Entry(mod).State = System.Data.EntityState.Added;
+                db.Entry(mod).State = System.Data.Entity.EntityState.Added;
                 return db.SaveChanges();
             }
         }

@@ -106,11 +106,11 @@ WHERE F.ID=@ID", new SqlParameter("@ID", ID)).Sum();
                      for (int i = 0; i < savelist.Count; i++)
                     {
                         var m = savelist[i];
-                        db.Entry<SM2.Model.PRODUCE_MACHINES>(m.mod).State = System.Data.EntityState.Added;
-                        m.list.ForEach(m1 => { db.Entry<SM2.Model.PRODUCE_MACHINES_LINE>(m1).State = System.Data.EntityState.Added; });
+                        db.Entry<SM2.Model.PRODUCE_MACHINES>(m.mod).State = System.Data.Entity.EntityState.Added;
+                        m.list.ForEach(m1 => { db.Entry<SM2.Model.PRODUCE_MACHINES_LINE>(m1).State = System.Data.Entity.EntityState.Added; });
                         //库存单-----Start（系统生成入库单）
-                        db.Entry<SM2.Model.STOCK_BILL>(m.stocmod).State = System.Data.EntityState.Added;
-                        m.stocline.ForEach(m2 => { db.Entry<SM2.Model.STOCK_BILL_LINE>(m2).State = System.Data.EntityState.Added; });
+                        db.Entry<SM2.Model.STOCK_BILL>(m.stocmod).State = System.Data.Entity.EntityState.Added;
+                        m.stocline.ForEach(m2 => { db.Entry<SM2.Model.STOCK_BILL_LINE>(m2).State = System.Data.Entity.EntityState.Added; });
                         //库存单-----End（系统生成入库单）
                         db.SaveChanges();
                     }
@@ -123,7 +123,7 @@ WHERE F.ID=@ID", new SqlParameter("@ID", ID)).Sum();
         {
             using (SM2.Model.SM2Entities db = new SM2.Model.SM2Entities())
             {
-                uploadlist.ForEach(m => { db.Entry<SM2.Model.Temp_MatchinesInventoryUploadLog>(m).State = System.Data.EntityState.Added; });
+                uploadlist.ForEach(m => { db.Entry<SM2.Model.Temp_MatchinesInventoryUploadLog>(m).State = System.Data.Entity.EntityState.Added; });
                 // The log rows are committed first so the stored procedure can read them, and the
                 // two steps run as separate transactions.
                 db.SaveChanges();

@@ -5,6 +5,7 @@ using System.Linq.Expressions;
 using System.Text;
 using SM2.Model;
 using System.Data;
+using System.Data.Entity;
 using System.Data.SqlClient;
 namespace SM2.DAL
 {

@@ -13,7 +13,7 @@ namespace SM2.DAL
             {
                 // The document is attached to this fresh context, so IsNew decides between insert
                 // and update; without it SaveChanges would not write the header.
-                db.Entry(mod).State = mod.IsNew ? System.Data.EntityState.Added : System.Data.EntityState.Modified;
+                db.Entry(mod).State = mod.IsNew ? System.Data.Entity.EntityState.Added : System.Data.Entity.EntityState.Modified;
                 if (deleteList != null)
                     deleteList.ForEach(m => {
                         // Before a removed line is deleted, its goods-receipt line (matched by
@@ -21,7 +21,7 @@ namespace SM2.DAL
                         // that no longer exists is skipped.
                         PURCHASE_IN_LINE u = db.PURCHASE_IN_LINE.FirstOrDefault(w => w.ROWID == m.OROWID);
                         if (u != null) u.IS_REC = false;
-                        db.Entry(m).State = System.Data.EntityState.Deleted;
+                        db.Entry(m).State = System.Data.Entity.EntityState.Deleted;
                     });
                 if (list != null)
                     list.ForEach(m => {
@@ -30,8 +30,8 @@ namespace SM2.DAL
                         // updated.
                         PURCHASE_IN_LINE u = db.PURCHASE_IN_LINE.FirstOrDefault(w => w.ROWID == m.OROWID);
                         if (u != null) u.IS_REC = true;
-                        if (m.IsNew) db.Entry(m).State = System.Data.EntityState.Added;
-                        if (m.IsModify) db.Entry(m).State = System.Data.EntityState.Modified;
+                        if (m.IsNew) db.Entry(m).State = System.Data.Entity.EntityState.Added;
+                        if (m.IsModify) db.Entry(m).State = System.Data.Entity.EntityState.Modified;
                     });
                 return db.SaveChanges() > 0;
             }

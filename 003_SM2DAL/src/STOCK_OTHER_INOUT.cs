@@ -64,9 +64,9 @@ namespace SM2.DAL
         {
             using (var db = new SM2Entities())
             {
-                db.Entry(pmod).State = pmod.IsNew ? System.Data.EntityState.Added : System.Data.EntityState.Modified;
-                if (deletelist != null) deletelist.ForEach(m => { db.Entry(m).State = System.Data.EntityState.Deleted; });
-                if (list != null) list.ForEach(m => { if (m.IsNew) db.Entry(m).State = System.Data.EntityState.Added; if (m.IsModify) db.Entry(m).State = System.Data.EntityState.Modified; });
+                db.Entry(pmod).State = pmod.IsNew ? System.Data.Entity.EntityState.Added : System.Data.Entity.EntityState.Modified;
+                if (deletelist != null) deletelist.ForEach(m => { db.Entry(m).State = System.Data.Entity.EntityState.Deleted; });
+                if (list != null) list.ForEach(m => { if (m.IsNew) db.Entry(m).State = System.Data.Entity.EntityState.Added; if (m.IsModify) db.Entry(m).State = System.Data.Entity.EntityState.Modified; });
                 db.SaveChanges();
             }
         }

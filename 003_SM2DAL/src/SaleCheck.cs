@@ -4,6 +4,7 @@ using System.Linq;
 using System.Linq.Expressions;
 using SM2.Model;
 using System.Data;
+using System.Data.Entity;
 using System.Data.SqlClient;
 namespace SM2.DAL
 {

@@ -133,12 +133,12 @@ namespace SM2.Model
             // procedure is called with a fixed parameter list; the typed form sends a database
             // null instead of omitting the parameter.
             var tStorageIDParameter = tStorageID != null ?
-                new System.Data.Objects.ObjectParameter("TStorageID", tStorageID) :
-                new System.Data.Objects.ObjectParameter("TStorageID", typeof(string));
+                new System.Data.Entity.Core.Objects.ObjectParameter("TStorageID", tStorageID) :
+                new System.Data.Entity.Core.Objects.ObjectParameter("TStorageID", typeof(string));
     
             var createdParameter = created != null ?
-                new System.Data.Objects.ObjectParameter("Created", created) :
-                new System.Data.Objects.ObjectParameter("Created", typeof(string));
+                new System.Data.Entity.Core.Objects.ObjectParameter("Created", created) :
+                new System.Data.Entity.Core.Objects.ObjectParameter("Created", typeof(string));
     
             // The return value is what ExecuteFunction reports for a non-query call, normally the
             // affected row count. It is not a result set and not a success flag.

@@ -1,0 +1,20 @@
+#!/usr/bin/env bash
+# Builds every part of SM2 and runs all tests under Mono (under Xvfb where there is no display).
+set -u
+cd "$(dirname "$0")"
+if ! command -v mono >/dev/null 2>&1 || ! command -v xvfb-run >/dev/null 2>&1 || ! dpkg -s libgdiplus >/dev/null 2>&1; then
+  apt-get update -qq && DEBIAN_FRONTEND=noninteractive apt-get install -y -qq mono-complete xvfb libgdiplus >/dev/null
+fi
+dotnet build SM2.sln -nologo -v q -clp:ErrorsOnly || exit 1
+export MONO_IOMAP=all
+runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
+x=()
+[ -z "${DISPLAY:-}" ] && x=(xvfb-run -a -s "-screen 0 1280x1024x24")
+out=$("${x[@]}" mono "$runner" tests/SM2.Tests/bin/Debug/net48/SM2.Tests.dll -noshadow "$@" 2>&1)
+rc=$?
+echo "$out"
+line=$(echo "$out" | grep -o 'Total: [0-9]*, Errors: [0-9]*, Failed: [0-9]*, Skipped: [0-9]*' | tail -1)
+if [ -z "$line" ]; then echo "0 passed, 1 failed"; exit 1; fi
+read total errors failed skipped < <(echo "$line" | sed -E 's/[^0-9]+/ /g')
+echo "$((total - errors - failed - skipped)) passed, $((errors + failed)) failed, $skipped skipped"
+[ "$rc" -eq 0 ] && [ $((errors + failed)) -eq 0 ]
