@@ -174,6 +174,7 @@ namespace SM2.Win
                         // missing.
                         ReportIni.WriteString("OUT", "PATH", openFileDialog.InitialDirectory);
                         report.Load(openFileDialog.FileName);
+                        report.Show();
                     }
                 }
             }
@@ -240,6 +241,7 @@ namespace SM2.Win
                     {
                         ReportIni.WriteString("OUT", "PATH", openFileDialog.InitialDirectory);
                         report.Load(openFileDialog.FileName);
+                        report.Show();
                     }
                 }
             }
