@@ -114,5 +114,17 @@ namespace SM2.BLL {
         public const string BaseCurrency = "BaseCurrency";
 
         #endregion
+
+        SM2.DAL.SYS_CONFIG dal = new SM2.DAL.SYS_CONFIG();
+
+        public System.Collections.Generic.List<SM2.Model.SYS_CONFIG> GetList()
+        {
+            return dal.GetList();
+        }
+
+        public bool Update(SM2.Model.SYS_CONFIG mod)
+        {
+            return dal.Update(mod) > 0;
+        }
     }
 }

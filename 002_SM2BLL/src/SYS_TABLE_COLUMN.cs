@@ -21,5 +21,10 @@ namespace SM2.BLL
             return dal.GetModed(TABLE_ID, COLUMN_ID, DIALECT_ID);
         }
 
+        public bool Save(Model.SYS_TABLE_COLUMN mod)
+        {
+            return dal.Save(mod) > 0;
+        }
+
     }
 }

@@ -28,6 +28,11 @@ namespace SM2.BLL
             return tmpList;
         }
 
+        public List<Model.SYS_USER_REPORT_PATH> GetListByUser(string userId)
+        {
+            return dal.GetListByUser(userId);
+        }
+
         public Guid Save(Model.SYS_USER_REPORT_PATH mod)
         {
             // A new id is given only when none is set; the saved id is returned.

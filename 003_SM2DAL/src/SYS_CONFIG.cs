@@ -16,5 +16,18 @@ namespace SM2.DAL
                 return db.SYS_CONFIG.ToList();
             }
         }
+
+        public int Update(SM2.Model.SYS_CONFIG mod)
+        {
+            using (SM2Entities db = new SM2Entities())
+            {
+                var p = db.SYS_CONFIG.FirstOrDefault(r => r.ID == mod.ID);
+                if (p != null)
+                {
+                    p.VALUE = mod.VALUE;
+                }
+                return db.SaveChanges();
+            }
+        }
     }
 }

@@ -55,6 +55,18 @@ namespace SM2.DAL
         }
 
         /// <summary>
+        /// 根据用户，获得数据实体列表
+        /// </summary>
+        /// <returns></returns>
+        public List<SM2.Model.SYS_USER_REPORT_PATH> GetListByUser(string userId)
+        {
+            using (SM2Entities db = new SM2Entities())
+            {
+                return db.SYS_USER_REPORT_PATH.Where(r => r.USER_ID == userId).OrderBy(o => o.CODE).ThenBy(o => o.PRIORITY).ToList();
+            }
+        }
+
+        /// <summary>
         /// 删除记录
         /// </summary>
         /// <returns></returns>
