@@ -1,0 +1,76 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace SM2.Win.Sys
+{
+    public partial class frmTableColumnRight : Form
+    {
+        private BLL.SYS_TABLE_COLUMN bll = new BLL.SYS_TABLE_COLUMN();
+
+        public frmTableColumnRight()
+        {
+            InitializeComponent();
+        }
+
+        private void frmTableColumnRight_Load(object sender, EventArgs e)
+        {
+            DataTable dt = BLL.Helper.GetDataTable("SELECT ID,NAME FROM SYS_RIGHT");
+            //空值表示该列不受权限控制
+            DataRow row = dt.NewRow();
+            row["ID"] = "";
+            row["NAME"] = "";
+            dt.Rows.InsertAt(row, 0);
+            dgvRIGHT_ID.DataSource = dt;
+            dgvRIGHT_ID.ValueMember = "ID";
+            dgvRIGHT_ID.DisplayMember = "NAME";
+
+            cboxTable.ValueMember = "TABLE_ID";
+            cboxTable.DisplayMember = "NAME";
+            cboxTable.DataSource = new BLL.SYS_TABLE().GetList();
+        }
+
+        private void LoadData()
+        {
+            if (cboxTable.SelectedValue == null)
+                return;
+            bin1.DataSource = bll.GetListByTbName(cboxTable.SelectedValue.ToString(), BLL.Helper.CONST_DEFAULT_DIALECT);
+        }
+
+        private void cboxTable_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            LoadData();
+        }
+
+        private void dgv1_CellValueChanged(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex < 0)
+                return;
+            ((Model.SYS_TABLE_COLUMN)dgv1.Rows[e.RowIndex].DataBoundItem).IsModify = true;
+        }
+
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            dgv1.EndEdit();
+            bin1.EndEdit();
+            var list = bin1.DataSource as List<Model.SYS_TABLE_COLUMN>;
+            if (list == null)
+                return;
+            foreach (var mod in list.Where(r => r.IsModify))
+            {
+                if (mod.RIGHT_ID == "")
+                    mod.RIGHT_ID = null;
+                bll.Save(mod);
+            }
+            MessageBox.Show(BLL.Helper.CONST_SAVE_SUCCESS);
+            LoadData();
+        }
+
+        private void btnClosed_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+    }
+}
