@@ -40,6 +40,7 @@ namespace SM2.Win
             {
                 MessageBox.Show("对不起,本产品试用期已经结束，\r\n如果您对此产品还满意,可以选择够买正式版\r\n或关注示例软件其它产品\r\nhttp://www.softvendor.example");
                 Application.Exit();
+                return;
             }
 
             tsLab1.Text = $@"{DESEncrypt.DesDecrypt(Login.SysConfig["Company"].VALUE)}   |    用户:[{Login.User.ID}]{Login.User.NAME}  |   登录时间：{SM2.BLL.Helper.GetTime()}  |  {(DESEncrypt.DesDecrypt(Login.SysConfig["TrialEndDate"].VALUE) == "MAX" ? "正式版" : "产品试用结束日期:" + DESEncrypt.DesDecrypt(Login.SysConfig["TrialEndDate"].VALUE))} |   服务结束日期:{DESEncrypt.DesDecrypt(Login.SysConfig["ServiceEndDate"].VALUE)} ";
