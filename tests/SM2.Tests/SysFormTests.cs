@@ -25,7 +25,7 @@ namespace SM2.Tests
             return item;
         }
 
-        private static DataGridViewCell Cell(Form f, string grid, string bin, Func<object, bool> match, string column)
+        private static DataGridViewCell Cell(Form f, string grid, Func<object, bool> match, string column)
         {
             var g = Ui.Get<DataGridView>(f, grid);
             return g.Rows.Cast<DataGridViewRow>().First(r => match(r.DataBoundItem)).Cells[column];
@@ -137,9 +137,9 @@ namespace SM2.Tests
                     var f = new frmSysConfig();
                     f.Show();
                     var g = Ui.Get<DataGridView>(f, "dgv1");
-                    g.CurrentCell = Cell(f, "dgv1", "bin1", o => ((SM2.Model.SYS_CONFIG)o).ID == SM2.BLL.SYS_CONFIG.TrialEndDate, "dgvVALUE");
+                    g.CurrentCell = Cell(f, "dgv1", o => ((SM2.Model.SYS_CONFIG)o).ID == SM2.BLL.SYS_CONFIG.TrialEndDate, "dgvVALUE");
                     Assert.False(g.BeginEdit(false));
-                    Cell(f, "dgv1", "bin1", o => ((SM2.Model.SYS_CONFIG)o).ID == key.ID, "dgvVALUE").Value = "TESTSTORE";
+                    Cell(f, "dgv1", o => ((SM2.Model.SYS_CONFIG)o).ID == key.ID, "dgvVALUE").Value = "TESTSTORE";
                     Ui.Find<Button>(f, "btnSave").PerformClick();
                 });
                 Assert.Equal("TESTSTORE", SM2.BLL.Login.SysConfig[key.ID].VALUE);
@@ -234,6 +234,67 @@ namespace SM2.Tests
                 Ui.Find<Button>(f, "btnDeleteRow").PerformClick();
                 Assert.Empty(new SM2.BLL.SYS_USER_REPORT_PATH().GetListByTableName(code));
             });
+        }
+        [Fact]
+        public void ColumnRightSavedIsReturnedForItsTable()
+        {
+            Db.LoginAdmin();
+            var bll = new SM2.BLL.SYS_TABLE_COLUMN();
+            var table = new SM2.BLL.SYS_TABLE().GetList().First(t => bll.GetListByTbName(t.TABLE_ID, "CHS").Any(c => c.IS_PRIMARY != true));
+            var column = bll.GetListByTbName(table.TABLE_ID, "CHS").First(c => c.IS_PRIMARY != true);
+            try
+            {
+                Ui.Run(() =>
+                {
+                    var f = new frmTableColumnRight();
+                    f.Show();
+                    Ui.Find<ComboBox>(f, "cboxTable").SelectedValue = table.TABLE_ID;
+                    Cell(f, "dgv1", o => ((SM2.Model.SYS_TABLE_COLUMN)o).COLUMN_ID == column.COLUMN_ID, "dgvRIGHT_ID").Value = "SYS502";
+                    Ui.Find<Button>(f, "btnSave").PerformClick();
+                });
+                Assert.Equal("SYS502", bll.GetListByTbName(table.TABLE_ID, "CHS").Single(c => c.COLUMN_ID == column.COLUMN_ID).RIGHT_ID);
+            }
+            finally { bll.Save(column); }
+        }
+
+        [Fact]
+        public void RowRuleWithAGrantNarrowsTheMaterialListUntilDeleted()
+        {
+            Db.LoginAdmin();
+            string a = Db.NewCode("M"), b = Db.NewCode("M"), code = Db.NewCode("RC");
+            foreach (var id in new[] { a, b })
+                new SM2.BLL.BASE_MATERIALS().Save(new SM2.Model.BASE_MATERIALS { ID = id, NAME = "行权限测试", DENSITY = 7.85, CREATE_TIME = DateTime.Now }, new List<SM2.Model.BASE_MATERIALS_UNIT>());
+            try
+            {
+                Ui.Run(() =>
+                {
+                    var f = new frmTableRowRight();
+                    f.Show();
+                    Ui.Find<Button>(f, "btnNewRule").PerformClick();
+                    var rule = (SM2.Model.SYS_TABLE_ROW_CONTROL)Ui.Get<BindingSource>(f, "binRule").Current;
+                    rule.ID = code;
+                    rule.TABLE_ID = "BASE_MATERIALS_VIEW";
+                    rule.COLUMN_ID = "ID";
+                    Ui.Find<Button>(f, "btnSaveRule").PerformClick();
+
+                    Ui.Find<ComboBox>(f, "cboxUser").SelectedValue = Db.AdminId;
+                    var control = Ui.Find<ComboBox>(f, "cboxControl");
+                    control.SelectedIndex = control.Items.Cast<SM2.Model.SYS_TABLE_ROW_CONTROL>().ToList().FindIndex(r => r.ID == code);
+                    var values = Ui.Find<CheckedListBox>(f, "clbValues");
+                    values.SetItemChecked(values.Items.IndexOf(a), true);
+                    Ui.Find<Button>(f, "btnSave").PerformClick();
+                    Assert.Equal(new[] { a }, new SM2.BLL.BASE_MATERIALS().GetList("").Select(m => m.ID));
+
+                    Pick<SM2.Model.SYS_TABLE_ROW_CONTROL>(f, "dgvRule", "binRule", r => r.ID == code);
+                    Ui.Find<Button>(f, "btnDeleteRule").PerformClick();
+                    Assert.Contains(b, new SM2.BLL.BASE_MATERIALS().GetList("").Select(m => m.ID));
+                });
+            }
+            finally
+            {
+                foreach (var r in new SM2.BLL.SYS_TABLE_ROW_RIGHT().GetList("ID=@ID", new SqlParameter("@ID", code)))
+                    new SM2.BLL.SYS_TABLE_ROW_RIGHT().Delete(r.ROWID);
+            }
         }
     }
 }
