@@ -9,6 +9,8 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace SM2.Tests
 {
     /// <summary>
