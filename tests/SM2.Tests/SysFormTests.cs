@@ -50,8 +50,9 @@ namespace SM2.Tests
                     var f = new frmSysUserList();
                     f.Show();
                     Ui.Find<Button>(f, "btnNew").PerformClick();
-                    Ui.Find<TextBox>(f, "txtID").Text = id;
-                    Ui.Find<TextBox>(f, "txtNAME").Text = "新用户";
+                    var user = (SM2.Model.SYS_USER)Ui.Get<BindingSource>(f, "bin1").Current;
+                    user.ID = id;
+                    user.NAME = "新用户";
                     Ui.Find<TextBox>(f, "txtPWD").Text = "pw1";
                     Ui.Find<Button>(f, "btnSave").PerformClick();
                     Assert.True(new SM2.BLL.Login().LoginVerify(id, "pw1"));
@@ -86,8 +87,9 @@ namespace SM2.Tests
                 var f = new frmSysUserList();
                 f.Show();
                 Ui.Find<Button>(f, "btnNew").PerformClick();
-                Ui.Find<TextBox>(f, "txtID").Text = Db.AdminId;
-                Ui.Find<TextBox>(f, "txtNAME").Text = "重名";
+                var user = (SM2.Model.SYS_USER)Ui.Get<BindingSource>(f, "bin1").Current;
+                user.ID = Db.AdminId;
+                user.NAME = "重名";
                 Ui.Find<TextBox>(f, "txtPWD").Text = "x";
                 Ui.Find<Button>(f, "btnSave").PerformClick();
                 Assert.Contains("用户编号已存在", Ui.Messages);
@@ -239,22 +241,19 @@ namespace SM2.Tests
         public void ColumnRightSavedIsReturnedForItsTable()
         {
             Db.LoginAdmin();
-            var bll = new SM2.BLL.SYS_TABLE_COLUMN();
-            var table = new SM2.BLL.SYS_TABLE().GetList().First(t => bll.GetListByTbName(t.TABLE_ID, "CHS").Any(c => c.IS_PRIMARY != true));
-            var column = bll.GetListByTbName(table.TABLE_ID, "CHS").First(c => c.IS_PRIMARY != true);
-            try
+            string table = Db.NewCode("TB");
+            var t = new SqlParameter("@T", table);
+            Db.Scalar("INSERT INTO SYS_TABLE (TABLE_ID, DIALECT_ID, NAME) VALUES (@T, 'CHS', N'列权限测试')", t);
+            Db.Scalar("INSERT INTO SYS_TABLE_COLUMN (TABLE_ID, COLUMN_ID, DIALECT_ID, NAME, IS_PRIMARY, SORT) VALUES (@T, 'PRICE', 'CHS', N'单价', 0, 1)", new SqlParameter("@T", table));
+            Ui.Run(() =>
             {
-                Ui.Run(() =>
-                {
-                    var f = new frmTableColumnRight();
-                    f.Show();
-                    Ui.Find<ComboBox>(f, "cboxTable").SelectedValue = table.TABLE_ID;
-                    Cell(f, "dgv1", o => ((SM2.Model.SYS_TABLE_COLUMN)o).COLUMN_ID == column.COLUMN_ID, "dgvRIGHT_ID").Value = "SYS502";
-                    Ui.Find<Button>(f, "btnSave").PerformClick();
-                });
-                Assert.Equal("SYS502", bll.GetListByTbName(table.TABLE_ID, "CHS").Single(c => c.COLUMN_ID == column.COLUMN_ID).RIGHT_ID);
-            }
-            finally { bll.Save(column); }
+                var f = new frmTableColumnRight();
+                f.Show();
+                Ui.Find<ComboBox>(f, "cboxTable").SelectedValue = table;
+                Cell(f, "dgv1", o => ((SM2.Model.SYS_TABLE_COLUMN)o).COLUMN_ID == "PRICE", "dgvRIGHT_ID").Value = "SYS502";
+                Ui.Find<Button>(f, "btnSave").PerformClick();
+            });
+            Assert.Equal("SYS502", new SM2.BLL.SYS_TABLE_COLUMN().GetListByTbName(table, "CHS").Single().RIGHT_ID);
         }
 
         [Fact]

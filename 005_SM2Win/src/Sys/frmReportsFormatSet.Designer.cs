@@ -48,7 +48,6 @@ namespace SM2.Win.Sys
             this.dgvPAGE_SIZE,
             this.dgvPAGE_SIZE_ID,
             this.dgvPRIORITY});
-            this.dgv1.DataSource = this.bin1;
             this.dgv1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgv1.Location = new System.Drawing.Point(0, 0);
             this.dgv1.MultiSelect = false;

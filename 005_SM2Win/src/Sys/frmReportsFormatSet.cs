@@ -17,6 +17,7 @@ namespace SM2.Win.Sys
         private void frmReportsFormatSet_Load(object sender, EventArgs e)
         {
             LoadData();
+            dgv1.DataSource = bin1;
         }
 
         private void LoadData()
@@ -52,6 +53,8 @@ namespace SM2.Win.Sys
                 return;
             if (mod.ID != Guid.Empty)
                 bll.Delete(mod.ID);
+            //列表变短前先回到首行(Mono 按原位置定位当前行)
+            bin1.Position = 0;
             LoadData();
         }
 

@@ -43,7 +43,6 @@ namespace SM2.Win.Sys
             this.dgvDESCRIPTION,
             this.dgvVALUE,
             this.dgvIS_MODIFY});
-            this.dgv1.DataSource = this.bin1;
             this.dgv1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgv1.Location = new System.Drawing.Point(0, 0);
             this.dgv1.Name = "dgv1";

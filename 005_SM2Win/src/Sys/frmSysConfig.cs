@@ -21,6 +21,7 @@ namespace SM2.Win.Sys
         private void frmSysConfig_Load(object sender, EventArgs e)
         {
             LoadData();
+            dgv1.DataSource = bin1;
         }
 
         private void LoadData()

@@ -24,6 +24,7 @@ namespace SM2.Win.Sys
             cboxPART_ID.RValue(BLL.Helper.CONST_DEPARTMENT);
             cboxORG_ID.RValue(BLL.Helper.CONST_ORG);
             LoadData();
+            dgv1.DataSource = bin1;
         }
 
         private void LoadData()
@@ -115,6 +116,8 @@ namespace SM2.Win.Sys
             if (ids.Count == 0 || !Helper.ShowDeleteDig())
                 return;
             bll.Delete(ids);
+            //列表变短前先回到首行(Mono 按原位置定位当前行)
+            bin1.Position = 0;
             LoadData();
         }
 

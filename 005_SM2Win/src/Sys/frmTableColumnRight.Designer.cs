@@ -46,7 +46,6 @@ namespace SM2.Win.Sys
             this.dgvIS_PRIMARY,
             this.dgvSORT,
             this.dgvRIGHT_ID});
-            this.dgv1.DataSource = this.bin1;
             this.dgv1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgv1.Location = new System.Drawing.Point(0, 0);
             this.dgv1.Name = "dgv1";

@@ -30,13 +30,14 @@ namespace SM2.Win.Sys
             cboxTable.ValueMember = "TABLE_ID";
             cboxTable.DisplayMember = "NAME";
             cboxTable.DataSource = new BLL.SYS_TABLE().GetList();
+            LoadData();
+            dgv1.DataSource = bin1;
         }
 
         private void LoadData()
         {
-            if (cboxTable.SelectedValue == null)
-                return;
-            bin1.DataSource = bll.GetListByTbName(cboxTable.SelectedValue.ToString(), BLL.Helper.CONST_DEFAULT_DIALECT);
+            bin1.DataSource = cboxTable.SelectedValue == null ? new List<Model.SYS_TABLE_COLUMN>()
+                : bll.GetListByTbName(cboxTable.SelectedValue.ToString(), BLL.Helper.CONST_DEFAULT_DIALECT);
         }
 
         private void cboxTable_SelectedIndexChanged(object sender, EventArgs e)
@@ -55,10 +56,7 @@ namespace SM2.Win.Sys
         {
             dgv1.EndEdit();
             bin1.EndEdit();
-            var list = bin1.DataSource as List<Model.SYS_TABLE_COLUMN>;
-            if (list == null)
-                return;
-            foreach (var mod in list.Where(r => r.IsModify))
+            foreach (var mod in ((List<Model.SYS_TABLE_COLUMN>)bin1.DataSource).Where(r => r.IsModify))
             {
                 if (mod.RIGHT_ID == "")
                     mod.RIGHT_ID = null;

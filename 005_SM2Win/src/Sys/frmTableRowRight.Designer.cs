@@ -85,7 +85,6 @@ namespace SM2.Win.Sys
             this.dgvDESCRIPTION,
             this.dgvTABLE_ID,
             this.dgvCOLUMN_ID});
-            this.dgvRule.DataSource = this.binRule;
             this.dgvRule.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvRule.Location = new System.Drawing.Point(0, 0);
             this.dgvRule.MultiSelect = false;

@@ -23,6 +23,7 @@ namespace SM2.Win.Sys
             cboxUser.DisplayMember = "NAME";
             cboxUser.DataSource = new BLL.SYS_USER().GetList("");
             LoadRule();
+            dgvRule.DataSource = binRule;
         }
 
         private void LoadRule()
@@ -72,6 +73,8 @@ namespace SM2.Win.Sys
                 return;
             if (!mod.IsNew)
                 bll.Delete(mod.ROWID);
+            //列表变短前先回到首行(Mono 按原位置定位当前行)
+            binRule.Position = 0;
             LoadRule();
         }
 

@@ -64,7 +64,6 @@ namespace SM2.Win.Sys
             this.dgvUser.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.dgvUserID,
             this.dgvUserNAME});
-            this.dgvUser.DataSource = this.binUser;
             this.dgvUser.Dock = System.Windows.Forms.DockStyle.Left;
             this.dgvUser.Location = new System.Drawing.Point(0, 0);
             this.dgvUser.MultiSelect = false;
@@ -125,7 +124,6 @@ namespace SM2.Win.Sys
             this.dgvRightMODEL_NAME,
             this.dgvRightNAME,
             this.dgvRightDESCRIPTION});
-            this.dgvRight.DataSource = this.binRight;
             this.dgvRight.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvRight.Location = new System.Drawing.Point(0, 0);
             this.dgvRight.Name = "dgvRight";
@@ -189,7 +187,6 @@ namespace SM2.Win.Sys
             this.dgvNotRightMODEL_NAME,
             this.dgvNotRightNAME,
             this.dgvNotRightDESCRIPTION});
-            this.dgvNotRight.DataSource = this.binNotRight;
             this.dgvNotRight.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvNotRight.Location = new System.Drawing.Point(0, 0);
             this.dgvNotRight.Name = "dgvNotRight";

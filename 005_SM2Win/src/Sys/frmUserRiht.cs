@@ -16,6 +16,9 @@ namespace SM2.Win.Sys
         private void frmUserRiht_Load(object sender, EventArgs e)
         {
             binUser.DataSource = new BLL.SYS_USER().GetList("");
+            dgvUser.DataSource = binUser;
+            dgvRight.DataSource = binRight;
+            dgvNotRight.DataSource = binNotRight;
         }
 
         private void LoadRight()

@@ -18,6 +18,7 @@ namespace SM2.Win.Sys
         private void frmUserTimingTasks_Load(object sender, EventArgs e)
         {
             LoadData();
+            dgv1.DataSource = bin1;
         }
 
         private void LoadData()
@@ -53,6 +54,8 @@ namespace SM2.Win.Sys
             if (mod == null || !Helper.ShowDeleteDig())
                 return;
             bll.Delete(mod.ID);
+            //列表变短前先回到首行(Mono 按原位置定位当前行)
+            bin1.Position = 0;
             LoadData();
         }
 
