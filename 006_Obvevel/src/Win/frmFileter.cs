@@ -396,6 +396,7 @@ namespace Obvevel.Win
             // Builds the result, saving history, before the callback. The form closes after the
             // callback returns.
             var msSqlFilter = GetCurrencyFilter();
+            if (msSqlFilter == null) return;
             ReturnValue(msSqlFilter);
             this.Close();
         }
