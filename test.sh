@@ -7,10 +7,12 @@ if ! command -v mono >/dev/null 2>&1 || ! command -v xvfb-run >/dev/null 2>&1 ||
 fi
 dotnet build SM2.sln -nologo -v q -clp:ErrorsOnly || exit 1
 export MONO_IOMAP=all
-runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
+# The runner sits beside the tests, so Application.StartupPath is the tests' folder (Report\ etc.).
+out_dir=tests/SM2.Tests/bin/Debug/net48
+cp -u ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/* "$out_dir/"
 x=()
 [ -z "${DISPLAY:-}" ] && x=(xvfb-run -a -s "-screen 0 1280x1024x24")
-out=$("${x[@]}" mono "$runner" tests/SM2.Tests/bin/Debug/net48/SM2.Tests.dll -noshadow "$@" 2>&1)
+out=$("${x[@]}" mono "$out_dir/xunit.console.exe" "$out_dir/SM2.Tests.dll" -noshadow "$@" 2>&1)
 rc=$?
 echo "$out"
 line=$(echo "$out" | grep -o 'Total: [0-9]*, Errors: [0-9]*, Failed: [0-9]*, Skipped: [0-9]*' | tail -1)
