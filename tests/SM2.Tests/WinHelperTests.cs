@@ -12,7 +12,7 @@ namespace SM2.Tests
 {
     /// <summary>
     /// The jobs of SM2.Win.Helper: right checks and reports. Reports are looked up in
-    /// Application.StartupPath + "\Report\" (under the xunit console, the runner's folder); the
+    /// Application.StartupPath + "\Report\" (the tests' output folder, where test.sh runs the xunit console); the
     /// templates a test needs are made there and removed afterwards.
     /// </summary>
     public class WinHelperTests : IDisposable
