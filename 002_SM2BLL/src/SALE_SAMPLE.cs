@@ -17,6 +17,11 @@ namespace SM2.BLL
 			return dal.GetList(whereSql ,  parameter);
 		}
 
+		public Model.SALE_SAMPLE GetModel(System.Guid id)
+		{
+			return dal.GetModel(id);
+		}
+
 		public bool Delete(List<System.Guid> ids)
 		{
 			return dal.Delete(ids) > 0;

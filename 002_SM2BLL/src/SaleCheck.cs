@@ -145,6 +145,14 @@ namespace SM2.BLL
         }
 
         /// <summary>
+        /// 延期:只改计划收款日期
+        /// </summary>
+        public bool Extension(Guid id, DateTime paymentDate)
+        {
+            return dal.Extension(id, paymentDate);
+        }
+
+        /// <summary>
         /// 根据_I id行
         /// </summary>
         /// <param name="rowids"></param>

@@ -27,6 +27,14 @@ namespace SM2.DAL
         }
 
 
+        public SM2.Model.SALE_SAMPLE GetModel(Guid id)
+        {
+            using (SM2Entities m = new SM2Entities())
+            {
+                return m.SALE_SAMPLE.FirstOrDefault(r => r.ID == id);
+            }
+        }
+
         /// <summary>
         /// 删除记录
         /// </summary>

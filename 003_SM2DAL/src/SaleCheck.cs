@@ -53,6 +53,7 @@ DELETE SaleCheckLine WHERE ID=@ID
 
 UPDATE O SET O.IS_REC=0 FROM SALE_OUT_LINE O 
 INNER JOIN #T T ON O.ROWID=T.OROWID
+UPDATE D SET D.IsRec=0 FROM SaleDiscount D INNER JOIN #T T ON D.GROWID=T.OROWID
 
 DROP TABLE #T
 ",new SqlParameter("@ID",id));
@@ -79,6 +80,18 @@ DROP TABLE #T
             using (SM2Entities db = new SM2Entities())
             {
                 return db.SaleCheck.FirstOrDefault(w => w.ID == id);
+            }
+        }
+
+        /// <summary>
+        /// 延期:只改付款日期,原付款日期保留第一次的付款日期
+        /// </summary>
+        public bool Extension(Guid id, DateTime paymentDate)
+        {
+            using (SM2Entities db = new SM2Entities())
+            {
+                return db.Database.ExecuteSqlCommand("UPDATE SaleCheck SET OriginalPaymentDate=ISNULL(OriginalPaymentDate,PaymentDate),PaymentDate=@PaymentDate WHERE ID=@ID"
+                    , new SqlParameter("@PaymentDate", paymentDate), new SqlParameter("@ID", id)) > 0;
             }
         }
 
