@@ -52,6 +52,7 @@ namespace SM2.Win.Sale
             // 
             // txtCustomerID
             // 
+            this.txtCustomerID.AccessibleName = "客户";
             this.txtCustomerID.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.binmod, "CustomerID", true));
             this.txtCustomerID.Location = new System.Drawing.Point(84, 15);
             this.txtCustomerID.Name = "txtCustomerID";
@@ -79,6 +80,7 @@ namespace SM2.Win.Sale
             // 
             // txtCustomerName
             // 
+            this.txtCustomerName.AccessibleName = "客户名称";
             this.txtCustomerName.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.binmod, "CustomerName", true));
             this.txtCustomerName.Location = new System.Drawing.Point(84, 42);
             this.txtCustomerName.Name = "txtCustomerName";

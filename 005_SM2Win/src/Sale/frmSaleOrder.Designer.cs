@@ -189,6 +189,7 @@ namespace SM2.Win.Sale
             // 
             // txtCUSTOMER_ID
             // 
+            this.txtCUSTOMER_ID.AccessibleName = "客户";
             this.txtCUSTOMER_ID.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.binmod, "CUSTOMER_ID", true));
             this.txtCUSTOMER_ID.Location = new System.Drawing.Point(72, 39);
             this.txtCUSTOMER_ID.Name = "txtCUSTOMER_ID";
