@@ -1,0 +1,106 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using Obvevel.Win;
+
+namespace SM2.Win.Base
+{
+    /// <summary>
+    /// 客户资料
+    /// </summary>
+    public partial class frmCustomer : Form
+    {
+        BLL.BASE_CUSTOMERS bll = new BLL.BASE_CUSTOMERS();
+        /// <summary> 客户编号,为空时新增 </summary>
+        public string InputID;
+
+        public frmCustomer()
+        {
+            InitializeComponent();
+        }
+
+        private void frmCustomer_Load(object sender, EventArgs e)
+        {
+            cboxCURRENCY.RValue("CURRENCY");
+            cboxPAYMENT_PERIOD.RValue("PAYMENT_PERIOD");
+            if (string.IsNullOrEmpty(InputID))
+            {
+                Initialize();
+            }
+            else
+            {
+                IDToControl(InputID);
+            }
+        }
+
+        private void Initialize()
+        {
+            // Every customer needs a currency with rates; the base currency needs none.
+            binmod.DataSource = new Model.BASE_CUSTOMERS
+            {
+                IsNew = true,
+                IS_USE = true,
+                CHECK_START_DATE = 1,
+                CURRENCY = BLL.Login.SysConfig["BaseCurrency"].VALUE,
+                CREATED = BLL.Login.User.ID,
+                CREATE_TIME = DateTime.Now
+            };
+            txtID.ReadOnly = false;
+        }
+
+        private void IDToControl(string id)
+        {
+            var mod = bll.GetModel(id);
+            if (mod == null) { Initialize(); return; }
+            binmod.DataSource = mod;
+            txtID.ReadOnly = true;
+        }
+
+        private void btnAdd_Click(object sender, EventArgs e)
+        {
+            Initialize();
+        }
+
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            if (!Helper.CheckRight("BASE202")) { return; }
+            if (binmod.CurrencyManager.Count < 1) { return; }
+            if (!WinControl.TextIsNoEmpty(txtID, txtFNAME)) { return; }
+            binmod.EndEdit();
+            Model.BASE_CUSTOMERS mod = (Model.BASE_CUSTOMERS)binmod.CurrencyManager.Current;
+            mod.ID = mod.ID.Trim();
+            bool isdel;
+            if (mod.IsNew && bll.Exists(mod.ID, out isdel))
+            {
+                MessageBox.Show(string.Format("客户编号 [{0}] 已经存在", mod.ID));
+                return;
+            }
+            try
+            {
+                bll.Save(mod);
+                MessageBox.Show("----保存成功！---------");
+                IDToControl(mod.ID);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+        }
+
+        private void btnDelete_Click(object sender, EventArgs e)
+        {
+            if (!Helper.CheckRight("BASE202")) { return; }
+            if (binmod.CurrencyManager.Count < 1) { return; }
+            Model.BASE_CUSTOMERS mod = (Model.BASE_CUSTOMERS)binmod.CurrencyManager.Current;
+            if (mod.IsNew) { return; }
+            if (!Helper.ShowDeleteDig()) { return; }
+            bll.Delete(new List<string> { mod.ID });
+            Initialize();
+        }
+
+        private void btnClosed_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+    }
+}
