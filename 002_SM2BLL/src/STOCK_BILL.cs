@@ -21,6 +21,16 @@ namespace SM2.BLL
             return dal.GetPList(whereSql, parameters);
         }
 
+        public Model.STOCK_BILL GetModel(Guid id)
+        {
+            return dal.GetModel(id);
+        }
+
+        public List<STOCK_BILL_LINE> GetLine(Guid id)
+        {
+            return dal.GetLine(id);
+        }
+
         public bool Delete(List<Guid> ids)
         {
             return dal.Delete(ids) > 0;

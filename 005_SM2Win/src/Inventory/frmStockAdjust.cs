@@ -202,8 +202,8 @@ namespace SM2.Win.Inventory
             if (binmod.CurrencyManager.Count < 1) return;
             var mod = (Model.StockAdjust)binmod.CurrencyManager.Current;
 
-            if (!SM2.Win.UControl.Helper.ShowDeleteDig()) return;
-            if (!SM2.Win.UControl.Helper.CheckRight("STOCK402")) return;
+            if (!SM2.Win.Helper.ShowDeleteDig()) return;
+            if (!SM2.Win.Helper.CheckRight("STOCK402")) return;
 
             bll.Detet(mod.ID);
             Initialize();
@@ -211,7 +211,7 @@ namespace SM2.Win.Inventory
 
         private void btnSave_Click(object sender, EventArgs e)
         {
-            if (!SM2.Win.UControl.Helper.CheckRight("STOCK402")) return;
+            if (!SM2.Win.Helper.CheckRight("STOCK402")) return;
             if (binmod.CurrencyManager.Count < 1) return;
 
             var mod = (Model.StockAdjust)binmod.CurrencyManager.Current;
@@ -227,7 +227,7 @@ namespace SM2.Win.Inventory
 
         private void frmOut_Click(object sender, EventArgs e)
         {
-            if (!SM2.Win.UControl.Helper.CheckRight("STOCK402")) return;
+            if (!SM2.Win.Helper.CheckRight("STOCK402")) return;
             if (binmod.CurrencyManager.Count < 1) return;
 
             var mod = (Model.StockAdjust)binmod.CurrencyManager.Current;
@@ -257,7 +257,7 @@ namespace SM2.Win.Inventory
 
         private void btnLock_Click(object sender, EventArgs e)
         {
-            if (!SM2.Win.UControl.Helper.CheckRight("STOCK402")) return;
+            if (!SM2.Win.Helper.CheckRight("STOCK402")) return;
             if (binmod.CurrencyManager.Count < 1) return;
             var mod = (Model.StockAdjust)binmod.CurrencyManager.Current;
             // Only a saved sheet can be locked.
@@ -276,7 +276,7 @@ namespace SM2.Win.Inventory
 
         private void btnPost_Click(object sender, EventArgs e)
         {
-            if (!SM2.Win.UControl.Helper.CheckRight("STOCK402")) return;
+            if (!SM2.Win.Helper.CheckRight("STOCK402")) return;
             if (binmod.CurrencyManager.Count < 1) return;
 
             var mod = (Model.StockAdjust)binmod.CurrencyManager.Current;
