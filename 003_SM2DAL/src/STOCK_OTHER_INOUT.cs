@@ -26,7 +26,7 @@ namespace SM2.DAL
                 {
                     foreach (SM2.Model.STOCK_OTHER_INOUT p in list)
                     {
-                        if (p.IS_LOCK == "Y") break;
+                        if (p.IS_LOCK == "Y") continue;
                         var detail = db.STOCK_OTHER_INOUT_LINE.Where(r => r.ID == p.ID).ToList();
                         if (detail.Count > 0)
                         {
