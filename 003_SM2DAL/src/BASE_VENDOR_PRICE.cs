@@ -26,7 +26,7 @@ namespace SM2.DAL
                 }
                 if (!string.IsNullOrEmpty(right.Trim()))
                 {
-                    sql.Append(" AND ").Append(right);
+                    sql.Append(string.IsNullOrEmpty(whereSql.Trim()) ? " WHERE " : " AND ").Append(right);
                 }
                 return db.Database.SqlQuery<SM2.Model.BASE_VENDOR_PRICE_VIEW>(sql.ToString(), parameters).ToList();
             }

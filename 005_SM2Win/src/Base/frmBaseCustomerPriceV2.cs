@@ -243,8 +243,7 @@ ORDER BY  T.TAX_RATE,M.ID
         private void frmBaseCustomerPriceV2_FormClosing(object sender, FormClosingEventArgs e)
         {
             SM2.BLL.USER_FORM_CONFIG.SetValue(string.Format("{0}.{1}", this.GetType().Namespace, this.Name), this.filterByte);
-            // This assumes a filter column is selected, because a null SelectedValue makes
-            // ToString throw.
+            if (cboxColumn.SelectedValue != null)
             ini.WriteString(this.Name, cboxColumn.Name, cboxColumn.SelectedValue.ToString());
         }
 
