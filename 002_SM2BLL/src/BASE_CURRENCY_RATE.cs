@@ -20,6 +20,11 @@ namespace SM2.BLL
             return dal.Upate(id, tempV) > 0;
         }
 
+        public List<Model.BASE_CURRENCY_RATE> GetList(string currencyId, string year)
+        {
+            return dal.GetList(currencyId, year);
+        }
+
         /// <summary>
         /// 根据币种，按某日期取最近的汇率；
         /// 基准币种直接返回1;

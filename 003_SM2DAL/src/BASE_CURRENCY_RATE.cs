@@ -26,7 +26,7 @@ namespace SM2.DAL
                 using (var db = new SM2.Model.SM2Entities())
                 {
                     //删除已存在的
-                    List<SM2.Model.BASE_CURRENCY_RATE> listOld = db.BASE_CURRENCY_RATE.Where(r => r.CURRENCY_ID == m.CURRENCY_ID && r.PERIOD.Contains(m.PERIOD.Substring(0,4))).ToList();
+                    List<SM2.Model.BASE_CURRENCY_RATE> listOld = db.BASE_CURRENCY_RATE.Where(r => r.CURRENCY_ID == m.CURRENCY_ID && r.PERIOD.StartsWith(m.PERIOD.Substring(0,4))).ToList();
                     listOld.ForEach(r => db.BASE_CURRENCY_RATE.Remove(r));
 
                     //新增
@@ -57,6 +57,17 @@ namespace SM2.DAL
         }
 
 
+
+        /// <summary>
+        /// 某币种某年的汇率,按期间排序
+        /// </summary>
+        public List<SM2.Model.BASE_CURRENCY_RATE> GetList(string currencyId, string year)
+        {
+            using (var db = new SM2.Model.SM2Entities())
+            {
+                return db.BASE_CURRENCY_RATE.Where(r => r.CURRENCY_ID == currencyId && r.PERIOD.StartsWith(year)).OrderBy(r => r.PERIOD).ToList();
+            }
+        }
 
         /// <summary>
         /// 根据币值获取model
