@@ -162,7 +162,7 @@ namespace SM2.Win.Inventory
 
         private void btnPost_Click(object sender, EventArgs e)
         {
-            if (!Helper.CheckRight("STOCK104")) return;
+            if (!Helper.CheckRight("STOCK103")) return;
             if (binmod.CurrencyManager.Count < 1) return;
             STOCK_OTHER_INOUT mod = (STOCK_OTHER_INOUT)binmod.CurrencyManager.Current;
             if (mod.IsNew || mod.IS_LOCK != YesOrNo.Y.ToString()) return;
