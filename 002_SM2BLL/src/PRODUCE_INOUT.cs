@@ -23,6 +23,22 @@ namespace SM2.BLL
 
 
         /// <summary>
+        /// 读取表头
+        /// </summary>
+        public SM2.Model.PRODUCE_INOUT GetModel(Guid id)
+        {
+            return dal.GetModel(id);
+        }
+
+        /// <summary>
+        /// 读取明细
+        /// </summary>
+        public List<SM2.Model.PRODUCE_INOUT_LINE> GetLine(Guid id)
+        {
+            return dal.GetLine(id);
+        }
+
+        /// <summary>
         /// 保存生产出入单
         /// </summary>
         /// <param name="mod">实体</param>
@@ -33,13 +49,14 @@ namespace SM2.BLL
         {
             Guid BID = Guid.NewGuid();
             //如果配置为材料出入保存时即更改库存则 
-            if (Login.SysConfig["PurchaseInSaveUpdateStock"].VALUE == YesOrNo.Y.ToString())
+            if (Login.SysConfig["ProductInOutSaveUpdateStock"].VALUE == YesOrNo.Y.ToString())
             {
                 Model.STOCK_BILL Bmod = new Model.STOCK_BILL();
                 Bmod.CREATE_TIME = mod.CREATE_TIME;
                 Bmod.CREATED = mod.CREATED;
                 Bmod.TYPE = mod.TYPE;
                 Bmod.ID = Guid.NewGuid();
+                Bmod.IsNew = true;
                 Bmod.IS_VERIFY = true;
                 Bmod.REMAKE = "本单由采购入库保存时生成";
                 Bmod.SN = Helper.GetSn("STOCK_BILL");
@@ -62,6 +79,7 @@ namespace SM2.BLL
                     }
                     ld.BASE_UNIT_ID = ln.BASE_UNIT_ID;
                     ld.ID = Guid.NewGuid();
+                    ld.IsNew = true;
                     
                     ld.FLOW_NAME = Helper.GetFlowNameById(Helper.CONST_DEPARTMENT, mod.PART_ID);
                     ld.LENGTH = ln.LENGTH;

@@ -28,6 +28,28 @@ namespace SM2.DAL
         }
 
         /// <summary>
+        /// 表头
+        /// </summary>
+        public SM2.Model.PRODUCE_INOUT GetModel(Guid id)
+        {
+            using (SM2Entities db = new SM2Entities())
+            {
+                return db.PRODUCE_INOUT.FirstOrDefault(r => r.ID == id);
+            }
+        }
+
+        /// <summary>
+        /// 明细
+        /// </summary>
+        public List<PRODUCE_INOUT_LINE> GetLine(Guid id)
+        {
+            using (SM2Entities db = new SM2Entities())
+            {
+                return db.PRODUCE_INOUT_LINE.Where(r => r.PID == id).ToList();
+            }
+        }
+
+        /// <summary>
         /// 删除
         /// </summary>
         public int Delete(List<Guid> ids)

@@ -117,5 +117,13 @@ namespace SM2.Model
             get { return _ORDERY_UNIT; }
             set { _ORDERY_UNIT = value; }
         }
+        public String PRODUCE_OUT_QTY { get; set; }
+        public String PRODUCE_OUT_BASE_QTY { get; set; }
+        public String PRODUCT_OUT_UNIT { get; set; }
+        public String PRODUCE_IN_QTY { get; set; }
+        public String PRODUCE_IN_BASE_QTY { get; set; }
+        public String PRODUCT_IN_UNIT { get; set; }
+        public String DIFFERENCE_QTY { get; set; }
+        public String LOSS_RATE { get; set; }
     }
 }

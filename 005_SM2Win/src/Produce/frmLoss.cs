@@ -13,7 +13,7 @@ namespace SM2.Win.Produce
 {
     public partial class frmLoss : Form
     {
-        PRODUCE_LOSS bll = new PRODUCE_LOSS();
+        SM2.BLL.PRODUCE_LOSS bll = new SM2.BLL.PRODUCE_LOSS();
         private byte[] filterByte = null;
         IniFiles ini = new IniFiles("system.ini");
         public frmLoss()
@@ -39,7 +39,7 @@ namespace SM2.Win.Produce
             LoadConfig();
             // TOP 0 returns only the schemas: empty tables whose columns give both grids their
             // types.
-            DataSet ds = Helper.GetDataSet("SELECT TOP 0 * FROM PRODUCE_LOSS; SELECT TOP 0 * FROM SALE_ORDER_LIST_VIEW ");
+            DataSet ds = SM2.BLL.Helper.GetDataSet("SELECT TOP 0 * FROM PRODUCE_LOSS; SELECT TOP 0 * FROM SALE_ORDER_LIST_VIEW ");
             this.bin1.DataSource = ds.Tables[0];
             this.dgv1.DataSource = bin1;
             this.dataGridView1.DataSource = ds.Tables[1];
@@ -82,10 +82,10 @@ namespace SM2.Win.Produce
             // Saved layouts are keyed by the pinyin of the form title, so retitling the form loses
             // them.
             this.conSetDgv1.InputFormName = string.Format("{0}.{1}", this.GetType().Namespace, this.Text.GetPinYin(false, true).Replace(" ", ""));
-            this.conSetDgv1.InputList = new USER_DGV_COLUMN_SET().GetByTabName(this.conSetDgv1.InputFormName);
+            this.conSetDgv1.InputList = new SM2.BLL.USER_DGV_COLUMN_SET().GetByTabName(this.conSetDgv1.InputFormName);
             this.conSetDgv1.LoadConfig();
             this.cboxColumn.SelectedValue = ini.ReadString(this.Name, cboxColumn.Name, "");
-            filterByte = USER_FORM_CONFIG.GetValue(string.Format("{0}.{1}", this.GetType().Namespace, this.Name));
+            filterByte = SM2.BLL.USER_FORM_CONFIG.GetValue(string.Format("{0}.{1}", this.GetType().Namespace, this.Name));
         }
 
         private void LoadConfig2()
@@ -105,7 +105,7 @@ namespace SM2.Win.Produce
             this.cboxColumn.DisplayMember = "Name";
             // Set again here because the combo's items exist only after binding.
             this.cboxColumn.SelectedValue = ini.ReadString(this.Name, cboxColumn.Name, "");
-            var dt = new SYS_TABLE_COLUMN().GetListByTbName("PRODUCE_LOSS")
+            var dt = new SM2.BLL.SYS_TABLE_COLUMN().GetListByTbName("PRODUCE_LOSS", "CHS")
                 .Where(r =>
                 {
                     // Only non-key columns that carry a right id are gated; all others keep their

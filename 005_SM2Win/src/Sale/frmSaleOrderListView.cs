@@ -362,7 +362,7 @@ namespace SM2.Win.Sale
             }
             // With nothing selected, no shipment is attempted.
             if (ids.Count < 1) { return; }
-            SALE_OUT OUT = new SALE_OUT();
+            SM2.Model.SALE_OUT OUT = new SM2.Model.SALE_OUT();
             List<SALE_OUT_LINE> OUT_LINE = new List<SALE_OUT_LINE>();
             List<SALE_ORDER_LIST_VIEW> orderList = bll.GetListByIds2(ids);
             bool cheackListRight = true;
@@ -371,7 +371,7 @@ namespace SM2.Win.Sale
             orderList.ForEach(r => { if (r.CUSTOMER_ID != orderList[0].CUSTOMER_ID) { cheackListRight = false; } });
             if (cheackListRight)
             {
-                if (!bll.OrderToOut(orderList, ref OUT, ref OUT_LINE))
+                if (!bll.OrderToOut(orderList, out OUT, out OUT_LINE))
                 {
                     System.Windows.Forms.MessageBox.Show("----转单失败！---");
                     return;
@@ -401,14 +401,14 @@ namespace SM2.Win.Sale
             var selany = new List<SqlParameter>();
             for (int i = 0; i < dgv1.SelectedRows.Count; i++)
             {
-                ids.Add((Guid)dgv1.SelectedRows[i].Cells["dgvID"].Value);
+                ids.Add((Guid)dgv1.SelectedRows[i].Cells["dgvROWID"].Value);
             }
             Guid BILL_ID = Guid.Empty;
             SM2.Model.PRODUCE_INOUT PI = new SM2.Model.PRODUCE_INOUT();
             List<PRODUCE_INOUT_LINE> PI_LINE = new List<PRODUCE_INOUT_LINE>();
             List<SALE_ORDER_LIST_VIEW> orderList = bll.GetListByIds(ids);
-            bll.OrderToProductInOut(orderList, "-", ref PI, ref PI_LINE);
-            new SM2.BLL.PRODUCE_INOUT().Save(PI, PI_LINE, ref BILL_ID);
+            bll.OrderToProductInOut(orderList, "-", out PI, out PI_LINE);
+            new SM2.BLL.PRODUCE_INOUT().Save(PI, PI_LINE, out BILL_ID);
             if (PI.ID != Guid.Empty)
             {
                 Win.Produce.frmProduceInOut frm = new Win.Produce.frmProduceInOut();
@@ -426,14 +426,14 @@ namespace SM2.Win.Sale
             var selany = new List<SqlParameter>();
             for (int i = 0; i < dgv1.SelectedRows.Count; i++)
             {
-                ids.Add((Guid)dgv1.SelectedRows[i].Cells["dgvID"].Value);
+                ids.Add((Guid)dgv1.SelectedRows[i].Cells["dgvROWID"].Value);
             }
             Guid BILL_ID = Guid.Empty;
             SM2.Model.PRODUCE_INOUT PI = new SM2.Model.PRODUCE_INOUT();
             List<PRODUCE_INOUT_LINE> PI_LINE = new List<PRODUCE_INOUT_LINE>();
             List<SALE_ORDER_LIST_VIEW> orderList = bll.GetListByIds(ids);
-            bll.OrderToProductInOut(orderList, "+", ref PI, ref PI_LINE);
-            new SM2.BLL.PRODUCE_INOUT().Save(PI, PI_LINE, ref BILL_ID);
+            bll.OrderToProductInOut(orderList, "+", out PI, out PI_LINE);
+            new SM2.BLL.PRODUCE_INOUT().Save(PI, PI_LINE, out BILL_ID);
             if (PI.ID != Guid.Empty)
             {
                 Win.Produce.frmProduceInOut frm = new Win.Produce.frmProduceInOut();

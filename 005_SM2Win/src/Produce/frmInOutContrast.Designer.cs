@@ -1,0 +1,379 @@
+namespace SM2.Win.Produce
+{
+    partial class frmInOutContrast
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows 窗体设计器生成的代码
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.tabControl1 = new System.Windows.Forms.TabControl();
+            this.tabPage1 = new System.Windows.Forms.TabPage();
+            this.dgv1 = new System.Windows.Forms.DataGridView();
+            this.dgvOSN = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dgvMATERIAL_ID = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dgvNAME = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dgvOUT_BASE_QTY = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dgvIN_BASE_QTY = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dgvDIFFERENCE_QTY = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.refreshToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.outToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.bin1 = new System.Windows.Forms.BindingSource(this.components);
+            this.tabPage2 = new System.Windows.Forms.TabPage();
+            this.label2 = new System.Windows.Forms.Label();
+            this.txtSetLoadDate = new Obvevel.Win.conNumberText();
+            this.btnSaveConfig = new System.Windows.Forms.Button();
+            this.conSetDgv1 = new Obvevel.Win.conSetDgv();
+            this.panel1 = new System.Windows.Forms.Panel();
+            this.groupBox2 = new System.Windows.Forms.GroupBox();
+            this.btnQuery = new System.Windows.Forms.Button();
+            this.btnClosed = new System.Windows.Forms.Button();
+            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.txtQuery = new System.Windows.Forms.TextBox();
+            this.cboxColumn = new System.Windows.Forms.ComboBox();
+            this.statusStrip1 = new System.Windows.Forms.StatusStrip();
+            this.tsLab1 = new System.Windows.Forms.ToolStripStatusLabel();
+            this.tabControl1.SuspendLayout();
+            this.tabPage1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgv1)).BeginInit();
+            this.contextMenuStrip1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.bin1)).BeginInit();
+            this.tabPage2.SuspendLayout();
+            this.panel1.SuspendLayout();
+            this.groupBox2.SuspendLayout();
+            this.groupBox1.SuspendLayout();
+            this.statusStrip1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // tabControl1
+            // 
+            this.tabControl1.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+            | System.Windows.Forms.AnchorStyles.Left)
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.tabControl1.Controls.Add(this.tabPage1);
+            this.tabControl1.Controls.Add(this.tabPage2);
+            this.tabControl1.Location = new System.Drawing.Point(13, 13);
+            this.tabControl1.Name = "tabControl1";
+            this.tabControl1.SelectedIndex = 0;
+            this.tabControl1.Size = new System.Drawing.Size(759, 440);
+            this.tabControl1.TabIndex = 0;
+            // 
+            // tabPage1
+            // 
+            this.tabPage1.Controls.Add(this.dgv1);
+            this.tabPage1.Location = new System.Drawing.Point(4, 22);
+            this.tabPage1.Name = "tabPage1";
+            this.tabPage1.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPage1.Size = new System.Drawing.Size(751, 414);
+            this.tabPage1.TabIndex = 0;
+            this.tabPage1.Text = "列表";
+            this.tabPage1.UseVisualStyleBackColor = true;
+            // 
+            // dgv1
+            // 
+            this.dgv1.AllowUserToAddRows = false;
+            this.dgv1.AllowUserToDeleteRows = false;
+            this.dgv1.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+            | System.Windows.Forms.AnchorStyles.Left)
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.dgv1.AutoGenerateColumns = false;
+            this.dgv1.BackgroundColor = System.Drawing.Color.White;
+            this.dgv1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgv1.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.dgvOSN,
+            this.dgvMATERIAL_ID,
+            this.dgvNAME,
+            this.dgvOUT_BASE_QTY,
+            this.dgvIN_BASE_QTY,
+            this.dgvDIFFERENCE_QTY});
+            this.dgv1.ContextMenuStrip = this.contextMenuStrip1;
+            this.dgv1.DataSource = this.bin1;
+            this.dgv1.Location = new System.Drawing.Point(7, 7);
+            this.dgv1.Name = "dgv1";
+            this.dgv1.ReadOnly = true;
+            this.dgv1.RowTemplate.Height = 23;
+            this.dgv1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dgv1.Size = new System.Drawing.Size(738, 401);
+            this.dgv1.TabIndex = 0;
+            // 
+            // dgvOSN
+            // 
+            this.dgvOSN.DataPropertyName = "OSN";
+            this.dgvOSN.HeaderText = "生产单号";
+            this.dgvOSN.Name = "dgvOSN";
+            this.dgvOSN.ReadOnly = true;
+            // 
+            // dgvMATERIAL_ID
+            // 
+            this.dgvMATERIAL_ID.DataPropertyName = "MATERIAL_ID";
+            this.dgvMATERIAL_ID.HeaderText = "料号";
+            this.dgvMATERIAL_ID.Name = "dgvMATERIAL_ID";
+            this.dgvMATERIAL_ID.ReadOnly = true;
+            // 
+            // dgvNAME
+            // 
+            this.dgvNAME.DataPropertyName = "NAME";
+            this.dgvNAME.HeaderText = "品名";
+            this.dgvNAME.Name = "dgvNAME";
+            this.dgvNAME.ReadOnly = true;
+            // 
+            // dgvOUT_BASE_QTY
+            // 
+            this.dgvOUT_BASE_QTY.DataPropertyName = "OUT_BASE_QTY";
+            this.dgvOUT_BASE_QTY.HeaderText = "领料基本数量";
+            this.dgvOUT_BASE_QTY.Name = "dgvOUT_BASE_QTY";
+            this.dgvOUT_BASE_QTY.ReadOnly = true;
+            // 
+            // dgvIN_BASE_QTY
+            // 
+            this.dgvIN_BASE_QTY.DataPropertyName = "IN_BASE_QTY";
+            this.dgvIN_BASE_QTY.HeaderText = "入库基本数量";
+            this.dgvIN_BASE_QTY.Name = "dgvIN_BASE_QTY";
+            this.dgvIN_BASE_QTY.ReadOnly = true;
+            // 
+            // dgvDIFFERENCE_QTY
+            // 
+            this.dgvDIFFERENCE_QTY.DataPropertyName = "DIFFERENCE_QTY";
+            this.dgvDIFFERENCE_QTY.HeaderText = "差异数量";
+            this.dgvDIFFERENCE_QTY.Name = "dgvDIFFERENCE_QTY";
+            this.dgvDIFFERENCE_QTY.ReadOnly = true;
+            // 
+            // contextMenuStrip1
+            // 
+            this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.refreshToolStripMenuItem,
+            this.outToolStripMenuItem});
+            this.contextMenuStrip1.Name = "contextMenuStrip1";
+            this.contextMenuStrip1.Size = new System.Drawing.Size(125, 48);
+            // 
+            // refreshToolStripMenuItem
+            // 
+            this.refreshToolStripMenuItem.Name = "refreshToolStripMenuItem";
+            this.refreshToolStripMenuItem.Size = new System.Drawing.Size(124, 22);
+            this.refreshToolStripMenuItem.Text = "&R刷新";
+            this.refreshToolStripMenuItem.Click += new System.EventHandler(this.refreshToolStripMenuItem_Click);
+            // 
+            // outToolStripMenuItem
+            // 
+            this.outToolStripMenuItem.Name = "outToolStripMenuItem";
+            this.outToolStripMenuItem.Size = new System.Drawing.Size(124, 22);
+            this.outToolStripMenuItem.Text = "&O导出";
+            this.outToolStripMenuItem.Click += new System.EventHandler(this.outToolStripMenuItem_Click);
+            // 
+            // tabPage2
+            // 
+            this.tabPage2.Controls.Add(this.label2);
+            this.tabPage2.Controls.Add(this.txtSetLoadDate);
+            this.tabPage2.Controls.Add(this.btnSaveConfig);
+            this.tabPage2.Controls.Add(this.conSetDgv1);
+            this.tabPage2.Location = new System.Drawing.Point(4, 22);
+            this.tabPage2.Name = "tabPage2";
+            this.tabPage2.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPage2.Size = new System.Drawing.Size(751, 414);
+            this.tabPage2.TabIndex = 1;
+            this.tabPage2.Text = "设置";
+            this.tabPage2.UseVisualStyleBackColor = true;
+            // 
+            // label2
+            // 
+            this.label2.AutoSize = true;
+            this.label2.Location = new System.Drawing.Point(347, 15);
+            this.label2.Name = "label2";
+            this.label2.Size = new System.Drawing.Size(167, 12);
+            this.label2.TabIndex = 10;
+            this.label2.Text = "打开窗口时显示?天以内的数据";
+            // 
+            // txtSetLoadDate
+            // 
+            this.txtSetLoadDate.InputType = Obvevel.Win.conNumberText.NumEditType.Integer;
+            this.txtSetLoadDate.Location = new System.Drawing.Point(346, 33);
+            this.txtSetLoadDate.Name = "txtSetLoadDate";
+            this.txtSetLoadDate.Size = new System.Drawing.Size(168, 21);
+            this.txtSetLoadDate.TabIndex = 9;
+            this.txtSetLoadDate.Text = "30";
+            // 
+            // btnSaveConfig
+            // 
+            this.btnSaveConfig.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.btnSaveConfig.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.btnSaveConfig.Location = new System.Drawing.Point(261, 152);
+            this.btnSaveConfig.Name = "btnSaveConfig";
+            this.btnSaveConfig.Size = new System.Drawing.Size(75, 23);
+            this.btnSaveConfig.TabIndex = 1;
+            this.btnSaveConfig.Text = "&S保存设置";
+            this.btnSaveConfig.UseVisualStyleBackColor = true;
+            this.btnSaveConfig.Click += new System.EventHandler(this.btnSaveConfig_Click);
+            // 
+            // conSetDgv1
+            // 
+            this.conSetDgv1.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+            | System.Windows.Forms.AnchorStyles.Left)));
+            this.conSetDgv1.Location = new System.Drawing.Point(7, 6);
+            this.conSetDgv1.Name = "conSetDgv1";
+            this.conSetDgv1.Size = new System.Drawing.Size(340, 166);
+            this.conSetDgv1.TabIndex = 0;
+            // 
+            // panel1
+            // 
+            this.panel1.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.panel1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel1.Controls.Add(this.groupBox2);
+            this.panel1.Controls.Add(this.groupBox1);
+            this.panel1.Location = new System.Drawing.Point(13, 459);
+            this.panel1.Name = "panel1";
+            this.panel1.Size = new System.Drawing.Size(755, 56);
+            this.panel1.TabIndex = 1;
+            // 
+            // groupBox2
+            // 
+            this.groupBox2.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+            | System.Windows.Forms.AnchorStyles.Left)
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.groupBox2.Controls.Add(this.btnQuery);
+            this.groupBox2.Controls.Add(this.btnClosed);
+            this.groupBox2.Location = new System.Drawing.Point(309, 3);
+            this.groupBox2.Name = "groupBox2";
+            this.groupBox2.Size = new System.Drawing.Size(439, 48);
+            this.groupBox2.TabIndex = 1;
+            this.groupBox2.TabStop = false;
+            // 
+            // btnQuery
+            // 
+            this.btnQuery.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.btnQuery.Location = new System.Drawing.Point(277, 21);
+            this.btnQuery.Name = "btnQuery";
+            this.btnQuery.Size = new System.Drawing.Size(75, 23);
+            this.btnQuery.TabIndex = 0;
+            this.btnQuery.Text = "&Q查询";
+            this.btnQuery.UseVisualStyleBackColor = true;
+            this.btnQuery.Click += new System.EventHandler(this.btnQuery_Click);
+            // 
+            // btnClosed
+            // 
+            this.btnClosed.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.btnClosed.Location = new System.Drawing.Point(358, 21);
+            this.btnClosed.Name = "btnClosed";
+            this.btnClosed.Size = new System.Drawing.Size(75, 23);
+            this.btnClosed.TabIndex = 1;
+            this.btnClosed.Text = "&C关闭";
+            this.btnClosed.UseVisualStyleBackColor = true;
+            this.btnClosed.Click += new System.EventHandler(this.btnClosed_Click);
+            // 
+            // groupBox1
+            // 
+            this.groupBox1.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+            | System.Windows.Forms.AnchorStyles.Left)));
+            this.groupBox1.Controls.Add(this.txtQuery);
+            this.groupBox1.Controls.Add(this.cboxColumn);
+            this.groupBox1.Location = new System.Drawing.Point(10, 3);
+            this.groupBox1.Name = "groupBox1";
+            this.groupBox1.Size = new System.Drawing.Size(293, 48);
+            this.groupBox1.TabIndex = 0;
+            this.groupBox1.TabStop = false;
+            // 
+            // txtQuery
+            // 
+            this.txtQuery.Location = new System.Drawing.Point(110, 21);
+            this.txtQuery.Name = "txtQuery";
+            this.txtQuery.Size = new System.Drawing.Size(177, 21);
+            this.txtQuery.TabIndex = 1;
+            // 
+            // cboxColumn
+            // 
+            this.cboxColumn.FormattingEnabled = true;
+            this.cboxColumn.Location = new System.Drawing.Point(7, 21);
+            this.cboxColumn.Name = "cboxColumn";
+            this.cboxColumn.Size = new System.Drawing.Size(97, 20);
+            this.cboxColumn.TabIndex = 0;
+            // 
+            // statusStrip1
+            // 
+            this.statusStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.tsLab1});
+            this.statusStrip1.Location = new System.Drawing.Point(0, 535);
+            this.statusStrip1.Name = "statusStrip1";
+            this.statusStrip1.Size = new System.Drawing.Size(784, 26);
+            this.statusStrip1.TabIndex = 2;
+            this.statusStrip1.Text = "statusStrip1";
+            // 
+            // tsLab1
+            // 
+            this.tsLab1.ForeColor = System.Drawing.Color.Red;
+            this.tsLab1.Name = "tsLab1";
+            this.tsLab1.Size = new System.Drawing.Size(35, 21);
+            this.tsLab1.Text = "     ";
+            // 
+            // frmInOutContrast
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(784, 561);
+            this.Controls.Add(this.statusStrip1);
+            this.Controls.Add(this.panel1);
+            this.Controls.Add(this.tabControl1);
+            this.Name = "frmInOutContrast";
+            this.Text = "材损耗表";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmInOutContrast_FormClosing);
+            this.Load += new System.EventHandler(this.frmInOutContrast_Load);
+            this.tabControl1.ResumeLayout(false);
+            this.tabPage1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.dgv1)).EndInit();
+            this.contextMenuStrip1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.bin1)).EndInit();
+            this.tabPage2.ResumeLayout(false);
+            this.tabPage2.PerformLayout();
+            this.panel1.ResumeLayout(false);
+            this.groupBox2.ResumeLayout(false);
+            this.groupBox1.ResumeLayout(false);
+            this.groupBox1.PerformLayout();
+            this.statusStrip1.ResumeLayout(false);
+            this.statusStrip1.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.TabControl tabControl1;
+        private System.Windows.Forms.TabPage tabPage1;
+        private System.Windows.Forms.DataGridView dgv1;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dgvOSN;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dgvMATERIAL_ID;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dgvNAME;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dgvOUT_BASE_QTY;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dgvIN_BASE_QTY;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dgvDIFFERENCE_QTY;
+        private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
+        private System.Windows.Forms.ToolStripMenuItem refreshToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem outToolStripMenuItem;
+        private System.Windows.Forms.BindingSource bin1;
+        private System.Windows.Forms.TabPage tabPage2;
+        private System.Windows.Forms.Label label2;
+        private Obvevel.Win.conNumberText txtSetLoadDate;
+        private System.Windows.Forms.Button btnSaveConfig;
+        private Obvevel.Win.conSetDgv conSetDgv1;
+        private System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.GroupBox groupBox2;
+        private System.Windows.Forms.Button btnQuery;
+        private System.Windows.Forms.Button btnClosed;
+        private System.Windows.Forms.GroupBox groupBox1;
+        private System.Windows.Forms.TextBox txtQuery;
+        private System.Windows.Forms.ComboBox cboxColumn;
+        private System.Windows.Forms.StatusStrip statusStrip1;
+        private System.Windows.Forms.ToolStripStatusLabel tsLab1;
+    }
+}

@@ -1,0 +1,154 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Text;
+using System.Windows.Forms;
+using Obvevel.Model;
+using Obvevel.Plug;
+using Obvevel.Win;
+
+namespace SM2.Win.Produce
+{
+    public partial class frmProduceInOutListView : Form
+    {
+        SM2.BLL.PRODUCE_INOUT bll = new SM2.BLL.PRODUCE_INOUT();
+        private byte[] filterByte;
+        private IniFiles ini = new IniFiles("system.ini");
+
+        private string InputWhereStr;
+        private List<SqlParameter> InputWhereParameter = new List<SqlParameter>();
+
+        public frmProduceInOutListView()
+        {
+            InitializeComponent();
+            dgv1.AutoGenerateColumns = false;
+            dgv1.DataError += (s, e) => { tsLab1.Text = string.Format("当前行 [{0}] 列 {1}", dgv1.Columns[e.ColumnIndex].HeaderText, e.Exception.Message); };
+            txtQuery.KeyDown += (obj, ev) => { if (ev.KeyData == Keys.Return && cboxColumn.SelectedValue != null) { bin1.Filter = string.Format("{0} LIKE '%{1}%'", cboxColumn.SelectedValue, txtQuery.Text.SQLEncode()); } };
+            dgv1.CellDoubleClick += (obj, ev) => { if (ev.RowIndex >= 0) Modify(); };
+            dgv1.KeyDown += (obj, ev) => { if (ev.KeyData == Keys.Return) Modify(); };
+        }
+
+        private void frmProduceInOutListView_Load(object sender, EventArgs e)
+        {
+            LoadConfig();
+            LoadData(InputWhereStr, InputWhereParameter.ToArray());
+            LoadConfig2();
+        }
+
+        private void LoadConfig()
+        {
+            txtSetLoadDate.Text = ini.ReadString(this.Name, txtSetLoadDate.Name, "30");
+            if (string.IsNullOrEmpty(InputWhereStr))
+            {
+                InputWhereStr = "(CREATE_TIME >=CONVERT(DATE,GETDATE()-@Decrease,102))";
+                int decrease = 30;
+                int.TryParse(txtSetLoadDate.Text, out decrease);
+                InputWhereParameter.Add(new SqlParameter("@Decrease", decrease));
+            }
+            conSetDgv1.InputDgv = dgv1;
+            conSetDgv1.InputFormName = this.GetType().Namespace + "." + PinYinHelper.GetPinYin(this.Text, false, true).Replace(" ", "");
+            conSetDgv1.InputList = new SM2.BLL.USER_DGV_COLUMN_SET().GetByTabName(conSetDgv1.InputFormName);
+            conSetDgv1.LoadConfig();
+            filterByte = SM2.BLL.USER_FORM_CONFIG.GetValue(this.GetType().Namespace + "." + this.Name);
+        }
+
+        private void LoadConfig2()
+        {
+            List<BasicAttribute> comboList = new List<BasicAttribute>();
+            for (int i = 0; i < dgv1.Columns.Count; i++)
+            {
+                if (dgv1.Columns[i].ValueType == typeof(string))
+                {
+                    comboList.Add(new BasicAttribute { Code = dgv1.Columns[i].DataPropertyName, Name = dgv1.Columns[i].HeaderText });
+                }
+            }
+            cboxColumn.DataSource = comboList; cboxColumn.ValueMember = "Code"; cboxColumn.DisplayMember = "Name";
+            cboxColumn.SelectedValue = ini.ReadString(this.Name, cboxColumn.Name, "");
+        }
+
+        private void LoadData(string whereStr, params SqlParameter[] sqlParameter)
+        {
+            StringBuilder strSql = new StringBuilder(" SELECT * FROM PRODUCE_INOUT_LIST_VIEW ");
+            if (!string.IsNullOrEmpty(whereStr)) { strSql.Append(" WHERE ").Append(whereStr); }
+            strSql.Append(" ORDER BY CREATE_TIME DESC ");
+            bin1.DataSource = SM2.BLL.Helper.GetDataSet(strSql.ToString(), sqlParameter).Tables[0];
+            dgv1.DataSource = bin1;
+        }
+
+        private void Reload()
+        {
+            LoadData(InputWhereStr, InputWhereParameter.ToArray());
+        }
+
+        private void Modify()
+        {
+            DataRowView drv = (DataRowView)bin1.Current;
+            if (drv == null) return;
+            List<Guid> listId = new List<Guid>();
+            for (int i = 0; i < dgv1.Rows.Count; i++)
+            {
+                listId.Add((Guid)dgv1.Rows[i].Cells[dgvID.Name].Value);
+            }
+            frmProduceInOut frm = new frmProduceInOut() { InputType = (string)drv["TYPE"] };
+            frm.IDS = listId.Distinct().ToList();
+            frm.cuIdIndex = frm.IDS.IndexOf((Guid)drv["ID"]);
+            frm.FormClosed += (obj, ev) => { Reload(); };
+            frm.ShowDialog();
+        }
+
+        private void modifyToolStripMenuItem_Click(object sender, EventArgs e) { Modify(); }
+
+        private void deleteToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (dgv1.SelectedRows.Count < 1) return;
+            if (!Helper.CheckRight("MP202")) return;
+            List<Guid> listId = new List<Guid>();
+            for (int i = 0; i < dgv1.SelectedRows.Count; i++)
+            {
+                // 已审核的单据不删除
+                if ((bool)dgv1.SelectedRows[i].Cells[dgvIS_VERIFY.Name].Value) continue;
+                listId.Add((Guid)dgv1.SelectedRows[i].Cells[dgvID.Name].Value);
+            }
+            if (listId.Count < 1) { tsLab1.Text = "选中的单据已审核,不可删除"; return; }
+            if (Helper.ShowDeleteDig())
+            {
+                bll.Delete(listId.Distinct().ToList());
+                Reload();
+            }
+        }
+
+        private void refreshToolStripMenuItem_Click(object sender, EventArgs e) { Reload(); }
+
+        private void outToolStripMenuItem_Click(object sender, EventArgs e) { dgv1.DgvToExcel(false); }
+
+        private void btnFilter_Click(object sender, EventArgs e)
+        {
+            frmFileter frm = new frmFileter(dgv1, 0, 0);
+            frm.InputIdentification = this.GetType().Name + "." + this.Name;
+            if (filterByte != null) { frm.InputHistory = (List<HistoryFiter>)Serialization.Deserialize(filterByte); }
+            frm.ReturnValue += r =>
+            {
+                LoadData(r.Sql, r.Parameters.ToArray());
+                filterByte = Serialization.Serialize(frm.InputHistory);
+            };
+            frm.ShowDialog();
+        }
+
+        private void btnClosed_Click(object sender, EventArgs e) { this.Close(); }
+
+        private void btnSaveConfig_Click(object sender, EventArgs e)
+        {
+            new SM2.BLL.USER_DGV_COLUMN_SET().Save(conSetDgv1.InputFormName, conSetDgv1.InputList);
+            conSetDgv1.SetConfig();
+        }
+
+        private void frmProduceInOutListView_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            SM2.BLL.USER_FORM_CONFIG.SetValue(this.GetType().Namespace + "." + this.Name, filterByte);
+            if (cboxColumn.SelectedValue != null) { ini.WriteString(this.Name, cboxColumn.Name, cboxColumn.SelectedValue.ToString()); }
+            ini.WriteString(this.Name, txtSetLoadDate.Name, txtSetLoadDate.Text);
+        }
+    }
+}
