@@ -74,7 +74,9 @@ namespace SM2.Win.Produce
                 TYPE = InputType,
                 IS_VERIFY = false,
                 CREATED = SM2.BLL.Login.User.UserInformation,
-                CREATE_TIME = DateTime.Now
+                CREATE_TIME = DateTime.Now,
+                PART_ID = SM2.BLL.Login.SysConfig["SaleOrderToProduceInOutDefaultPart"].VALUE,
+                STORAGE_ID = SM2.BLL.Login.SysConfig["SaleOrderToProduceInOutDefaultStorage"].VALUE
             };
             binline.DataSource = new List<PRODUCE_INOUT_LINE>();
             Verify();
@@ -100,6 +102,7 @@ namespace SM2.Win.Produce
         {
             if (!Helper.CheckRight("MP202")) return;
             if (binmod.CurrencyManager.Count < 1) return;
+            this.ValidateChildren();
             dgv1.EndEdit();
             binmod.EndEdit();
             binline.EndEdit();
