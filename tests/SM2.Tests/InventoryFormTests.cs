@@ -89,5 +89,107 @@ namespace SM2.Tests
                 Assert.Equal(2, Count("SELECT COUNT(1) FROM STOCK_BILL_LINE WHERE PID=@ID", mod.ID));
             });
         }
+
+        [Fact]
+        public void BillListOpensABillAndDeletesOnlyTheUnverifiedOnes()
+        {
+            Db.LoginAdmin();
+            string m = NewMaterial();
+            Guid verified = StockIn(m, 1), open = StockIn(m, 2, false);
+            Ui.Run(() =>
+            {
+                var f = new frmStockBillView();
+                f.Show();
+                var g = Ui.Get<DataGridView>(f, "dgv1");
+                Func<Guid, DataGridViewRow> row = id => g.Rows.Cast<DataGridViewRow>().Single(r => (Guid)r.Cells["dgvID"].Value == id);
+                string sn = null;
+                Ui.OnDialog<frmStockBill>(b => { sn = Ui.Find<TextBox>(b, "txtSN").Text; b.Close(); });
+                g.CurrentCell = row(open).Cells["dgvSN"];
+                Ui.Get<ToolStripMenuItem>(f, "modifyToolStripMenuItem").PerformClick();
+                Assert.Equal(row(open).Cells["dgvSN"].Value, sn);
+
+                g.ClearSelection();
+                row(verified).Selected = true;
+                row(open).Selected = true;
+                Ui.Get<ToolStripMenuItem>(f, "deleteToolStripMenuItem").PerformClick();
+                Assert.Equal(0, Count("SELECT COUNT(1) FROM STOCK_BILL WHERE ID=@ID", open));
+                Assert.Equal(1, Count("SELECT COUNT(1) FROM STOCK_BILL WHERE ID=@ID", verified));
+                Assert.Equal(1, g.Rows.Cast<DataGridViewRow>().Count(r => (Guid)r.Cells["dgvID"].Value == verified || (Guid)r.Cells["dgvID"].Value == open));
+            });
+        }
+
+        [Fact]
+        public void InventoryPickerReturnsTheChosenBalanceRowToItsCaller()
+        {
+            Db.LoginAdmin();
+            string m = NewMaterial();
+            StockIn(m, 7);
+            // USER_FORM_CONFIG.VALUE is NOT NULL, so closing with no filter history would fail to save it
+            SM2.BLL.USER_FORM_CONFIG.SetValue("SM2.Win.Inventory.frmStockInventory", Obvevel.Plug.Serialization.Serialize(new List<Obvevel.Model.HistoryFiter>()));
+            List<STOCK_INVENTORY> picked = null;
+            Ui.Run(() =>
+            {
+                var f = new frmStockInventory { InputWhereStr = "MATERIAL_ID=@M AND BASE_BALANCE>0" };
+                f.InputWhereParameter.Add(new SqlParameter("@M", m));
+                f.ReturnValue += l => picked = l;
+                f.Show();
+                var g = Ui.Get<DataGridView>(f, "dgv1");
+                Assert.Equal(1, g.Rows.Count);
+                g.Rows[0].Selected = true;
+                Ui.Get<ToolStripMenuItem>(f, "selectToolStripMenuItem").PerformClick();
+                Assert.True(f.IsDisposed || !f.Visible);
+            });
+            Assert.Equal(m, picked.Single().MATERIAL_ID);
+            Assert.Equal(7, picked.Single().BASE_BALANCE);
+        }
+
+        [Fact]
+        public void SummaryAndAlarmShowAMaterialBelowItsMinimum()
+        {
+            Db.LoginAdmin();
+            string low = NewMaterial(100), enough = NewMaterial(5);
+            StockIn(low, 10);
+            StockIn(enough, 10);
+            Ui.Run(() =>
+            {
+                var alarm = new frmStockInventoryAlarm();
+                alarm.Show();
+                var rows = ((DataTable)Ui.Get<BindingSource>(alarm, "bin1").DataSource).Rows.Cast<DataRow>().ToList();
+                var r = rows.Single(x => (string)x["MATERIAL_ID"] == low);
+                Assert.Equal(10, Convert.ToDouble(r["BASE_BALANCE"]));
+                Assert.Equal(90, Convert.ToDouble(r["SHORT_QTY"]));
+                Assert.DoesNotContain(rows, x => (string)x["MATERIAL_ID"] == enough);
+
+                var sum = new frmStockInventoryV2();
+                sum.Show();
+                var s = ((DataTable)Ui.Get<BindingSource>(sum, "bin1").DataSource).Rows.Cast<DataRow>().Single(x => (string)x["MATERIAL_ID"] == low);
+                Assert.Equal(10, Convert.ToDouble(s["BASE_BALANCE"]));
+                Assert.Equal(Storage, s["STORAGE_ID"]);
+            });
+        }
+
+        [Fact]
+        public void SubledgerShowsOnlyTheMovementsTheFilterDialogChose()
+        {
+            Db.LoginAdmin();
+            string m = NewMaterial();
+            StockIn(m, 4);
+            StockIn(m, 6);
+            StockIn(NewMaterial(), 1);
+            Ui.Run(() =>
+            {
+                Ui.OnDialog<frmStockFilter>(d =>
+                {
+                    Ui.Find<TextBox>(d, "txtMaterial").Text = m;
+                    Click(d, "btnOK");
+                });
+                var f = new frmStockSubledager();
+                f.Show();
+                var rows = Ui.Get<DataGridView>(f, "dgv1").Rows.Cast<DataGridViewRow>().ToList();
+                Assert.Equal(2, rows.Count);
+                Assert.All(rows, r => Assert.Equal(m, r.Cells["dgvMATERIAL_ID"].Value));
+                Assert.Equal(10, Convert.ToDouble(rows[1].Cells["dgvBASE_BALANCE"].Value));
+            });
+        }
     }
 }

@@ -129,7 +129,6 @@ namespace SM2.Win.Inventory
                 {
                     line.PID = mod.ID;
                     line.STORAGE_ID = mod.STORAGE_ID;
-                    if (line.CREATE_TIME == null) line.CREATE_TIME = mod.CREATE_TIME;
                 }
                 bll.Save(mod, deletelist, lines);
                 MessageBox.Show("----保存成功！---------");

@@ -66,7 +66,6 @@ namespace SM2.Win.Inventory
             this.dgvBASE_BALANCE,
             this.dgvUNIT});
             this.dgv1.ContextMenuStrip = this.contextMenuStrip1;
-            this.dgv1.DataSource = this.bin1;
             this.dgv1.Location = new System.Drawing.Point(13, 13);
             this.dgv1.Name = "dgv1";
             this.dgv1.ReadOnly = true;
@@ -145,9 +144,6 @@ namespace SM2.Win.Inventory
             this.outToolStripMenuItem.Size = new System.Drawing.Size(124, 22);
             this.outToolStripMenuItem.Text = "&O导出";
             this.outToolStripMenuItem.Click += new System.EventHandler(this.outToolStripMenuItem_Click);
-            // 
-            // bin1
-            // 
             // 
             // panel1
             // 
