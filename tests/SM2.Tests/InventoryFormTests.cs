@@ -41,6 +41,14 @@ namespace SM2.Tests
             return bill.ID;
         }
 
+        /// <summary>
+        /// USER_FORM_CONFIG.VALUE is NOT NULL: a picker closed with no filter history could not save it
+        /// </summary>
+        static void PickerHistory()
+        {
+            SM2.BLL.USER_FORM_CONFIG.SetValue("SM2.Win.Inventory.frmStockInventory", Obvevel.Plug.Serialization.Serialize(new List<Obvevel.Model.HistoryFiter>()));
+        }
+
         static void Cell(DataGridView g, int row, string col, object value)
         {
             g.CurrentCell = g[col, row];
@@ -103,7 +111,7 @@ namespace SM2.Tests
                 var g = Ui.Get<DataGridView>(f, "dgv1");
                 Func<Guid, DataGridViewRow> row = id => g.Rows.Cast<DataGridViewRow>().Single(r => (Guid)r.Cells["dgvID"].Value == id);
                 string sn = null;
-                Ui.OnDialog<frmStockBill>(b => { sn = Ui.Find<TextBox>(b, "txtSN").Text; b.Close(); });
+                Ui.OnDialog<frmStockBill>(b => { sn = Ui.Find<TextBox>(b, "txtSN").Text; b.DialogResult = DialogResult.Cancel; });
                 g.CurrentCell = row(open).Cells["dgvSN"];
                 Ui.Get<ToolStripMenuItem>(f, "modifyToolStripMenuItem").PerformClick();
                 Assert.Equal(row(open).Cells["dgvSN"].Value, sn);
@@ -124,8 +132,7 @@ namespace SM2.Tests
             Db.LoginAdmin();
             string m = NewMaterial();
             StockIn(m, 7);
-            // USER_FORM_CONFIG.VALUE is NOT NULL, so closing with no filter history would fail to save it
-            SM2.BLL.USER_FORM_CONFIG.SetValue("SM2.Win.Inventory.frmStockInventory", Obvevel.Plug.Serialization.Serialize(new List<Obvevel.Model.HistoryFiter>()));
+            PickerHistory();
             List<STOCK_INVENTORY> picked = null;
             Ui.Run(() =>
             {
@@ -189,6 +196,128 @@ namespace SM2.Tests
                 Assert.Equal(2, rows.Count);
                 Assert.All(rows, r => Assert.Equal(m, r.Cells["dgvMATERIAL_ID"].Value));
                 Assert.Equal(10, Convert.ToDouble(rows[1].Cells["dgvBASE_BALANCE"].Value));
+            });
+        }
+
+        /// <summary>
+        /// 其它出入库单: 仓库、一行物料,保存
+        /// </summary>
+        static Guid EnterOther(frmOtherInOut f, string material, double baseQty)
+        {
+            var mod = (SM2.Model.STOCK_OTHER_INOUT)Ui.Get<BindingSource>(f, "binmod").Current;
+            mod.STORAGE_ID = Storage;
+            var g = Ui.Get<DataGridView>(f, "dgv1");
+            Click(f, "btnLineAdd");
+            Cell(g, 0, "dgvMATERIAL_ID", material);
+            Cell(g, 0, "dgvQTY", 1d);
+            Cell(g, 0, "dgvBASE_QTY", baseQty);
+            Click(f, "btnSave");
+            Assert.Equal(1, Count("SELECT COUNT(1) FROM STOCK_OTHER_INOUT_LINE WHERE ID=@ID", mod.ID));
+            return mod.ID;
+        }
+
+        [Fact]
+        public void OtherReceiptAndIssueMoveTheBalanceOnlyOnceLockedAndPostedAndThenStayLocked()
+        {
+            Db.LoginAdmin();
+            string m = NewMaterial();
+            Ui.Run(() =>
+            {
+                var f = new frmOtherInOut { InputType = "+" };
+                Assert.Equal("其它入库", f.Text);
+                f.Show();
+                Guid inId = EnterOther(f, m, 20);
+                Ui.Call(f, "btnPost_Click", null, EventArgs.Empty);
+                Assert.Equal(0, Balance(m));
+                Click(f, "btnLock");
+                Click(f, "btnPost");
+                Assert.Equal(20, Balance(m));
+                Click(f, "btnLock");
+                Assert.Contains(Ui.Messages, x => x.Contains("已存在下游单"));
+                Assert.Equal("Y", Db.Scalar("SELECT IS_LOCK FROM STOCK_OTHER_INOUT WHERE ID=@ID", new SqlParameter("@ID", inId)));
+
+                var issue = new frmOtherInOut { InputType = "-" };
+                issue.Show();
+                Guid outId = EnterOther(issue, m, 5);
+                Click(issue, "btnLock");
+                Click(issue, "btnPost");
+                var list = new frmOtherInOutListView();
+                list.Show();
+                var g = Ui.Get<DataGridView>(list, "dgv1");
+                g.CurrentCell = g.Rows.Cast<DataGridViewRow>().Single(r => (Guid)r.Cells["dgvID"].Value == outId).Cells["dgvSN"];
+                string title = null, sn = null;
+                Ui.OnDialog<frmOtherInOut>(d => { title = d.Text; sn = Ui.Find<TextBox>(d, "txtSN").Text; d.DialogResult = DialogResult.Cancel; });
+                Ui.Get<ToolStripMenuItem>(list, "modifyToolStripMenuItem").PerformClick();
+                Assert.Equal("其它出库", title);
+                Assert.Equal(g.CurrentRow.Cells["dgvSN"].Value, sn);
+                Assert.Equal(15, Balance(m));
+            });
+        }
+
+        [Fact]
+        public void StocktakingSheetTakesTheBookBalanceAndPostsTheCountedDifferenceAndIsListed()
+        {
+            Db.LoginAdmin();
+            PickerHistory();
+            string m = NewMaterial();
+            StockIn(m, 10);
+            Ui.Run(() =>
+            {
+                var f = new frmStockAdjust();
+                f.Show();
+                var mod = (SM2.Model.StockAdjust)Ui.Get<BindingSource>(f, "binmod").Current;
+                mod.StorageID = Storage;
+                mod.AdjustType = "01";
+                Ui.OnDialog<frmStockInventory>(p =>
+                {
+                    var pg = Ui.Get<DataGridView>(p, "dgv1");
+                    pg.ClearSelection();
+                    pg.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["dgvMATERIAL_ID"].Value == m).Selected = true;
+                    Ui.Get<ToolStripMenuItem>(p, "selectToolStripMenuItem").PerformClick();
+                });
+                Click(f, "btnSelectBalance");
+                var g = Ui.Get<DataGridView>(f, "dgv1");
+                Assert.Equal(10d, g["dgvA_BASE_QTY", 0].Value);
+                Cell(g, 0, "dgvB_BASE_QTY", 8d);
+                Assert.Equal("-", g["dgvDCType", 0].Value);
+                Assert.Equal(2d, g["dgvC_BASE_QTY", 0].Value);
+                Click(f, "btnSave");
+                Click(f, "btnLock");
+                Click(f, "btnPost");
+                Assert.Equal(8, Balance(m));
+
+                var list = new frmStockAdjustList();
+                list.Show();
+                var row = Ui.Get<DataGridView>(list, "dgv1").Rows.Cast<DataGridViewRow>().Single(r => (Guid)r.Cells["dgvID"].Value == mod.ID);
+                Assert.Equal("Y", row.Cells["dgvIsLock"].Value);
+                Ui.Call(list, "deleteToolStripMenuItem_Click", null, EventArgs.Empty);
+                Assert.Equal(1, Count("SELECT COUNT(1) FROM StockAdjust WHERE ID=@ID", mod.ID));
+            });
+        }
+
+        [Fact]
+        public void StocktakingSheetTwoLoadsTheStorageBookQuantitiesAndPostsTheCount()
+        {
+            Db.LoginAdmin();
+            string m = NewMaterial();
+            var bill = new SM2.Model.STOCK_BILL { IsNew = true, ID = Guid.NewGuid(), SN = SM2.BLL.Helper.GetSn("STOCK_BILL"), TYPE = "+", STORAGE_ID = "02", CREATED = "admin", CREATE_TIME = DateTime.Now, IS_VERIFY = true };
+            new SM2.BLL.STOCK_BILL().Save(bill, null, new List<STOCK_BILL_LINE> { new STOCK_BILL_LINE { IsNew = true, ID = Guid.NewGuid(), PID = bill.ID, MATERIAL_ID = m, STORAGE_ID = "02", IN_QTY = 12, BASE_IN_QTY = 12 } });
+            System.Threading.Thread.Sleep(200);
+            Ui.Run(() =>
+            {
+                var f = new frmStockAdjustV2();
+                f.Show();
+                ((SM2.Model.StockAdjust)Ui.Get<BindingSource>(f, "binmod").Current).StorageID = "02";
+                Click(f, "btnLoadInventory");
+                var g = Ui.Get<DataGridView>(f, "dgv1");
+                int i = g.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["dgvMATERIAL_ID"].Value == m).Index;
+                Assert.Equal(12d, g["dgvA_BASE_QTY", i].Value);
+                Cell(g, i, "dgvB_BASE_QTY", 9d);
+                Assert.Equal(-3d, g["dgvC_BASE_QTY", i].Value);
+                Click(f, "btnSave");
+                Click(f, "btnLock");
+                Click(f, "btnPost");
+                Assert.Equal(9, Balance(m));
             });
         }
     }

@@ -39,7 +39,7 @@ namespace SM2.Win.Inventory
             {
                 foreach (DataGridViewCell item in dgv1.SelectedCells)
                 {
-                    if (e.ColumnIndex == item.ColumnIndex)
+                    if (e.ColumnIndex == item.ColumnIndex && !Equals(item.Value, dgv1.CurrentCell.Value))
                     {
                         item.Value = dgv1.CurrentCell.Value;
                     }
@@ -47,7 +47,7 @@ namespace SM2.Win.Inventory
 
                     // Rows loaded from the store are flagged as modified so the save includes
                     // them. New rows are inserted anyway.
-                    if (e.RowIndex > 0 && !(bool)dgv1[dgvIsNew.Name, e.RowIndex].Value)
+                    if (e.RowIndex > 0 && !(bool)dgv1[dgvIsNew.Name, e.RowIndex].Value && !(bool)dgv1[dgvIsModify.Name, e.RowIndex].Value)
                     {
                         dgv1[dgvIsModify.Name, e.RowIndex].Value = true;
                     }
@@ -441,7 +441,7 @@ namespace SM2.Win.Inventory
             if (e.RowIndex < 0) return;
             if (binline.CurrencyManager.Count < 1) return;
 
-            if (!(bool)dgv1[dgvIsNew.Name, e.RowIndex].Value)
+            if (!(bool)dgv1[dgvIsNew.Name, e.RowIndex].Value && !(bool)dgv1[dgvIsModify.Name, e.RowIndex].Value)
             {
                 dgv1[dgvIsModify.Name, e.RowIndex].Value = true;
             }
@@ -574,7 +574,7 @@ namespace SM2.Win.Inventory
                 var get = new BLL.BASE_MATERIALS().GetModelByNameOrID(id);
                 if (get == null) return;
 
-                dgv1[dgvMATERIAL_ID.Name, e.RowIndex].Value = get.ID;
+                if (!Equals(dgv1[dgvMATERIAL_ID.Name, e.RowIndex].Value, get.ID)) dgv1[dgvMATERIAL_ID.Name, e.RowIndex].Value = get.ID;
                 dgv1[dgvMATERIAL_NAME.Name, e.RowIndex].Value = get.NAME;
                 dgv1[dgvUNIT_ID.Name, e.RowIndex].Value = get.COMMON_UNIT;
                 dgv1[dgvUNIT_ID_NAME.Name, e.RowIndex].Value = get.COMMON_UNIT_NAME;
