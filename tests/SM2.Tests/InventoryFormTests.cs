@@ -320,5 +320,32 @@ namespace SM2.Tests
                 Assert.Equal(9, Balance(m));
             });
         }
+
+        [Fact]
+        public void EditorsRefuseALineWithoutMaterialAndAnUnsavedBillCannotBeVerified()
+        {
+            Db.LoginAdmin();
+            Ui.Run(() =>
+            {
+                var f = new frmStockBill();
+                f.Show();
+                var id = ((SM2.Model.STOCK_BILL)Ui.Get<BindingSource>(f, "binmod").Current).ID;
+                Click(f, "btnLineAdd");
+                Click(f, "btnSave");
+                Click(f, "btnVerify");
+                Assert.Contains(Ui.Messages, x => x.Contains("料号 不能为空"));
+                Assert.Contains(SM2.BLL.Helper.CONST_NOT_SAVE, Ui.Messages);
+                Assert.Equal(0, Count("SELECT COUNT(1) FROM STOCK_BILL WHERE ID=@ID", id));
+
+                var o = new frmOtherInOut { InputType = "-" };
+                o.Show();
+                id = ((SM2.Model.STOCK_OTHER_INOUT)Ui.Get<BindingSource>(o, "binmod").Current).ID;
+                Click(o, "btnLineAdd");
+                Ui.Messages.Clear();
+                Click(o, "btnSave");
+                Assert.Contains(Ui.Messages, x => x.Contains("料号 不能为空"));
+                Assert.Equal(0, Count("SELECT COUNT(1) FROM STOCK_OTHER_INOUT WHERE ID=@ID", id));
+            });
+        }
     }
 }
