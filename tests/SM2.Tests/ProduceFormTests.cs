@@ -56,7 +56,7 @@ namespace SM2.Tests
             });
         }
 
-        /// <summary>The filter dialog: column with the given caption LIKE value.</summary>
+        /// <summary>The filter dialog: column with the given caption = value, in custom mode (Mono leaves designer columns without a ValueType).</summary>
         static void FilterOn(string caption, string value)
         {
             Ui.OnDialog<frmFileter>(f =>
@@ -65,8 +65,9 @@ namespace SM2.Tests
                 var row = g.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells[1].Value == caption);
                 g.CurrentCell = row.Cells[1];
                 Ui.Call(f, "dgv1_SelectionChanged", g, new DataGridViewCellEventArgs(1, row.Index));
-                Ui.Find<TextBox>(f, "defStringTxtValue1").Text = value;
-                Ui.Find<RadioButton>(f, "defStringCbox2").Checked = true;
+                Ui.Find<CheckBox>(f, "cboxGj1").Checked = true;
+                Ui.Find<ComboBox>(f, "zdyOp").Text = "=";
+                Ui.Find<TextBox>(f, "zdyValue").Text = value;
                 Click(f, "btnAdd");
                 Click(f, "btnEnter");
             });
@@ -86,12 +87,10 @@ namespace SM2.Tests
         static void SelectRows(Form list, Func<DataGridViewRow, bool> which)
         {
             var g = Ui.Find<DataGridView>(list, "dgv1");
+            var rows = g.Rows.Cast<DataGridViewRow>().Where(which).ToList();
+            g.CurrentCell = rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
             g.ClearSelection();
-            foreach (DataGridViewRow r in g.Rows.Cast<DataGridViewRow>().Where(which))
-            {
-                g.CurrentCell = r.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
-                r.Selected = true;
-            }
+            rows.ForEach(r => r.Selected = true);
         }
 
         static object Scalar(string sql, object id)
@@ -158,6 +157,160 @@ namespace SM2.Tests
             }
             // the save posts the stock: 39.25 kg issued, 31.4 kg received
             Assert.Equal(31.4 - 39.25, Convert.ToDouble(Db.Scalar("SELECT SUM(BASE_IN_QTY)-SUM(BASE_OUT_QTY) FROM STOCK_BILL_LINE WHERE MATERIAL_ID=@M AND O_BILL_TYPE='PRODUCE_INOUT'", new SqlParameter("@M", m))), 6);
+        }
+
+        [Fact]
+        public void SaleOrderListFiltersAndConvertsAnOrderToAShipmentAndToProductionIssueAndReceipt()
+        {
+            string m = Material();
+            var order = Order(m, true);
+            Order(m, true);
+            Guid outId = Guid.Empty;
+            var made = new List<SM2.Model.PRODUCE_INOUT>();
+            Ui.Run(() =>
+            {
+                var l = new frmSaleOrderListView();
+                l.Show();
+                FilterOn("单号", order.SN);
+                Click(l, "btnFilter");
+                Assert.Equal(new object[] { order.SN, order.SN }, Column(l, "dgvSN"));
+                SelectRows(l, r => true);
+                Ui.OnDialog<frmSaleOut>(f => { outId = ((SM2.Model.SALE_OUT)Ui.Get<BindingSource>(f, "binmod").Current).ID; f.Close(); });
+                Ui.Get<ToolStripMenuItem>(l, "o出货ToolStripMenuItem").PerformClick();
+                Ui.OnDialog<frmProduceInOut>(f => { made.Add((SM2.Model.PRODUCE_INOUT)Ui.Get<BindingSource>(f, "binmod").Current); Assert.Equal(2, Ui.Find<DataGridView>(f, "dgv1").Rows.Count); f.Close(); });
+                Ui.Call(l, "l领料ToolStripMenuItem_Click", null, EventArgs.Empty);
+                Ui.Call(l, "r入库ToolStripMenuItem_Click", null, EventArgs.Empty);
+            });
+            Assert.Equal(order.CUSTOMER_ID, Scalar("SELECT CUSTOMER_ID FROM SALE_OUT WHERE ID=@ID", outId));
+            Assert.Equal(5.0, Convert.ToDouble(Scalar("SELECT SUM(QTY) FROM SALE_OUT_LINE WHERE ID=@ID", outId)));
+            Assert.Equal(new[] { "-", "+" }, made.Select(x => x.TYPE));
+            foreach (var pi in made)
+            {
+                Assert.Equal(2, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM PRODUCE_INOUT_LINE L INNER JOIN SALE_ORDER_LINE S ON S.ROWID=L.OID WHERE L.PID=@ID AND S.ID=@O AND L.OSN=@SN",
+                    new SqlParameter("@ID", pi.ID), new SqlParameter("@O", order.ID), new SqlParameter("@SN", order.SN))));
+            }
+        }
+
+        [Fact]
+        public void AutomaticCuttingOfAnOrderMakesCuttingRecordsAndStockBillsAndMarksTheLinesReady()
+        {
+            string m = Material();
+            StockIn(m, 100);
+            var order = Order(m, true);
+            int rows = 0;
+            Ui.Run(() =>
+            {
+                // 备料 on the order list opens the cutting form on the current order
+                var l = new frmSaleOrderListView { InputWhereStr = "ID=@OID" };
+                l.InputWhereParameter.Add(new SqlParameter("@OID", order.ID));
+                l.Show();
+                Guid opened = Guid.Empty;
+                Ui.OnDialog<frmProduceMatchines>(d => { opened = d.InputID; d.Close(); });
+                Ui.Call(l, "back", null, EventArgs.Empty);
+                Assert.Equal(order.ID, opened);
+
+                var f = new frmProduceMatchines { InputID = order.ID };
+                f.Show();
+                var g = Ui.Find<DataGridView>(f, "dgv1");
+                for (int i = 0; i < 2; i++)
+                {
+                    g.CurrentCell = g["dgvT", i];
+                    PickStock(m);
+                    Click(f, "btnStock");
+                }
+                rows = g.Rows.Count;
+                Click(f, "btnSave");
+            });
+            Assert.Equal(4, rows);
+            Assert.Contains("--保存成功--", Ui.Messages);
+            Assert.Equal(2, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM PRODUCE_MACHINES P INNER JOIN SALE_ORDER_LINE S ON S.ROWID=P.ORDER_LINE WHERE S.ID=@ID AND P.IS_LOCK='Y'", order.ID)));
+            Assert.Equal(4, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM PRODUCE_MACHINES_LINE L INNER JOIN PRODUCE_MACHINES P ON P.ID=L.ID INNER JOIN SALE_ORDER_LINE S ON S.ROWID=P.ORDER_LINE WHERE S.ID=@ID", order.ID)));
+            Assert.Equal(2, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM STOCK_BILL WHERE SN IN (@S1,@S2)", new SqlParameter("@S1", "PM" + order.SN + "_1"), new SqlParameter("@S2", "PM" + order.SN + "_2"))));
+            Assert.Equal(200.0, Convert.ToDouble(Db.Scalar("SELECT SUM(BASE_OUT_QTY) FROM STOCK_BILL_LINE WHERE MATERIAL_ID=@M AND O_BILL_TYPE='PRODUCE_MACHINES' AND STORAGE_ID='01'", new SqlParameter("@M", m))));
+            Assert.Equal(2, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM SALE_ORDER_LINE WHERE ID=@ID AND IS_READY='Y'", order.ID)));
+        }
+
+        [Fact]
+        public void ManualCuttingMustBalanceIsSavedLockedListedAndDeletedOnlyWhenUnlocked()
+        {
+            string m = Material();
+            StockIn(m, 100);
+            var order = Order(m, true);
+            Guid id = Guid.Empty;
+            Ui.Run(() =>
+            {
+                var f = new frmProduceMatchines2();
+                f.Show();
+                Ui.OnDialog<frmSaleOrderListView>(o =>
+                {
+                    SelectRows(o, r => (Guid)r.Cells["dgvID"].Value == order.ID && (double)r.Cells["dgvQTY"].Value == 2);
+                    Ui.Get<ToolStripMenuItem>(o, "selectToolStripMenuItem").PerformClick();
+                });
+                Click(f, "btnOrder");
+                var g = Ui.Find<DataGridView>(f, "dgv1");
+                Click(f, "btnLineAdd");
+                PickStock(m);
+                Click(f, "btnLineInvoice");
+                Cell(g, 0, "qTYDataGridViewTextBoxColumn", 2d);
+                Click(f, "btnSave");
+                Cell(g, 0, "bASEQTYDataGridViewTextBoxColumn", 100d);
+                Click(f, "btnSave");
+                Click(f, "btnLock");
+                var mod = (SM2.Model.PRODUCE_MACHINES)Ui.Get<BindingSource>(f, "binmod").Current;
+                id = mod.ID;
+                Assert.Equal(order.SN, mod.ORDER_ID);
+                Assert.False(Ui.Find<Button>(f, "btnSave").Enabled);
+                f.Close();
+
+                var l = new frmProduceMatchinesList();
+                l.Show();
+                SelectRows(l, r => (Guid)r.Cells["dgvID"].Value == id);
+                Ui.Get<ToolStripMenuItem>(l, "deleteToolStripMenuItem").PerformClick();
+                Assert.Equal("已锁定的记录不可删除", Ui.Get<ToolStripStatusLabel>(l, "tsLab1").Text);
+                Ui.OnDialog<frmProduceMatchines2>(d => { Click(d, "btnLock"); d.Close(); });
+                Ui.Get<ToolStripMenuItem>(l, "modifyToolStripMenuItem").PerformClick();
+                SelectRows(l, r => (Guid)r.Cells["dgvID"].Value == id);
+                Ui.Get<ToolStripMenuItem>(l, "deleteToolStripMenuItem").PerformClick();
+                Assert.DoesNotContain(id, Column(l, "dgvID"));
+            });
+            Assert.Equal(new[] { "--库存变动计录中 基本单位数量 增减内容不相等--", "--保存成功--" }, Ui.Messages.Where(x => x.StartsWith("--")));
+            Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM PRODUCE_MACHINES WHERE ID=@ID", id)));
+            Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM SALE_ORDER_LINE WHERE ID=@ID AND IS_READY='Y'", order.ID)));
+        }
+
+        [Fact]
+        public void LossReportAndContrastCompareWhatAnOrderIssuedAndReceived()
+        {
+            string m = Material();
+            var order = Order(m, true);
+            var so = new SM2.BLL.SALE_ORDER();
+            foreach (var t in new[] { Tuple.Create("-", 10.0), Tuple.Create("+", 8.0) })
+            {
+                SM2.Model.PRODUCE_INOUT pi; List<PRODUCE_INOUT_LINE> pl; Guid tmp;
+                so.OrderToProductInOut(so.GetListByIds2(new List<Guid> { order.ID }), t.Item1, out pi, out pl);
+                pl.ForEach(x => { x.QTY = 1; x.BASE_QTY = t.Item2; });
+                new SM2.BLL.PRODUCE_INOUT().Save(pi, pl, out tmp);
+            }
+            List<PRODUCE_LOSS> loss = null;
+            DataTable contrast = null;
+            Ui.Run(() =>
+            {
+                var l = new frmLoss();
+                l.Show();
+                FilterOn("单号", order.SN);
+                Click(l, "btnFilter");
+                loss = (List<PRODUCE_LOSS>)Ui.Get<BindingSource>(l, "bin1").DataSource;
+                var c = new frmInOutContrast();
+                c.Show();
+                contrast = (DataTable)Ui.Get<BindingSource>(c, "bin1").DataSource;
+            });
+            Assert.Equal(2, loss.Count);
+            foreach (var r in loss)
+            {
+                Assert.Equal(new[] { 10.0, 8.0, 2.0, 25.0 }, new[] { r.PRODUCE_OUT_BASE_QTY, r.PRODUCE_IN_BASE_QTY, r.DIFFERENCE_QTY, r.LOSS_RATE.TrimEnd('%') }.Select(double.Parse));
+            }
+            var row = contrast.Rows.Cast<DataRow>().Single(r => (string)r["OSN"] == order.SN);
+            Assert.Equal(new[] { 20.0, 16.0, 4.0 }, new[] { "OUT_BASE_QTY", "IN_BASE_QTY", "DIFFERENCE_QTY" }.Select(c => Convert.ToDouble(row[c])));
         }
     }
 }
