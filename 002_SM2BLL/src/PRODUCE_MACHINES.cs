@@ -179,8 +179,7 @@ namespace SM2.BLL
         public void Save(SM2.Model.PRODUCE_MACHINES pmod, List<PRODUCE_MACHINES_LINE> deletelist,List<PRODUCE_MACHINES_LINE> list)
         {
            
-            // The deletelist argument is ignored; a null is passed on in its place.
-            dal.Save(pmod,null, list);
+            dal.Save(pmod,deletelist, list);
         
         }
 

@@ -254,7 +254,14 @@ namespace SM2.Tests
                 Cell(g, 0, "qTYDataGridViewTextBoxColumn", 2d);
                 Click(f, "btnSave");
                 Cell(g, 0, "bASEQTYDataGridViewTextBoxColumn", 100d);
+                Click(f, "btnLineAdd");
                 Click(f, "btnSave");
+                // a saved line taken out is deleted by the next save
+                g.CurrentCell = g.Rows.Cast<DataGridViewRow>().Single(r => (double)r.Cells["bASEQTYDataGridViewTextBoxColumn"].Value == 0).Cells["qTYDataGridViewTextBoxColumn"];
+                Click(f, "btnLineDelete");
+                Click(f, "btnSave");
+                Click(f, "btnSave");
+                Assert.Equal(2, g.Rows.Count);
                 Click(f, "btnLock");
                 var mod = (SM2.Model.PRODUCE_MACHINES)Ui.Get<BindingSource>(f, "binmod").Current;
                 id = mod.ID;
@@ -273,7 +280,7 @@ namespace SM2.Tests
                 Ui.Get<ToolStripMenuItem>(l, "deleteToolStripMenuItem").PerformClick();
                 Assert.DoesNotContain(id, Column(l, "dgvID"));
             });
-            Assert.Equal(new[] { "--库存变动计录中 基本单位数量 增减内容不相等--", "--保存成功--" }, Ui.Messages.Where(x => x.StartsWith("--")));
+            Assert.Equal(new[] { "--库存变动计录中 基本单位数量 增减内容不相等--", "--保存成功--", "--保存成功--", "--保存成功--" }, Ui.Messages.Where(x => x.StartsWith("--")));
             Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM PRODUCE_MACHINES WHERE ID=@ID", id)));
             Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM SALE_ORDER_LINE WHERE ID=@ID AND IS_READY='Y'", order.ID)));
         }

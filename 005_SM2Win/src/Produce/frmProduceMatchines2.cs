@@ -146,6 +146,7 @@ namespace SM2.Win.Produce
                 return;
             }
             bll.Save(pmod, deletelist, lines);
+            deletelist.Clear();
             // The header and lines are reloaded from the store after saving, so the grid shows the
             // saved state and the buttons follow IS_LOCK.
             IDToControl(pmod.ID);
