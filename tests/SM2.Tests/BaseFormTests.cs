@@ -19,9 +19,24 @@ namespace SM2.Tests
             return Convert.ToInt32(Db.Scalar(sql, values.Select((v, i) => new SqlParameter("@p" + i, v)).ToArray()));
         }
 
+        static string unit;
+        /// <summary>A unit of this run's own in the UNIT dictionary.</summary>
+        static string Unit
+        {
+            get
+            {
+                if (unit == null)
+                {
+                    unit = Db.NewCode("U");
+                    new BLL.BASE_DICTIONARY().Add(new M.BASE_DICTIONARY { TYPE = "UNIT", ID = unit, NAME = "单位" + unit });
+                }
+                return unit;
+            }
+        }
+
         static void NewMaterial(string id)
         {
-            new BLL.BASE_MATERIALS().Save(new M.BASE_MATERIALS { ID = id, NAME = "料" + id, UNIT = "KG", COMMON_UNIT = "KG", DENSITY = 7.85, CREATED = "admin", CREATE_TIME = DateTime.Now }, new List<M.BASE_MATERIALS_UNIT>());
+            new BLL.BASE_MATERIALS().Save(new M.BASE_MATERIALS { ID = id, NAME = "料" + id, UNIT = Unit, COMMON_UNIT = Unit, DENSITY = 7.85, CREATED = "admin", CREATE_TIME = DateTime.Now }, new List<M.BASE_MATERIALS_UNIT>());
         }
 
         static void NewCustomer(string id)
@@ -58,17 +73,17 @@ namespace SM2.Tests
                 var f = new frmMaterials(); f.Show();
                 Ui.Find<TextBox>(f, "txtID").Text = id;
                 Ui.Find<TextBox>(f, "txtNAME").Text = "圆钢";
-                Ui.Find<SM2.Win.UControl.ComList>(f, "cboxUNIT").SelectedValue = "KG";
+                Ui.Find<SM2.Win.UControl.ComList>(f, "cboxUNIT").SelectedValue = Unit;
                 Click(f, "btnLineAdd");
-                var unit = (M.BASE_MATERIALS_UNIT)Ui.Get<BindingSource>(f, "binline").Current;
-                unit.UNIT_ID = "PCS"; unit.UNIT2_ID = "KG"; unit.FORMULA = "[QTY]*2";
+                var line = (M.BASE_MATERIALS_UNIT)Ui.Get<BindingSource>(f, "binline").Current;
+                line.UNIT_ID = "PCS"; line.UNIT2_ID = Unit; line.FORMULA = "[QTY]*2";
                 Click(f, "btnSave");
                 Assert.Contains("----保存成功！---------", Ui.Messages);
 
                 var list = new frmMaterialsList(); list.Show();
                 Assert.Contains(Ui.Get<DataGridView>(list, "dgv1").Rows.Cast<DataGridViewRow>(), r => (string)r.Cells["dgvID"].Value == id);
             });
-            Assert.Equal(1, Count("SELECT COUNT(*) FROM BASE_MATERIALS WHERE ID=@p0 AND NAME=@p1 AND UNIT=@p2 AND CREATED=@p3", id, "圆钢", "KG", "admin"));
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM BASE_MATERIALS WHERE ID=@p0 AND NAME=@p1 AND UNIT=@p2 AND CREATED=@p3", id, "圆钢", Unit, "admin"));
             Assert.Equal("[QTY]*2", new BLL.BASE_MATERIALS().GetFORMULA(id, "PCS"));
         }
 
@@ -112,7 +127,7 @@ namespace SM2.Tests
                 Assert.False(f.Visible);
             });
             Assert.Equal(new[] { a, b }, got.Select(m => m.ID).OrderBy(x => x));
-            Assert.All(got, m => { Assert.Equal("KG", m.UNIT); Assert.Equal(7.85, m.DENSITY); });
+            Assert.All(got, m => { Assert.Equal(Unit, m.UNIT); Assert.Equal(7.85, m.DENSITY); });
         }
 
         [Fact]
@@ -198,7 +213,7 @@ namespace SM2.Tests
             NewCustomer(c); NewMaterial(m);
             var id = Guid.NewGuid();
             var effective = DateTime.Today.AddDays(-1);
-            new BLL.BASE_CUSTOMERS_PRICE().Save(new M.BASE_CUSTOMERS_PRICE { ID = id, CUSTOMERS_ID = c, MATERIALS_ID = m, UNIT_ID = "KG", CURRENCY_ID = "CNY", TAX_RATE = 13, PRICE = 5, EFFECTIVE_DATE = effective, CREATE_TIME = DateTime.Now });
+            new BLL.BASE_CUSTOMERS_PRICE().Save(new M.BASE_CUSTOMERS_PRICE { ID = id, CUSTOMERS_ID = c, MATERIALS_ID = m, UNIT_ID = Unit, CURRENCY_ID = "CNY", TAX_RATE = 13, PRICE = 5, EFFECTIVE_DATE = effective, CREATE_TIME = DateTime.Now });
             Ui.Run(() =>
             {
                 var f = new frmBaseCustomersPriceView(); f.Show();

@@ -178,7 +178,7 @@ namespace SM2.Win.Base
             // 
             // cboxCURRENCY
             // 
-            this.cboxCURRENCY.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.binmod, "CURRENCY", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.cboxCURRENCY.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.binmod, "CURRENCY", true));
             this.cboxCURRENCY.DictionaryType = null;
             this.cboxCURRENCY.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cboxCURRENCY.FormattingEnabled = true;
@@ -198,7 +198,7 @@ namespace SM2.Win.Base
             // 
             // cboxPAYMENT_PERIOD
             // 
-            this.cboxPAYMENT_PERIOD.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.binmod, "PAYMENT_PERIOD", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.cboxPAYMENT_PERIOD.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.binmod, "PAYMENT_PERIOD", true));
             this.cboxPAYMENT_PERIOD.DictionaryType = null;
             this.cboxPAYMENT_PERIOD.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cboxPAYMENT_PERIOD.FormattingEnabled = true;
@@ -453,7 +453,7 @@ namespace SM2.Win.Base
             // 
             // labTOTAL_OUT_AMOUNT
             // 
-            this.labTOTAL_OUT_AMOUNT.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.binmod, "TOTAL_OUT_AMOUNT", true));
+            this.labTOTAL_OUT_AMOUNT.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.binmod, "TOTAL_OUT_AMOUNT", true, System.Windows.Forms.DataSourceUpdateMode.Never));
             this.labTOTAL_OUT_AMOUNT.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.labTOTAL_OUT_AMOUNT.Location = new System.Drawing.Point(107, 285);
             this.labTOTAL_OUT_AMOUNT.Name = "labTOTAL_OUT_AMOUNT";
@@ -471,7 +471,7 @@ namespace SM2.Win.Base
             // 
             // labRECEIVE_AMOUNT
             // 
-            this.labRECEIVE_AMOUNT.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.binmod, "RECEIVE_AMOUNT", true));
+            this.labRECEIVE_AMOUNT.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.binmod, "RECEIVE_AMOUNT", true, System.Windows.Forms.DataSourceUpdateMode.Never));
             this.labRECEIVE_AMOUNT.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.labRECEIVE_AMOUNT.Location = new System.Drawing.Point(407, 285);
             this.labRECEIVE_AMOUNT.Name = "labRECEIVE_AMOUNT";
@@ -489,7 +489,7 @@ namespace SM2.Win.Base
             // 
             // labOUT_CREDIT_BALANCE
             // 
-            this.labOUT_CREDIT_BALANCE.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.binmod, "OUT_CREDIT_BALANCE", true));
+            this.labOUT_CREDIT_BALANCE.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.binmod, "OUT_CREDIT_BALANCE", true, System.Windows.Forms.DataSourceUpdateMode.Never));
             this.labOUT_CREDIT_BALANCE.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.labOUT_CREDIT_BALANCE.Location = new System.Drawing.Point(107, 315);
             this.labOUT_CREDIT_BALANCE.Name = "labOUT_CREDIT_BALANCE";

@@ -65,6 +65,7 @@ namespace SM2.Win.Base
         {
             if (!Helper.CheckRight("BASE202")) { return; }
             if (binmod.CurrencyManager.Count < 1) { return; }
+            this.ValidateChildren();
             if (!WinControl.TextIsNoEmpty(txtID, txtFNAME)) { return; }
             binmod.EndEdit();
             Model.BASE_CUSTOMERS mod = (Model.BASE_CUSTOMERS)binmod.CurrencyManager.Current;

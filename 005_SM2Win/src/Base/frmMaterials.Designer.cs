@@ -48,7 +48,7 @@ namespace SM2.Win.Base
             label8 = new System.Windows.Forms.Label();
             this.txtDENSITY = new System.Windows.Forms.NumericUpDown();
             label9 = new System.Windows.Forms.Label();
-            this.txtMIN_QTY = new System.Windows.Forms.NumericUpDown();
+            this.txtMIN_QTY = new System.Windows.Forms.TextBox();
             label10 = new System.Windows.Forms.Label();
             this.txtCALC_TYPE = new System.Windows.Forms.TextBox();
             label11 = new System.Windows.Forms.Label();
@@ -57,8 +57,8 @@ namespace SM2.Win.Base
             this.labCREATE_TIME = new System.Windows.Forms.Label();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.dgv1 = new System.Windows.Forms.DataGridView();
-            this.dgvUNIT_ID = new System.Windows.Forms.DataGridViewComboBoxColumn();
-            this.dgvUNIT2_ID = new System.Windows.Forms.DataGridViewComboBoxColumn();
+            this.dgvUNIT_ID = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dgvUNIT2_ID = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dgvIS_FLOAT = new System.Windows.Forms.DataGridViewCheckBoxColumn();
             this.dgvFORMULA = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.binline = new System.Windows.Forms.BindingSource(this.components);
@@ -70,7 +70,6 @@ namespace SM2.Win.Base
             this.btnClosed = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)(this.binmod)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtDENSITY)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtMIN_QTY)).BeginInit();
             this.groupBox1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgv1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.binline)).BeginInit();
@@ -144,7 +143,7 @@ namespace SM2.Win.Base
             // 
             // cboxTYPE
             // 
-            this.cboxTYPE.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.binmod, "TYPE", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.cboxTYPE.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.binmod, "TYPE", true));
             this.cboxTYPE.DictionaryType = null;
             this.cboxTYPE.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cboxTYPE.FormattingEnabled = true;
@@ -164,7 +163,7 @@ namespace SM2.Win.Base
             // 
             // cboxUNIT
             // 
-            this.cboxUNIT.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.binmod, "UNIT", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.cboxUNIT.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.binmod, "UNIT", true));
             this.cboxUNIT.DictionaryType = null;
             this.cboxUNIT.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cboxUNIT.FormattingEnabled = true;
@@ -184,7 +183,7 @@ namespace SM2.Win.Base
             // 
             // cboxCOMMON_UNIT
             // 
-            this.cboxCOMMON_UNIT.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.binmod, "COMMON_UNIT", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.cboxCOMMON_UNIT.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.binmod, "COMMON_UNIT", true));
             this.cboxCOMMON_UNIT.DictionaryType = null;
             this.cboxCOMMON_UNIT.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cboxCOMMON_UNIT.FormattingEnabled = true;
@@ -204,7 +203,7 @@ namespace SM2.Win.Base
             // 
             // cboxFR
             // 
-            this.cboxFR.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.binmod, "FR", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.cboxFR.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.binmod, "FR", true));
             this.cboxFR.DictionaryType = null;
             this.cboxFR.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cboxFR.FormattingEnabled = true;
@@ -247,14 +246,8 @@ namespace SM2.Win.Base
             // 
             // txtMIN_QTY
             // 
-            this.txtMIN_QTY.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.binmod, "MIN_QTY", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, 0m));
-            this.txtMIN_QTY.DecimalPlaces = 2;
+            this.txtMIN_QTY.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.binmod, "MIN_QTY", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.txtMIN_QTY.Location = new System.Drawing.Point(107, 135);
-            this.txtMIN_QTY.Maximum = new decimal(new int[] {
-            100000000,
-            0,
-            0,
-            0});
             this.txtMIN_QTY.Name = "txtMIN_QTY";
             this.txtMIN_QTY.Size = new System.Drawing.Size(180, 21);
             this.txtMIN_QTY.TabIndex = 8;
@@ -287,7 +280,7 @@ namespace SM2.Win.Base
             // 
             // labCREATED
             // 
-            this.labCREATED.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.binmod, "CREATED", true));
+            this.labCREATED.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.binmod, "CREATED", true, System.Windows.Forms.DataSourceUpdateMode.Never));
             this.labCREATED.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.labCREATED.Location = new System.Drawing.Point(107, 165);
             this.labCREATED.Name = "labCREATED";
@@ -305,7 +298,7 @@ namespace SM2.Win.Base
             // 
             // labCREATE_TIME
             // 
-            this.labCREATE_TIME.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.binmod, "CREATE_TIME", true));
+            this.labCREATE_TIME.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.binmod, "CREATE_TIME", true, System.Windows.Forms.DataSourceUpdateMode.Never));
             this.labCREATE_TIME.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.labCREATE_TIME.Location = new System.Drawing.Point(407, 165);
             this.labCREATE_TIME.Name = "labCREATE_TIME";
@@ -470,7 +463,6 @@ namespace SM2.Win.Base
             this.Load += new System.EventHandler(this.frmMaterials_Load);
             ((System.ComponentModel.ISupportInitialize)(this.binmod)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtDENSITY)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtMIN_QTY)).EndInit();
             this.groupBox1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.dgv1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.binline)).EndInit();
@@ -490,15 +482,15 @@ namespace SM2.Win.Base
         private SM2.Win.UControl.ComList cboxCOMMON_UNIT;
         private SM2.Win.UControl.ComList cboxFR;
         private System.Windows.Forms.NumericUpDown txtDENSITY;
-        private System.Windows.Forms.NumericUpDown txtMIN_QTY;
+        private System.Windows.Forms.TextBox txtMIN_QTY;
         private System.Windows.Forms.TextBox txtCALC_TYPE;
         private System.Windows.Forms.Label labCREATED;
         private System.Windows.Forms.Label labCREATE_TIME;
         private System.Windows.Forms.GroupBox groupBox1;
         private System.Windows.Forms.DataGridView dgv1;
         private System.Windows.Forms.BindingSource binline;
-        private System.Windows.Forms.DataGridViewComboBoxColumn dgvUNIT_ID;
-        private System.Windows.Forms.DataGridViewComboBoxColumn dgvUNIT2_ID;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dgvUNIT_ID;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dgvUNIT2_ID;
         private System.Windows.Forms.DataGridViewCheckBoxColumn dgvIS_FLOAT;
         private System.Windows.Forms.DataGridViewTextBoxColumn dgvFORMULA;
         private System.Windows.Forms.Button btnLineAdd;

@@ -29,13 +29,6 @@ namespace SM2.Win.Base
             cboxCOMMON_UNIT.RValue("UNIT");
             cboxTYPE.RValue("M_TYPE");
             cboxFR.RValue("M_FR");
-            var units = new BLL.BASE_DICTIONARY().GetListFrSql("UNIT");
-            dgvUNIT_ID.DataSource = units.ToList();
-            dgvUNIT_ID.ValueMember = "ID";
-            dgvUNIT_ID.DisplayMember = "NAME";
-            dgvUNIT2_ID.DataSource = units.ToList();
-            dgvUNIT2_ID.ValueMember = "ID";
-            dgvUNIT2_ID.DisplayMember = "NAME";
             if (string.IsNullOrEmpty(InputID))
             {
                 Initialize();
@@ -86,6 +79,7 @@ namespace SM2.Win.Base
         {
             if (!Helper.CheckRight("BASE102")) { return; }
             if (binmod.CurrencyManager.Count < 1) { return; }
+            this.ValidateChildren();
             if (!WinControl.TextIsNoEmpty(txtID, txtNAME)) { return; }
             binmod.EndEdit();
             dgv1.EndEdit();

@@ -149,7 +149,7 @@ namespace SM2.Win.Base
             // 
             // cboxCURRENCY
             // 
-            this.cboxCURRENCY.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.binmod, "CURRENCY", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.cboxCURRENCY.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.binmod, "CURRENCY", true));
             this.cboxCURRENCY.DictionaryType = null;
             this.cboxCURRENCY.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cboxCURRENCY.FormattingEnabled = true;
@@ -169,7 +169,7 @@ namespace SM2.Win.Base
             // 
             // cboxPAYMENT_PERIOD
             // 
-            this.cboxPAYMENT_PERIOD.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.binmod, "PAYMENT_PERIOD", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.cboxPAYMENT_PERIOD.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.binmod, "PAYMENT_PERIOD", true));
             this.cboxPAYMENT_PERIOD.DictionaryType = null;
             this.cboxPAYMENT_PERIOD.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cboxPAYMENT_PERIOD.FormattingEnabled = true;

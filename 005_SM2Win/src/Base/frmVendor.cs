@@ -66,6 +66,7 @@ namespace SM2.Win.Base
         {
             if (!Helper.CheckRight("BASE302")) { return; }
             if (binmod.CurrencyManager.Count < 1) { return; }
+            this.ValidateChildren();
             if (!WinControl.TextIsNoEmpty(txtID, txtFNAME)) { return; }
             binmod.EndEdit();
             Model.BASE_VENDOR mod = (Model.BASE_VENDOR)binmod.CurrencyManager.Current;
