@@ -58,22 +58,28 @@ namespace SM2.Tests
             Ui.OnDialog<T>(f =>
             {
                 Select(Ui.Get<DataGridView>(f, "dgv1"), column, values);
-                Ui.Get<ToolStripMenuItem>(f, "selectToolStripMenuItem").PerformClick();
+                Later(f, () => Ui.Get<ToolStripMenuItem>(f, "selectToolStripMenuItem").PerformClick());
             });
         }
+
+        /// <summary>
+        /// Runs the action from the message loop rather than inside the dialog handler, so that a
+        /// dialog it opens gets answered too (Mono's timer does not tick inside its own tick).
+        /// </summary>
+        static void Later(Form f, Action action) { f.BeginInvoke(action); }
 
         static void Click(Form f, string button) { Ui.Find<Button>(f, button).PerformClick(); }
 
         [Fact]
         public void MaterialWithUnitConversionIsSavedAndListed()
         {
-            string id = Db.NewCode("M");
+            string id = Db.NewCode("M"), unitId = Unit;
             Ui.Run(() =>
             {
                 var f = new frmMaterials(); f.Show();
                 Ui.Find<TextBox>(f, "txtID").Text = id;
                 Ui.Find<TextBox>(f, "txtNAME").Text = "圆钢";
-                Ui.Find<SM2.Win.UControl.ComList>(f, "cboxUNIT").SelectedValue = Unit;
+                Ui.Find<SM2.Win.UControl.ComList>(f, "cboxUNIT").SelectedValue = unitId;
                 Click(f, "btnLineAdd");
                 var line = (M.BASE_MATERIALS_UNIT)Ui.Get<BindingSource>(f, "binline").Current;
                 line.UNIT_ID = "PCS"; line.UNIT2_ID = Unit; line.FORMULA = "[QTY]*2";
@@ -126,7 +132,7 @@ namespace SM2.Tests
                 Ui.Get<ToolStripMenuItem>(f, "selectToolStripMenuItem").PerformClick();
                 Assert.False(f.Visible);
             });
-            Assert.Equal(new[] { a, b }, got.Select(m => m.ID).OrderBy(x => x));
+            Assert.Equal(new[] { a, b }.OrderBy(x => x), got.Select(m => m.ID).OrderBy(x => x));
             Assert.All(got, m => { Assert.Equal(Unit, m.UNIT); Assert.Equal(7.85, m.DENSITY); });
         }
 
@@ -270,7 +276,7 @@ namespace SM2.Tests
                     Ui.Find<TextBox>(d, "txtCUSTOMERS_ID").Text = a;
                     Ui.Find<NumericUpDown>(d, "txtTAX_RATE").Value = 13;
                     Ui.Find<DateTimePicker>(d, "dtpEFFECTIVE_DATE").Value = DateTime.Now.AddDays(-1);
-                    Click(d, "btnOK");
+                    Later(d, () => Click(d, "btnOK"));
                 });
                 Pick<frmMaterialsList>("dgvID", m1, m2);
                 Click(f, "btnAdd");
@@ -290,7 +296,7 @@ namespace SM2.Tests
                     Ui.Find<TextBox>(d, "txtCUSTOMERS_ID").Text = b;
                     Ui.Find<NumericUpDown>(d, "txtTAX_RATE").Value = 13;
                     Ui.Find<DateTimePicker>(d, "dtpEFFECTIVE_DATE").Value = DateTime.Now.AddDays(-1);
-                    Click(d, "btnOK");
+                    Later(d, () => Click(d, "btnOK"));
                 });
                 Click(f, "btnCopy");
                 Assert.NotEmpty(Ui.Get<TreeView>(f, "treeView1").Nodes.Find(b, true));

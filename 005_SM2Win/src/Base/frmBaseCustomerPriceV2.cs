@@ -46,7 +46,7 @@ namespace SM2.Win.Base
         {
             // This TOP 0 query gives an empty table with the real schema. It is bound before
             // LoadConfig2 runs, so the grid columns take their ValueType from the data columns.
-            this.PBindingSource.DataSource = SM2.BLL.Helper.GetDataTable("SELECT TOP 0 * , m.NAME MATERIAL_NAME  FROM BASE_CUSTOMERS_PRICE T   INNER JOIN  dbo.BASE_MATERIALS m ON t.MATERIALS_ID=m.ID");
+            this.PBindingSource.DataSource = SM2.BLL.Helper.GetDataTable("SELECT TOP 0 T.* , m.NAME MATERIAL_NAME  FROM BASE_CUSTOMERS_PRICE T   INNER JOIN  dbo.BASE_MATERIALS m ON t.MATERIALS_ID=m.ID");
             dgv1.DataSource = this.PBindingSource;
             LoadConfig();
             LoadConfig2();
@@ -161,6 +161,8 @@ WHERE T.CUSTOMERS_ID=@CUSTOMERS_ID AND ((T.EFFECTIVE_DATE<@EFFECTIVE_DATE AND @I
 ORDER BY  T.TAX_RATE,M.ID 
   ";
 
+            // Mono throws on rebinding while the current row lies beyond the new rows.
+            this.PBindingSource.Position = 0;
             this.PBindingSource.DataSource = SM2.BLL.Helper.GetDataTable(sql,
                 new SqlParameter("@CUSTOMERS_ID", customer_id),
                 new SqlParameter("@EFFECTIVE_DATE", effective_data),

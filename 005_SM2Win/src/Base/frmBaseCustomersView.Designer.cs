@@ -112,7 +112,6 @@ namespace SM2.Win.Base
             this.dgvADDRESS,
             this.dgvIS_USE});
             this.dgv1.ContextMenuStrip = this.contextMenuStrip1;
-            this.dgv1.DataSource = this.bin1;
             this.dgv1.Location = new System.Drawing.Point(7, 7);
             this.dgv1.Name = "dgv1";
             this.dgv1.ReadOnly = true;
@@ -251,10 +250,6 @@ namespace SM2.Win.Base
             this.outToolStripMenuItem.Size = new System.Drawing.Size(124, 22);
             this.outToolStripMenuItem.Text = "&O导出";
             this.outToolStripMenuItem.Click += new System.EventHandler(this.outToolStripMenuItem_Click);
-            // 
-            // bin1
-            // 
-            this.bin1.DataSource = typeof(SM2.Model.BASE_CUSTOMERS);
             // 
             // tabPage2
             // 

@@ -87,6 +87,8 @@ namespace SM2.Win.Base
         {
             // GetList keeps the parameters it is given, so each query gets fresh copies.
             var ps = sqlParameter.Select(p => new SqlParameter(p.ParameterName, p.Value)).ToArray();
+            // Mono throws on rebinding while the current row lies beyond the new rows.
+            bin1.Position = 0;
             bin1.DataSource = new BindingCollection<Model.BASE_VENDOR_PRICE_VIEW>(bll.GetList(whereStr ?? "", ps));
             dgv1.DataSource = bin1;
             modifyIds.Clear();

@@ -17,6 +17,8 @@ namespace SM2.Win.Base
         public frmCustomer()
         {
             InitializeComponent();
+            // An empty drop-down stores null; Mono would try DBNull and cancel the validation that pulls the others.
+            foreach (var c in new[] { cboxCURRENCY, cboxPAYMENT_PERIOD }) { c.DataBindings["SelectedValue"].DataSourceNullValue = null; }
         }
 
         private void frmCustomer_Load(object sender, EventArgs e)

@@ -48,6 +48,8 @@ namespace SM2.Win.Base
         private void LoadData()
         {
             if (treeView1.SelectedNode == null) { return; }
+            // Mono throws on rebinding while the current row lies beyond the new rows.
+            bin1.Position = 0;
             bin1.DataSource = bll.GetList(treeView1.SelectedNode.Name);
             ModelToControl(bin1.Current as Model.BASE_DICTIONARY);
         }

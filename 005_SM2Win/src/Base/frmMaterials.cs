@@ -19,6 +19,8 @@ namespace SM2.Win.Base
         public frmMaterials()
         {
             InitializeComponent();
+            // An empty drop-down stores null; Mono would try DBNull and cancel the validation that pulls the others.
+            foreach (var c in new[] { cboxUNIT, cboxCOMMON_UNIT, cboxTYPE, cboxFR }) { c.DataBindings["SelectedValue"].DataSourceNullValue = null; }
             dgv1.AutoGenerateColumns = false;
             dgv1.DataError += (obj, e) => { MessageBox.Show(e.Exception.Message); };
         }
@@ -42,6 +44,7 @@ namespace SM2.Win.Base
         private void Initialize()
         {
             binmod.DataSource = new Model.BASE_MATERIALS { IsNew = true, CREATED = BLL.Login.User.ID, CREATE_TIME = DateTime.Now };
+            binline.Position = 0;
             binline.DataSource = new BindingCollection<Model.BASE_MATERIALS_UNIT>(new List<Model.BASE_MATERIALS_UNIT>());
             txtID.ReadOnly = false;
         }
@@ -66,6 +69,8 @@ namespace SM2.Win.Base
                 CREATED = v.CREATED,
                 CREATE_TIME = v.CREATE_TIME
             };
+            // Mono throws on rebinding while the current row lies beyond the new rows.
+            binline.Position = 0;
             binline.DataSource = new BindingCollection<Model.BASE_MATERIALS_UNIT>(bll.GetUnitList(id));
             txtID.ReadOnly = true;
         }

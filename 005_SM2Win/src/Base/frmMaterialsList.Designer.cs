@@ -114,7 +114,6 @@ namespace SM2.Win.Base
             this.dgvUSER_NAME,
             this.dgvCREATE_TIME});
             this.dgv1.ContextMenuStrip = this.contextMenuStrip1;
-            this.dgv1.DataSource = this.bin1;
             this.dgv1.Location = new System.Drawing.Point(7, 7);
             this.dgv1.Name = "dgv1";
             this.dgv1.ReadOnly = true;
@@ -260,10 +259,6 @@ namespace SM2.Win.Base
             this.outToolStripMenuItem.Size = new System.Drawing.Size(124, 22);
             this.outToolStripMenuItem.Text = "&O导出";
             this.outToolStripMenuItem.Click += new System.EventHandler(this.outToolStripMenuItem_Click);
-            // 
-            // bin1
-            // 
-            this.bin1.DataSource = typeof(SM2.Model.BASE_MATERIALS_VIEW);
             // 
             // tabPage2
             // 

@@ -89,6 +89,8 @@ namespace SM2.Win.Base
             StringBuilder strSql = new StringBuilder(" SELECT * FROM BASE_MATERIALS_VIEW  ");
             if (!string.IsNullOrEmpty(whereStr)) { strSql.Append(" WHERE  ").Append(whereStr); }
             strSql.Append(" ORDER BY ID ");
+            // Mono throws on rebinding while the current row lies beyond the new rows.
+            this.bin1.Position = 0;
             this.bin1.DataSource = SM2.BLL.Helper.GetDataSet(strSql.ToString(), sqlParameter).Tables[0];
             this.dgv1.DataSource = this.bin1;
         }

@@ -19,6 +19,8 @@ namespace SM2.Win.Base
         public frmVendor()
         {
             InitializeComponent();
+            // An empty drop-down stores null; Mono would try DBNull and cancel the validation that pulls the others.
+            foreach (var c in new[] { cboxCURRENCY, cboxPAYMENT_PERIOD }) { c.DataBindings["SelectedValue"].DataSourceNullValue = null; }
         }
 
         private void frmVendor_Load(object sender, EventArgs e)
