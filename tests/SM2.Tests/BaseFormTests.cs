@@ -306,7 +306,7 @@ namespace SM2.Tests
         }
 
         [Fact]
-        public void DictionaryEntryIsOfferedByTheComLists()
+        public void DictionaryEntryAddedThenRenamedIsOfferedByTheComLists()
         {
             string id = Db.NewCode("U");
             Ui.Run(() =>
@@ -318,10 +318,12 @@ namespace SM2.Tests
                 Ui.Find<TextBox>(f, "txtID").Text = id;
                 Ui.Find<TextBox>(f, "txtNAME").Text = "卷";
                 Click(f, "btnSave");
+                Ui.Find<TextBox>(f, "txtNAME").Text = "卷材";
+                Click(f, "btnSave");
 
                 var m = new frmMaterials(); m.Show();
                 var units = (List<M.BASE_DICTIONARY>)Ui.Find<SM2.Win.UControl.ComList>(m, "cboxCOMMON_UNIT").DataSource;
-                Assert.Contains(units, u => u.ID == id && u.NAME == "卷");
+                Assert.Contains(units, u => u.ID == id && u.NAME == "卷材");
             });
         }
 

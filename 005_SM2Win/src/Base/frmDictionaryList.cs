@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using Obvevel.Win;
 
@@ -93,6 +94,7 @@ namespace SM2.Win.Base
                 bll.Add(mod);
             }
             LoadData();
+            bin1.Position = Math.Max(0, ((List<Model.BASE_DICTIONARY>)bin1.DataSource).FindIndex(r => r.ID == mod.ID));
         }
 
         private void btnDelete_Click(object sender, EventArgs e)
