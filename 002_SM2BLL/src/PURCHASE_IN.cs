@@ -176,6 +176,16 @@ namespace SM2.BLL
             return Save(pmod, null, null);
         }
 
+        /// <summary>
+        /// 是否已过账(存在库存单据)
+        /// </summary>
+        /// <param name="id"></param>
+        /// <returns></returns>
+        public bool ExisteDownstreamBill(Guid id)
+        {
+            return dal.ExisteDownstreamBill(id);
+        }
+
       /// <summary>
         /// 采购入库导航页根据ID列表获取采购入库相关信息
       /// </summary>

@@ -51,7 +51,7 @@ namespace SM2.DAL
                     {
                         if (item.IS_LOCK=="Y")//采购单被押
                         {
-                            break;
+                            continue;
                         }
                         string sql = @"
 CREATE TABLE #T (OID uniqueidentifier)

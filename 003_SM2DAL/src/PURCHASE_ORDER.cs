@@ -49,7 +49,7 @@ namespace SM2.DAL
                     {
                         if (m.IS_LOCK == "Y")
                         {
-                            break;
+                            continue;
                         }
                         //删除资料
                         List<SM2.Model.PURCHASE_ORDER_LINE> line = db.PURCHASE_ORDER_LINE.Where(r => r.ID == m.ID).ToList();

@@ -204,7 +204,7 @@ namespace SM2.Win.Purchase
                 mod.CurrencyID = r[0].CURRENCY;
                 mod.PaymentPeriod = r[0].PAYMENT_PERIOD;
                 mod.TaxRate = (double) r[0].TAX;
-                mod.ExchangeRate = BASE_CURRENCY_RATE.GetRateByDate(mod.CurrencyID, DateTime.Today);
+                mod.ExchangeRate = BLL.BASE_CURRENCY_RATE.GetRateByDate(mod.CurrencyID, DateTime.Today);
             }
             // The model was changed directly, so the bound controls are refreshed to show the new
             // values.
@@ -303,7 +303,7 @@ namespace SM2.Win.Purchase
 
         private void btnDelete_Click(object sender, EventArgs e)
         {
-            if (!Helper.CheckRight("SALE402"))
+            if (!Helper.CheckRight("PURC402"))
             {
                 return;
             }
@@ -332,7 +332,7 @@ namespace SM2.Win.Purchase
 
         private void btnVerify_Click(object sender, EventArgs e)
         {
-            if (!Helper.CheckRight("SALE403"))
+            if (!Helper.CheckRight("PURC403"))
             {
                 return;
             }
@@ -356,7 +356,7 @@ namespace SM2.Win.Purchase
 
         private void frmOut_Click(object sender, EventArgs e)
         {
-            if (!Helper.CheckRight("SALE404"))
+            if (!Helper.CheckRight("PURC404"))
             {
                 return;
             }
@@ -422,7 +422,7 @@ namespace SM2.Win.Purchase
 
         private void btnSave_Click(object sender, EventArgs e)
         {
-            if (!Helper.CheckRight("SALE402"))
+            if (!Helper.CheckRight("PURC402"))
             {
                 return;
             }
@@ -547,7 +547,7 @@ namespace SM2.Win.Purchase
             {
                 return;
             }
-            mod.ExchangeRate = BASE_CURRENCY_RATE.GetRateByDate(value, DateTime.Now);
+            mod.ExchangeRate = BLL.BASE_CURRENCY_RATE.GetRateByDate(value, DateTime.Now);
         }
 
         private void comParymentPeriod_SelectedIndexChanged(object sender, EventArgs e)
