@@ -135,6 +135,7 @@ namespace SM2.Win.Purchase
                     IsLock = "N",
                     Created = BLL.Login.User.UserInformation,
                     CreateTime = DateTime.Now,
+                    PaymentDate = DateTime.Today,
                     ID = Guid.NewGuid(),
                     IsNew = true
                 };

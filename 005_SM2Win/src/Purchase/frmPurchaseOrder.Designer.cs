@@ -163,7 +163,7 @@ namespace SM2.Win.Purchase
             // 
             // txtSN
             // 
-            this.txtSN.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.binmod, "SN", true));
+            this.txtSN.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.binmod, "SN", true, System.Windows.Forms.DataSourceUpdateMode.Never));
             this.txtSN.Location = new System.Drawing.Point(65, 17);
             this.txtSN.Name = "txtSN";
             this.txtSN.ReadOnly = true;
@@ -181,7 +181,7 @@ namespace SM2.Win.Purchase
             // 
             // txtCREATE_TIME
             // 
-            this.txtCREATE_TIME.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.binmod, "CREATE_TIME", true));
+            this.txtCREATE_TIME.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.binmod, "CREATE_TIME", true, System.Windows.Forms.DataSourceUpdateMode.Never));
             this.txtCREATE_TIME.Location = new System.Drawing.Point(260, 17);
             this.txtCREATE_TIME.Name = "txtCREATE_TIME";
             this.txtCREATE_TIME.ReadOnly = true;
@@ -199,7 +199,7 @@ namespace SM2.Win.Purchase
             // 
             // txtCREATED
             // 
-            this.txtCREATED.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.binmod, "CREATED", true));
+            this.txtCREATED.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.binmod, "CREATED", true, System.Windows.Forms.DataSourceUpdateMode.Never));
             this.txtCREATED.Location = new System.Drawing.Point(460, 17);
             this.txtCREATED.Name = "txtCREATED";
             this.txtCREATED.ReadOnly = true;
@@ -236,7 +236,7 @@ namespace SM2.Win.Purchase
             // 
             // txtVENDOR_NAME
             // 
-            this.txtVENDOR_NAME.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.binmod, "VENDOR_NAME", true));
+            this.txtVENDOR_NAME.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.binmod, "VENDOR_NAME", true, System.Windows.Forms.DataSourceUpdateMode.Never));
             this.txtVENDOR_NAME.Location = new System.Drawing.Point(185, 48);
             this.txtVENDOR_NAME.Name = "txtVENDOR_NAME";
             this.txtVENDOR_NAME.ReadOnly = true;
@@ -310,7 +310,7 @@ namespace SM2.Win.Purchase
             // 
             // txtIS_LOCK
             // 
-            this.txtIS_LOCK.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.binmod, "IS_LOCK", true));
+            this.txtIS_LOCK.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.binmod, "IS_LOCK", true, System.Windows.Forms.DataSourceUpdateMode.Never));
             this.txtIS_LOCK.Location = new System.Drawing.Point(65, 105);
             this.txtIS_LOCK.Name = "txtIS_LOCK";
             this.txtIS_LOCK.ReadOnly = true;
@@ -328,7 +328,7 @@ namespace SM2.Win.Purchase
             // 
             // txtLOCK_MSG
             // 
-            this.txtLOCK_MSG.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.binmod, "LOCK_MSG", true));
+            this.txtLOCK_MSG.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.binmod, "LOCK_MSG", true, System.Windows.Forms.DataSourceUpdateMode.Never));
             this.txtLOCK_MSG.Location = new System.Drawing.Point(260, 105);
             this.txtLOCK_MSG.Name = "txtLOCK_MSG";
             this.txtLOCK_MSG.ReadOnly = true;
