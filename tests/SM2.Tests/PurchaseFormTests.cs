@@ -140,7 +140,7 @@ namespace SM2.Tests
         }
 
         [Fact]
-        public void ReceiptLinesArePickedIntoAReconciliationThatIsLockedListedAndPicked()
+        public void ReceiptLinesArePickedIntoAReconciliationThatIsLockedListedPickedAndFreedOnDeletion()
         {
             string vendor = NewVendor(), material = BllJobTests.NewMaterial();
             var order = new BLL.PURCHASE_ORDER();
@@ -163,11 +163,38 @@ namespace SM2.Tests
                 list.Show();
                 Select(Ui.Get<DataGridView>(list, "dgv1"), "VendorID", vendor);
                 Ui.Get<ToolStripMenuItem>(list, "selectToolStripMenuItem").PerformClick();
+                Assert.Equal(1, Count("SELECT COUNT(*) FROM PurchaseCheckLine L INNER JOIN PurchaseCheck C ON C.ID=L.ID WHERE C.VendorID=@p0 AND L.Amount=94.2", vendor));
+                Assert.Equal(1, Count("SELECT COUNT(*) FROM PURCHASE_IN_LINE WHERE ID=@p0 AND IS_REC=1", receipt));
+                Click(f, "btnVerify", "btnDelete");
             });
             Assert.Equal(94.2, got.Single().UnbilledRecevableAmount);
             Assert.Equal("Y", got[0].IsLock);
-            Assert.Equal(1, Count("SELECT COUNT(*) FROM PURCHASE_IN_LINE WHERE ID=@p0 AND IS_REC=1", receipt));
-            Assert.Equal(1, Count("SELECT COUNT(*) FROM PurchaseCheckLine L INNER JOIN PurchaseCheck C ON C.ID=L.ID WHERE C.VendorID=@p0 AND L.Amount=94.2", vendor));
+            Assert.Equal(0, Count("SELECT COUNT(*) FROM PurchaseCheck WHERE VendorID=@p0", vendor));
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM PURCHASE_IN_LINE WHERE ID=@p0 AND IS_REC=0", receipt));
+        }
+
+        [Fact]
+        public void ReceiptListDeletesTheUnlockedReceiptsOfASelectionAndKeepsTheLockedOne()
+        {
+            string vendor = NewVendor(), material = BllJobTests.NewMaterial();
+            var order = new BLL.PURCHASE_ORDER();
+            var bll = new BLL.PURCHASE_IN();
+            Guid locked = order.OrderToIn(order.GetListByIds(new List<Guid> { LockedOrder(vendor, material, 3) }));
+            bll.Lock(bll.GetModel(locked));
+            Guid openOrder = LockedOrder(vendor, material, 2);
+            Guid open = order.OrderToIn(order.GetListByIds(new List<Guid> { openOrder }));
+            Ui.Run(() =>
+            {
+                var list = new frmPurchaseInListView { InputWhereStr = "VENDOR_ID=@V" };
+                list.InputWhereParameter.Add(new SqlParameter("@V", vendor));
+                list.Show();
+                Select(Ui.Get<DataGridView>(list, "dgv1"), "VENDOR_ID", vendor);
+                Ui.Get<ToolStripMenuItem>(list, "deleteToolStripMenuItem").PerformClick();
+                Assert.Equal(1, Ui.Get<DataGridView>(list, "dgv1").Rows.Count);
+            });
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM PURCHASE_IN WHERE ID=@p0", locked));
+            Assert.Equal(0, Count("SELECT COUNT(*) FROM PURCHASE_IN_LINE WHERE ID=@p0", open));
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM PURCHASE_ORDER_LINE WHERE ID=@p0 AND OWE_QTY=2 AND DELIVERY_QTY=0", openOrder));
         }
 
         [Fact]
