@@ -41,12 +41,12 @@ namespace SM2.Tests
             return mod.ID;
         }
 
-        /// <summary>Selects the grid rows whose field holds one of the values.</summary>
+        /// <summary>Selects the grid rows whose field holds one of the values, the last one current.</summary>
         static void Select(DataGridView dgv, string field, params object[] values)
         {
             int col = dgv.Columns.Cast<DataGridViewColumn>().First(c => c.DataPropertyName == field).Index;
             var rows = dgv.Rows.Cast<DataGridViewRow>().Where(r => values.Contains(r.Cells[col].Value)).ToList();
-            dgv.CurrentCell = rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            dgv.CurrentCell = rows.Last().Cells.Cast<DataGridViewCell>().First(c => c.Visible);
             dgv.ClearSelection();
             rows.ForEach(r => r.Selected = true);
         }
@@ -179,10 +179,10 @@ namespace SM2.Tests
             string vendor = NewVendor(), material = BllJobTests.NewMaterial();
             var order = new BLL.PURCHASE_ORDER();
             var bll = new BLL.PURCHASE_IN();
-            Guid locked = order.OrderToIn(order.GetListByIds(new List<Guid> { LockedOrder(vendor, material, 3) }));
-            bll.Lock(bll.GetModel(locked));
             Guid openOrder = LockedOrder(vendor, material, 2);
             Guid open = order.OrderToIn(order.GetListByIds(new List<Guid> { openOrder }));
+            Guid locked = order.OrderToIn(order.GetListByIds(new List<Guid> { LockedOrder(vendor, material, 3) }));
+            bll.Lock(bll.GetModel(locked));
             Ui.Run(() =>
             {
                 var list = new frmPurchaseInListView { InputWhereStr = "VENDOR_ID=@V" };

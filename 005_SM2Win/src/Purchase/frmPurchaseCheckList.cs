@@ -97,6 +97,8 @@ namespace SM2.Win.Purchase
                 sb.Append(" WHERE  ").Append(whereStr);
             }
             sb.Append(" ORDER BY CreateTime DESC ");
+            // Mono throws on rebinding while the current row lies beyond the new rows.
+            bin1.Position = 0;
             bin1.DataSource = SM2.BLL.Helper.GetDataSet(sb.ToString(), sqlParameter).Tables[0];
             dgv1.DataSource = bin1;
         }

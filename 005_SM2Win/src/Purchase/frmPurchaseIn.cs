@@ -80,6 +80,8 @@ namespace SM2.Win.Purchase
                 InputType = mod.TYPE;
             }
             binmod.DataSource = mod;
+            // Mono throws on rebinding while the current row lies beyond the new rows.
+            binline.Position = 0;
             binline.DataSource = bll.GetLine(id);
             deletelist.Clear();
             Verify();

@@ -120,6 +120,8 @@ namespace SM2.Win.Purchase
                 strSql.Append(" WHERE  ").Append(whereStr);
             }
             strSql.Append(" ORDER BY CREATE_TIME DESC ");
+            // Mono throws on rebinding while the current row lies beyond the new rows.
+            bin1.Position = 0;
             bin1.DataSource = SM2.BLL.Helper.GetDataSet(strSql.ToString(), sqlParameter).Tables[0];
             dgv1.DataSource = bin1;
             List<string> listVendorId = new List<string>();

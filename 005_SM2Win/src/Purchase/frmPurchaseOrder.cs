@@ -61,6 +61,8 @@ namespace SM2.Win.Purchase
         private void IDToControl(Guid id)
         {
             binmod.DataSource = bll.GetModel(id);
+            // Mono throws on rebinding while the current row lies beyond the new rows.
+            binline.Position = 0;
             binline.DataSource = bll.GetList(id);
             deletelist.Clear();
             Verify();
