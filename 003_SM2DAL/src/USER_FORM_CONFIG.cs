@@ -22,12 +22,7 @@ namespace SM2.DAL
             using (SM2Entities db = new SM2Entities())
             {
                 var old = db.USER_FORM_CONFIG.FirstOrDefault(r => r.USER_ID == mod.USER_ID && r.FORM_ID == mod.FORM_ID);
-                // VALUE is NOT NULL: no value (no filter history) keeps no row.
-                if (mod.VALUE == null)
-                {
-                    if (old != null) db.USER_FORM_CONFIG.Remove(old);
-                }
-                else if (old != null)
+                if (old != null)
                 {
                     old.VALUE = mod.VALUE;
                 }
