@@ -148,9 +148,15 @@ namespace SM2.BLL
                 };
 
                 listn.Add(lineMod);
+                of.IS_POSTED = true;
+                of.IsModify = true;
             }
 
-            if(listn.Count > 0) new STOCK_BILL().Save(billMod, null , listn);
+            if (listn.Count > 0)
+            {
+                new STOCK_BILL().Save(billMod, null, listn);
+                dal.Save(mod, null, list);
+            }
         }
     }
 }

@@ -103,12 +103,14 @@ namespace SM2.BLL
                     FLOW_NAME = "内部调整"
                 };
                 STOCK_BILL_LINE_LIST.Add(d);
+                l.IS_POSTED = true;
             }
 
             //无过账的单据
             if (STOCK_BILL_LINE_LIST.Count < 1) return;
             STOCK_BILL stock_BILL = new STOCK_BILL();
             stock_BILL.Save(m, null, STOCK_BILL_LINE_LIST);
+            dal.Save(master, null, details);
         }
 
         /// <summary>

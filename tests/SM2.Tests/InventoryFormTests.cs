@@ -232,6 +232,8 @@ namespace SM2.Tests
                 Click(f, "btnLock");
                 Click(f, "btnPost");
                 Assert.Equal(20, Balance(m));
+                Click(f, "btnPost");
+                Assert.Equal(20, Balance(m));
                 Click(f, "btnLock");
                 Assert.Contains(Ui.Messages, x => x.Contains("已存在下游单"));
                 Assert.Equal("Y", Db.Scalar("SELECT IS_LOCK FROM STOCK_OTHER_INOUT WHERE ID=@ID", new SqlParameter("@ID", inId)));
