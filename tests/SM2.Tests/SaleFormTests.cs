@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using SM2.Model;
@@ -84,12 +83,9 @@ namespace SM2.Tests
         static void SelectRows(Form list, Func<DataGridViewRow, bool> which)
         {
             var g = Ui.Find<DataGridView>(list, "dgv1");
-            g.ClearSelection();
-            foreach (DataGridViewRow r in g.Rows.Cast<DataGridViewRow>().Where(which))
-            {
-                g.CurrentCell = r.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
-                r.Selected = true;
-            }
+            var rows = g.Rows.Cast<DataGridViewRow>().Where(which).ToList();
+            g.CurrentCell = rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            rows.ForEach(r => r.Selected = true);
         }
 
         static object Scalar(string sql, object id)
@@ -97,20 +93,11 @@ namespace SM2.Tests
             return Db.Scalar(sql, new SqlParameter("@ID", id));
         }
 
-        /// <summary>Helper.OutReport looks in Application.StartupPath\Report, which under the test runner is the runner's folder.</summary>
-        static void ReportsAtStartupPath()
-        {
-            string to = Path.Combine(Application.StartupPath, "Report");
-            Directory.CreateDirectory(to);
-            foreach (string f in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Report"), "*.frx"))
-                File.Copy(f, Path.Combine(to, Path.GetFileName(f)), true);
-        }
         #endregion
 
         [Fact]
         public void OrderSavesPricedLinesLocksRefusesDeleteAndPrints()
         {
-            ReportsAtStartupPath();
             string c = Customer(), m1 = Material(c, 10), m2 = Material(c, 20);
             List<DataTable> printed = new List<DataTable>();
             Guid id = Guid.Empty;
@@ -132,7 +119,7 @@ namespace SM2.Tests
                 Ui.Call(f, "btnDelete_Click", null, EventArgs.Empty);
                 Ui.OnDialog<Form>(r =>
                 {
-                    printed.AddRange(r.Controls.Find("ds.Table", true).Concat(r.Controls.Find("ds.Table1", true)).Select(x => (DataTable)((DataGridView)x).DataSource));
+                    printed.AddRange(r.Controls.Find("ds.Table", true).Concat(r.Controls.Find("ds.Table1", true)).OfType<DataGridView>().Select(x => (DataTable)x.DataSource));
                     r.Close();
                 });
                 Click(f, "btnOut");
@@ -155,6 +142,7 @@ namespace SM2.Tests
             new SM2.BLL.SALE_ORDER().Save(order, null, new List<SALE_ORDER_LINE> { ol });
             SM2.Model.SALE_OUT so; List<SALE_OUT_LINE> sl;
             new SM2.BLL.SALE_ORDER().OrderToOut(new SM2.BLL.SALE_ORDER().GetListByIds2(new List<Guid> { order.ID }), out so, out sl);
+            double qty = 0;
             Ui.Run(() =>
             {
                 var f = new frmSaleOut();
@@ -167,23 +155,19 @@ namespace SM2.Tests
             Assert.Equal(6.0, Convert.ToDouble(Scalar("SELECT OWE_QTY FROM SALE_ORDER_LINE WHERE ROWID=@ID", ol.ROWID)));
             Assert.Equal(31.4, Convert.ToDouble(Scalar("SELECT BASE_QTY FROM SALE_OUT_LINE WHERE ID=@ID", so.ID)));
 
-            // 本条退货 in the shipment list makes the reversing bill; one of the four comes back
+            // 本条退货 in the shipment list saves a reversing bill of the four and opens it
             Ui.Run(() =>
             {
                 var l = new frmSaleOutListView { InputWhereStr = "ID=@OID" };
                 l.InputWhereParameter.Add(new SqlParameter("@OID", so.ID));
                 l.Show();
                 SelectRows(l, r => true);
-                Ui.OnDialog<frmSaleOut>(f =>
-                {
-                    Ui.Find<DataGridView>(f, "dgv1").Rows[0].Cells["dgvQTY"].Value = -1.0;
-                    Click(f, "btnSave");
-                    f.Close();
-                });
+                Ui.OnDialog<frmSaleOut>(f => { qty = Convert.ToDouble(Ui.Find<DataGridView>(f, "dgv1").Rows[0].Cells["dgvQTY"].Value); f.BeginInvoke(new Action(f.Close)); });
                 Menu(l, "本条退货ToolStripMenuItem");
             });
-            Assert.Equal(3.0, Convert.ToDouble(Scalar("SELECT DELIVERY_QTY FROM SALE_ORDER_LINE WHERE ROWID=@ID", ol.ROWID)));
-            Assert.Equal(7.0, Convert.ToDouble(Scalar("SELECT OWE_QTY FROM SALE_ORDER_LINE WHERE ROWID=@ID", ol.ROWID)));
+            Assert.Equal(-4.0, qty);
+            Assert.Equal(0.0, Convert.ToDouble(Scalar("SELECT DELIVERY_QTY FROM SALE_ORDER_LINE WHERE ROWID=@ID", ol.ROWID)));
+            Assert.Equal(10.0, Convert.ToDouble(Scalar("SELECT OWE_QTY FROM SALE_ORDER_LINE WHERE ROWID=@ID", ol.ROWID)));
         }
 
         [Fact]

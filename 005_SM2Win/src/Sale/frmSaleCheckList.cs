@@ -182,6 +182,7 @@ namespace SM2.Win.Sale
             }
             sb.Append(" ORDER BY CreateTime DESC ");
             pbin.DataSource = SM2.BLL.Helper.GetDataSet(sb.ToString(), sqlParameter).Tables[0];
+            dgv1.DataSource = pbin;
         }
 
         /// <summary>

@@ -164,7 +164,6 @@ namespace SM2.Win.Sale
             this.dgvCreated,
             this.dgvCreateTime});
             this.dgv1.ContextMenuStrip = this.contextMenuStrip1;
-            this.dgv1.DataSource = this.bin1;
             this.dgv1.Location = new System.Drawing.Point(7, 7);
             this.dgv1.Name = "dgv1";
             this.dgv1.ReadOnly = true;

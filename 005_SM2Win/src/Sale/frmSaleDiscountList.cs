@@ -75,6 +75,7 @@ namespace SM2.Win.Sale
             if (!string.IsNullOrEmpty(whereStr)) { strSql.Append(" WHERE  ").Append(whereStr); }
             strSql.Append(" ORDER BY CreateTime DESC ");
             bin1.DataSource = SM2.BLL.Helper.GetDataSet(strSql.ToString(), sqlParameter).Tables[0];
+            dgv1.DataSource = bin1;
             List<string> listCustomerId = new List<string>();
             for (int i = 0; i < dgv1.Rows.Count; i++)
             {

@@ -252,7 +252,7 @@ namespace SM2.Win.Sale
             // 
             // cboxCURRENCY_ID
             // 
-            this.cboxCURRENCY_ID.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.binmod, "CURRENCY_ID", true));
+            this.cboxCURRENCY_ID.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.binmod, "CURRENCY_ID", true, System.Windows.Forms.DataSourceUpdateMode.Never));
             this.cboxCURRENCY_ID.DictionaryType = null;
             this.cboxCURRENCY_ID.FormattingEnabled = true;
             this.cboxCURRENCY_ID.Location = new System.Drawing.Point(72, 66);
@@ -271,7 +271,7 @@ namespace SM2.Win.Sale
             // 
             // cboxPAYMENT_PERIOD
             // 
-            this.cboxPAYMENT_PERIOD.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.binmod, "PAYMENT_PERIOD", true));
+            this.cboxPAYMENT_PERIOD.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.binmod, "PAYMENT_PERIOD", true, System.Windows.Forms.DataSourceUpdateMode.Never));
             this.cboxPAYMENT_PERIOD.DictionaryType = null;
             this.cboxPAYMENT_PERIOD.FormattingEnabled = true;
             this.cboxPAYMENT_PERIOD.Location = new System.Drawing.Point(270, 66);

@@ -163,6 +163,9 @@ namespace SM2.Win.Sale
             {
                 List<SALE_ORDER_LINE> list = ((BindingCollection<SALE_ORDER_LINE>)binline.DataSource).ToList();
                 SM2.Model.SALE_ORDER pmod = (SM2.Model.SALE_ORDER)binmod.CurrencyManager.Current;
+                // 下拉框只读绑定,保存时取选中值
+                if (cboxCURRENCY_ID.SelectedValue != null) { pmod.CURRENCY_ID = (string)cboxCURRENCY_ID.SelectedValue; }
+                if (cboxPAYMENT_PERIOD.SelectedValue != null) { pmod.PAYMENT_PERIOD = (string)cboxPAYMENT_PERIOD.SelectedValue; }
                 bll.Save(pmod, deletelist, list);
                 MessageBox.Show("----保存成功！---------");
                 IDToControl(pmod.ID);

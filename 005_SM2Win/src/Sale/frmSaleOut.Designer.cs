@@ -286,7 +286,7 @@ namespace SM2.Win.Sale
             // 
             // cboxCURRENCY_ID
             // 
-            this.cboxCURRENCY_ID.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.binmod, "CURRENCY_ID", true));
+            this.cboxCURRENCY_ID.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.binmod, "CURRENCY_ID", true, System.Windows.Forms.DataSourceUpdateMode.Never));
             this.cboxCURRENCY_ID.DictionaryType = null;
             this.cboxCURRENCY_ID.FormattingEnabled = true;
             this.cboxCURRENCY_ID.Location = new System.Drawing.Point(72, 66);
@@ -380,7 +380,7 @@ namespace SM2.Win.Sale
             // 
             // cboxPAYMENT_PERIOD
             // 
-            this.cboxPAYMENT_PERIOD.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.binmod, "PAYMENT_PERIOD", true));
+            this.cboxPAYMENT_PERIOD.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.binmod, "PAYMENT_PERIOD", true, System.Windows.Forms.DataSourceUpdateMode.Never));
             this.cboxPAYMENT_PERIOD.DictionaryType = null;
             this.cboxPAYMENT_PERIOD.FormattingEnabled = true;
             this.cboxPAYMENT_PERIOD.Location = new System.Drawing.Point(72, 93);
@@ -399,7 +399,7 @@ namespace SM2.Win.Sale
             // 
             // cboxSTORAGE_ID
             // 
-            this.cboxSTORAGE_ID.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.binmod, "STORAGE_ID", true));
+            this.cboxSTORAGE_ID.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.binmod, "STORAGE_ID", true, System.Windows.Forms.DataSourceUpdateMode.Never));
             this.cboxSTORAGE_ID.DictionaryType = null;
             this.cboxSTORAGE_ID.FormattingEnabled = true;
             this.cboxSTORAGE_ID.Location = new System.Drawing.Point(270, 93);

@@ -244,6 +244,9 @@ namespace SM2.Win.Sale
             {
                 List<SALE_OUT_LINE> list = ((BindingCollection<SALE_OUT_LINE>)binline.DataSource).ToList();
                 SM2.Model.SALE_OUT pmod = (SM2.Model.SALE_OUT)binmod.CurrencyManager.Current;
+                // 下拉框只读绑定,保存时取选中值;币别在选择时已带出汇率
+                if (cboxPAYMENT_PERIOD.SelectedValue != null) { pmod.PAYMENT_PERIOD = (string)cboxPAYMENT_PERIOD.SelectedValue; }
+                if (cboxSTORAGE_ID.SelectedValue != null) { pmod.STORAGE_ID = (string)cboxSTORAGE_ID.SelectedValue; }
                 bll.Save(pmod, deletelist, list);
                 MessageBox.Show("----保存成功！---------");
                 IDToControl(pmod.ID);

@@ -125,7 +125,6 @@ namespace SM2.Win.Sale
             this.dgvWEIGHED,
             this.dgvAMOUNT,
             this.dgvBASE_CURRENCY_AMOUNT});
-            this.dgv1.DataSource = this.bin1;
             this.dgv1.Location = new System.Drawing.Point(12, 46);
             this.dgv1.Name = "dgv1";
             this.dgv1.ReadOnly = true;

@@ -40,6 +40,7 @@ GROUP BY CUSTOMER_ID,CUSTOMER_NAME,MATERIAL_ID,MATERIAL_NAME
 ORDER BY CUSTOMER_ID,MATERIAL_ID"
                 , new SqlParameter("@START", txtStart.Value.Date), new SqlParameter("@END", txtEnd.Value.Date.AddDays(1)));
             bin1.DataSource = dt;
+            dgv1.DataSource = bin1;
             List<string> listCustomerId = new List<string>();
             foreach (DataRow row in dt.Rows)
             {

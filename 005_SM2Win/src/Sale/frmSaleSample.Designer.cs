@@ -167,7 +167,7 @@ namespace SM2.Win.Sale
             // 
             // cboxPART_ID
             // 
-            this.cboxPART_ID.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.binmod, "PART_ID", true));
+            this.cboxPART_ID.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.binmod, "PART_ID", true, System.Windows.Forms.DataSourceUpdateMode.Never));
             this.cboxPART_ID.DictionaryType = null;
             this.cboxPART_ID.FormattingEnabled = true;
             this.cboxPART_ID.Location = new System.Drawing.Point(332, 39);

@@ -78,6 +78,8 @@ namespace SM2.Win.Sale
             binmod.EndEdit();
             if (!WinControl.TextIsNoEmpty(txtCUSTOMER_ID)) { return; }
             SM2.Model.SALE_SAMPLE pmod = (SM2.Model.SALE_SAMPLE)binmod.CurrencyManager.Current;
+            // 下拉框只读绑定,保存时取选中值
+            if (cboxPART_ID.SelectedValue != null) { pmod.PART_ID = (string)cboxPART_ID.SelectedValue; }
             try
             {
                 if (pmod.IsNew)

@@ -79,6 +79,7 @@ namespace SM2.Win.Sale
             if (!string.IsNullOrEmpty(whereStr)) { strSql.Append(" WHERE  ").Append(whereStr); }
             strSql.Append(" ORDER BY CREATE_TIME DESC ");
             bin1.DataSource = SM2.BLL.Helper.GetDataSet(strSql.ToString(), sqlParameter).Tables[0];
+            dgv1.DataSource = bin1;
         }
 
         private void btnFilter_Click(object sender, EventArgs e)
