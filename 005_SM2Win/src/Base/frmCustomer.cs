@@ -17,6 +17,8 @@ namespace SM2.Win.Base
         public frmCustomer()
         {
             InitializeComponent();
+            // An empty drop-down stores null; Mono would try DBNull and cancel the validation that pulls the others.
+            foreach (var c in new[] { cboxCURRENCY, cboxPAYMENT_PERIOD }) { c.DataBindings["SelectedValue"].DataSourceNullValue = null; }
         }
 
         private void frmCustomer_Load(object sender, EventArgs e)
@@ -65,6 +67,7 @@ namespace SM2.Win.Base
         {
             if (!Helper.CheckRight("BASE202")) { return; }
             if (binmod.CurrencyManager.Count < 1) { return; }
+            this.ValidateChildren();
             if (!WinControl.TextIsNoEmpty(txtID, txtFNAME)) { return; }
             binmod.EndEdit();
             Model.BASE_CUSTOMERS mod = (Model.BASE_CUSTOMERS)binmod.CurrencyManager.Current;

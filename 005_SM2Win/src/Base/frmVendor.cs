@@ -19,6 +19,8 @@ namespace SM2.Win.Base
         public frmVendor()
         {
             InitializeComponent();
+            // An empty drop-down stores null; Mono would try DBNull and cancel the validation that pulls the others.
+            foreach (var c in new[] { cboxCURRENCY, cboxPAYMENT_PERIOD }) { c.DataBindings["SelectedValue"].DataSourceNullValue = null; }
         }
 
         private void frmVendor_Load(object sender, EventArgs e)
@@ -66,6 +68,7 @@ namespace SM2.Win.Base
         {
             if (!Helper.CheckRight("BASE302")) { return; }
             if (binmod.CurrencyManager.Count < 1) { return; }
+            this.ValidateChildren();
             if (!WinControl.TextIsNoEmpty(txtID, txtFNAME)) { return; }
             binmod.EndEdit();
             Model.BASE_VENDOR mod = (Model.BASE_VENDOR)binmod.CurrencyManager.Current;
