@@ -307,6 +307,31 @@ namespace SM2.Tests
         }
 
         [Fact]
+        public void DeletedReconciliationFreesItsShipmentAndDiscount()
+        {
+            string c = Customer(), m = Material(c, 10);
+            Guid outId = Shipment(c, m, 5, 10, true);
+            var disc = new SaleDiscount { GROWID = Guid.NewGuid(), CustomerID = c, CustomerName = "客户" + c, TaxRate = 13, Amount = 20, CreateTime = DateTime.Now, Created = "t", IsLock = "N" };
+            new SM2.BLL.SaleDiscount().Save(disc);
+            new SM2.BLL.SaleDiscount().Lock(disc);
+            Ui.Run(() =>
+            {
+                var f = new frmSaleCheck();
+                f.Show();
+                PickCustomer(c);
+                Click(f, "btnCustom");
+                Ui.OnDialog<frmSaleOutListView>(l => { SelectRows(l, r => true); Menu(l, "selectToolStripMenuItem"); });
+                Click(f, "btnOSn");
+                Click(f, "btnSave");
+                Assert.True(Convert.ToBoolean(Scalar("SELECT IsRec FROM SaleDiscount WHERE GROWID=@ID", disc.GROWID)));
+                Click(f, "btnDelete");
+            });
+            Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM SaleCheck WHERE CustomerID=@ID", c)));
+            Assert.False(Convert.ToBoolean(Scalar("SELECT IS_REC FROM SALE_OUT_LINE WHERE ID=@ID", outId)));
+            Assert.False(Convert.ToBoolean(Scalar("SELECT IsRec FROM SaleDiscount WHERE GROWID=@ID", disc.GROWID)));
+        }
+
+        [Fact]
         public void AutoCreateMakesAReconciliationForTheCheckedCustomer()
         {
             string c = Customer(), m = Material(c, 10);
