@@ -74,6 +74,7 @@ namespace SM2.BLL
             m.REMAKE = "本单由销售出货保存时生成";
             m.SN = Helper.GetSn("STOCK_BILL");
             m.STORAGE_ID = mod.STORAGE_ID;
+            m.IsNew = true;
 
             List<STOCK_BILL_LINE> release = new List<STOCK_BILL_LINE>();
             foreach (var d in list)
@@ -87,6 +88,14 @@ namespace SM2.BLL
                 // it leaves no stock movement.
                 if (d.IS_CUSTOMER_MATERIAL)
                 {
+                    line.BASE_OUT_QTY = 0;
+                    line.OUT_QTY = 0;
+                }
+                // A return bill ("+") brings the goods back in.
+                if (mod.TYPE == Helper.STOCK_BILL_INOUT_TYPE_I)
+                {
+                    line.BASE_IN_QTY = line.BASE_OUT_QTY;
+                    line.IN_QTY = line.OUT_QTY;
                     line.BASE_OUT_QTY = 0;
                     line.OUT_QTY = 0;
                 }

@@ -171,7 +171,7 @@ namespace SM2.Tests
         }
 
         [Fact]
-        public void ReturnBillTakesTypePlusAndItsTitle()
+        public void ReturnBillTakesTypePlusAndItsTitleAndOnLockBringsStockBackIn()
         {
             string c = Customer(), m = Material(c, 10);
             Guid id = Guid.Empty;
@@ -187,9 +187,11 @@ namespace SM2.Tests
                 TypeLine(Ui.Find<DataGridView>(f, "dgv1"), 0, 5);
                 Click(f, "btnSave");
                 id = ((SM2.Model.SALE_OUT)Ui.Get<BindingSource>(f, "binmod").Current).ID;
+                Click(f, "btnLock");
             });
             Assert.Equal("+", Scalar("SELECT TYPE FROM SALE_OUT WHERE ID=@ID", id));
             Assert.Equal(392.5, Convert.ToDouble(Scalar("SELECT AMOUNT FROM SALE_OUT_LINE WHERE ID=@ID", id)));
+            Assert.Equal(5.0, Convert.ToDouble(Db.Scalar("SELECT BALANCE FROM STOCK_INVENTORY WHERE MATERIAL_ID=@M", new System.Data.SqlClient.SqlParameter("@M", m))));
         }
 
         [Fact]

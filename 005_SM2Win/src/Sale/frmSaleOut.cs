@@ -280,6 +280,9 @@ namespace SM2.Win.Sale
             try
             {
                 bll.Lock(pmod);
+                //锁单即提交,按参数刷新库存
+                if (pmod.IS_LOCK == "Y" && BLL.Login.SysConfig[BLL.SYS_CONFIG.SaleOutSaveUpdateStock].VALUE == "Y")
+                    bll.Post(pmod, bll.GetLineByPID(pmod.ID));
                 IDToControl(pmod.ID);
             }
             catch (Exception ex)
