@@ -136,6 +136,7 @@ namespace SM2.Tests
                 }
             });
             thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
             thread.Start();
             if (!thread.Join(TimeSpan.FromMinutes(3))) throw new TimeoutException("UI test did not finish");
             if (failure != null) throw new Exception("UI test failed: " + failure.Message, failure);
