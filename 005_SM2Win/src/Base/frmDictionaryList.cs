@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using Obvevel.Win;
 
@@ -48,6 +49,8 @@ namespace SM2.Win.Base
         private void LoadData()
         {
             if (treeView1.SelectedNode == null) { return; }
+            // Mono throws on rebinding while the current row lies beyond the new rows.
+            bin1.Position = 0;
             bin1.DataSource = bll.GetList(treeView1.SelectedNode.Name);
             ModelToControl(bin1.Current as Model.BASE_DICTIONARY);
         }
@@ -91,6 +94,7 @@ namespace SM2.Win.Base
                 bll.Add(mod);
             }
             LoadData();
+            bin1.Position = Math.Max(0, ((List<Model.BASE_DICTIONARY>)bin1.DataSource).FindIndex(r => r.ID == mod.ID));
         }
 
         private void btnDelete_Click(object sender, EventArgs e)

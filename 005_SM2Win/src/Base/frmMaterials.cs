@@ -19,6 +19,8 @@ namespace SM2.Win.Base
         public frmMaterials()
         {
             InitializeComponent();
+            // An empty drop-down stores null; Mono would try DBNull and cancel the validation that pulls the others.
+            foreach (var c in new[] { cboxUNIT, cboxCOMMON_UNIT, cboxTYPE, cboxFR }) { c.DataBindings["SelectedValue"].DataSourceNullValue = null; }
             dgv1.AutoGenerateColumns = false;
             dgv1.DataError += (obj, e) => { MessageBox.Show(e.Exception.Message); };
         }
@@ -29,13 +31,6 @@ namespace SM2.Win.Base
             cboxCOMMON_UNIT.RValue("UNIT");
             cboxTYPE.RValue("M_TYPE");
             cboxFR.RValue("M_FR");
-            var units = new BLL.BASE_DICTIONARY().GetListFrSql("UNIT");
-            dgvUNIT_ID.DataSource = units.ToList();
-            dgvUNIT_ID.ValueMember = "ID";
-            dgvUNIT_ID.DisplayMember = "NAME";
-            dgvUNIT2_ID.DataSource = units.ToList();
-            dgvUNIT2_ID.ValueMember = "ID";
-            dgvUNIT2_ID.DisplayMember = "NAME";
             if (string.IsNullOrEmpty(InputID))
             {
                 Initialize();
@@ -49,6 +44,7 @@ namespace SM2.Win.Base
         private void Initialize()
         {
             binmod.DataSource = new Model.BASE_MATERIALS { IsNew = true, CREATED = BLL.Login.User.ID, CREATE_TIME = DateTime.Now };
+            binline.Position = 0;
             binline.DataSource = new BindingCollection<Model.BASE_MATERIALS_UNIT>(new List<Model.BASE_MATERIALS_UNIT>());
             txtID.ReadOnly = false;
         }
@@ -73,6 +69,8 @@ namespace SM2.Win.Base
                 CREATED = v.CREATED,
                 CREATE_TIME = v.CREATE_TIME
             };
+            // Mono throws on rebinding while the current row lies beyond the new rows.
+            binline.Position = 0;
             binline.DataSource = new BindingCollection<Model.BASE_MATERIALS_UNIT>(bll.GetUnitList(id));
             txtID.ReadOnly = true;
         }
@@ -86,6 +84,7 @@ namespace SM2.Win.Base
         {
             if (!Helper.CheckRight("BASE102")) { return; }
             if (binmod.CurrencyManager.Count < 1) { return; }
+            this.ValidateChildren();
             if (!WinControl.TextIsNoEmpty(txtID, txtNAME)) { return; }
             binmod.EndEdit();
             dgv1.EndEdit();
