@@ -152,7 +152,7 @@ namespace SM2.Win.CA
                 mod.VendorID = r[0].ID;
                 mod.VendorName = r[0].FNAME;
                 mod.CurrencyID = r[0].CURRENCY;
-                mod.ExchangeRate = BASE_CURRENCY_RATE.GetRateByDate(mod.CurrencyID, DateTime.Today);
+                mod.ExchangeRate = BLL.BASE_CURRENCY_RATE.GetRateByDate(mod.CurrencyID, DateTime.Today);
             }
             // Bound controls are refreshed because the values were set directly on the model.
             binmod.ResetBindings(false);
@@ -368,7 +368,7 @@ namespace SM2.Win.CA
             var val = (string)((UControl.ComList)sender).SelectedValue;
             // No selection leaves the current rate untouched.
             if (val == null) { return; }
-            mod.ExchangeRate = BASE_CURRENCY_RATE.GetRateByDate(val, DateTime.Now);
+            mod.ExchangeRate = BLL.BASE_CURRENCY_RATE.GetRateByDate(val, DateTime.Now);
 		}
     }
 }

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using SM2.Model;
 using SM2.BLL;
 using System.Data.SqlClient;
-using SM2.UC;
+using SM2.Win.UControl;
 using CASaleInvoice = SM2.Model.CASaleInvoice;
 
 
