@@ -75,6 +75,7 @@ namespace SM2.Win.CA {
         }
         #region 系统
         void LoadConfig() {
+            txtSetLoadDate.Text = ini.ReadString(Name, txtSetLoadDate.Name, "30");
             dgv1.AutoGenerateColumns = false;
 
             //dgv配置
@@ -169,6 +170,10 @@ AND CU.START_DATE<=convert(varchar(10),getdate(),120)) PUPrice ON List.MATERIAL_
 
 
         #endregion
+        private void btnSaveConfig_Click(object sender, EventArgs e) {
+            new SM2.BLL.USER_DGV_COLUMN_SET().Save(conSetDgv1.InputFormName, conSetDgv1.InputList);
+            conSetDgv1.SetConfig();
+        }
         private void btnClosed_Click(object sender, EventArgs e) {
             this.Close();
         }

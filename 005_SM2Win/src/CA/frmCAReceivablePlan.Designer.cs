@@ -1,0 +1,444 @@
+namespace SM2.Win.CA
+{
+    partial class frmCAReceivablePlan
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.tabControl1 = new System.Windows.Forms.TabControl();
+            this.tabPage1 = new System.Windows.Forms.TabPage();
+            this.dgv1 = new Obvevel.Win.conDgv();
+            this.dgvCustomerID = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dgvCustomerName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dgvSN = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dgvCreateTime = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dgvPaymentPeriod = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dgvPaymentDate = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dgvCurrencyID = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dgvExchangeRate = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dgvTotleTaxAmount = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dgvReceivableAmount = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dgvUnbilledRecevableAmount = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dgvBaseTotleTaxAmount = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dgvBaseReceivableAmount = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dgvBaseUnbilledRecevableAmount = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dgvIsLock = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dgvID = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.refreshToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.outToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.bin1 = new System.Windows.Forms.BindingSource(this.components);
+            this.tabPage2 = new System.Windows.Forms.TabPage();
+            this.btnSaveConfig = new System.Windows.Forms.Button();
+            this.conSetDgv1 = new Obvevel.Win.conSetDgv();
+            this.panel1 = new System.Windows.Forms.Panel();
+            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.cboxColumn = new System.Windows.Forms.ComboBox();
+            this.txtQuery = new System.Windows.Forms.TextBox();
+            this.groupBox2 = new System.Windows.Forms.GroupBox();
+            this.btnFilter = new System.Windows.Forms.Button();
+            this.btnClosed = new System.Windows.Forms.Button();
+            this.statusStrip1 = new System.Windows.Forms.StatusStrip();
+            this.tsLab1 = new System.Windows.Forms.ToolStripStatusLabel();
+            this.tabControl1.SuspendLayout();
+            this.tabPage1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgv1)).BeginInit();
+            this.contextMenuStrip1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.bin1)).BeginInit();
+            this.tabPage2.SuspendLayout();
+            this.panel1.SuspendLayout();
+            this.groupBox1.SuspendLayout();
+            this.groupBox2.SuspendLayout();
+            this.statusStrip1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // tabControl1
+            // 
+            this.tabControl1.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.tabControl1.Controls.Add(this.tabPage1);
+            this.tabControl1.Controls.Add(this.tabPage2);
+            this.tabControl1.Location = new System.Drawing.Point(2, 1);
+            this.tabControl1.Name = "tabControl1";
+            this.tabControl1.SelectedIndex = 0;
+            this.tabControl1.Size = new System.Drawing.Size(780, 470);
+            this.tabControl1.TabIndex = 0;
+            // 
+            // tabPage1
+            // 
+            this.tabPage1.Controls.Add(this.dgv1);
+            this.tabPage1.Location = new System.Drawing.Point(4, 22);
+            this.tabPage1.Name = "tabPage1";
+            this.tabPage1.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPage1.Size = new System.Drawing.Size(772, 444);
+            this.tabPage1.TabIndex = 0;
+            this.tabPage1.Text = "列表";
+            this.tabPage1.UseVisualStyleBackColor = true;
+            // 
+            // dgv1
+            // 
+            this.dgv1.AllowUserToAddRows = false;
+            this.dgv1.AllowUserToDeleteRows = false;
+            this.dgv1.BackgroundColor = System.Drawing.Color.White;
+            this.dgv1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgv1.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.dgvCustomerID,
+            this.dgvCustomerName,
+            this.dgvSN,
+            this.dgvCreateTime,
+            this.dgvPaymentPeriod,
+            this.dgvPaymentDate,
+            this.dgvCurrencyID,
+            this.dgvExchangeRate,
+            this.dgvTotleTaxAmount,
+            this.dgvReceivableAmount,
+            this.dgvUnbilledRecevableAmount,
+            this.dgvBaseTotleTaxAmount,
+            this.dgvBaseReceivableAmount,
+            this.dgvBaseUnbilledRecevableAmount,
+            this.dgvIsLock,
+            this.dgvID});
+            this.dgv1.ContextMenuStrip = this.contextMenuStrip1;
+            this.dgv1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dgv1.Location = new System.Drawing.Point(3, 3);
+            this.dgv1.Name = "dgv1";
+            this.dgv1.ReadOnly = true;
+            this.dgv1.RowTemplate.Height = 23;
+            this.dgv1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dgv1.Size = new System.Drawing.Size(766, 438);
+            this.dgv1.TabIndex = 1;
+            // 
+            // dgvCustomerID
+            // 
+            this.dgvCustomerID.DataPropertyName = "CustomerID";
+            this.dgvCustomerID.HeaderText = "客户代码";
+            this.dgvCustomerID.Name = "dgvCustomerID";
+            this.dgvCustomerID.ReadOnly = true;
+            // 
+            // dgvCustomerName
+            // 
+            this.dgvCustomerName.DataPropertyName = "CustomerName";
+            this.dgvCustomerName.HeaderText = "客户名称";
+            this.dgvCustomerName.Name = "dgvCustomerName";
+            this.dgvCustomerName.ReadOnly = true;
+            // 
+            // dgvSN
+            // 
+            this.dgvSN.DataPropertyName = "SN";
+            this.dgvSN.HeaderText = "对帐单号";
+            this.dgvSN.Name = "dgvSN";
+            this.dgvSN.ReadOnly = true;
+            // 
+            // dgvCreateTime
+            // 
+            this.dgvCreateTime.DataPropertyName = "CreateTime";
+            this.dgvCreateTime.HeaderText = "对帐日期";
+            this.dgvCreateTime.Name = "dgvCreateTime";
+            this.dgvCreateTime.ReadOnly = true;
+            // 
+            // dgvPaymentPeriod
+            // 
+            this.dgvPaymentPeriod.DataPropertyName = "PaymentPeriod";
+            this.dgvPaymentPeriod.HeaderText = "付款条件";
+            this.dgvPaymentPeriod.Name = "dgvPaymentPeriod";
+            this.dgvPaymentPeriod.ReadOnly = true;
+            // 
+            // dgvPaymentDate
+            // 
+            this.dgvPaymentDate.DataPropertyName = "PaymentDate";
+            this.dgvPaymentDate.HeaderText = "收款日期";
+            this.dgvPaymentDate.Name = "dgvPaymentDate";
+            this.dgvPaymentDate.ReadOnly = true;
+            // 
+            // dgvCurrencyID
+            // 
+            this.dgvCurrencyID.DataPropertyName = "CurrencyID";
+            this.dgvCurrencyID.HeaderText = "币别";
+            this.dgvCurrencyID.Name = "dgvCurrencyID";
+            this.dgvCurrencyID.ReadOnly = true;
+            // 
+            // dgvExchangeRate
+            // 
+            this.dgvExchangeRate.DataPropertyName = "ExchangeRate";
+            this.dgvExchangeRate.HeaderText = "汇率";
+            this.dgvExchangeRate.Name = "dgvExchangeRate";
+            this.dgvExchangeRate.ReadOnly = true;
+            // 
+            // dgvTotleTaxAmount
+            // 
+            this.dgvTotleTaxAmount.DataPropertyName = "TotleTaxAmount";
+            this.dgvTotleTaxAmount.HeaderText = "应收金额";
+            this.dgvTotleTaxAmount.Name = "dgvTotleTaxAmount";
+            this.dgvTotleTaxAmount.ReadOnly = true;
+            // 
+            // dgvReceivableAmount
+            // 
+            this.dgvReceivableAmount.DataPropertyName = "ReceivableAmount";
+            this.dgvReceivableAmount.HeaderText = "已收金额";
+            this.dgvReceivableAmount.Name = "dgvReceivableAmount";
+            this.dgvReceivableAmount.ReadOnly = true;
+            // 
+            // dgvUnbilledRecevableAmount
+            // 
+            this.dgvUnbilledRecevableAmount.DataPropertyName = "UnbilledRecevableAmount";
+            this.dgvUnbilledRecevableAmount.HeaderText = "未收金额";
+            this.dgvUnbilledRecevableAmount.Name = "dgvUnbilledRecevableAmount";
+            this.dgvUnbilledRecevableAmount.ReadOnly = true;
+            // 
+            // dgvBaseTotleTaxAmount
+            // 
+            this.dgvBaseTotleTaxAmount.DataPropertyName = "BaseTotleTaxAmount";
+            this.dgvBaseTotleTaxAmount.HeaderText = "应收金额(本位币)";
+            this.dgvBaseTotleTaxAmount.Name = "dgvBaseTotleTaxAmount";
+            this.dgvBaseTotleTaxAmount.ReadOnly = true;
+            // 
+            // dgvBaseReceivableAmount
+            // 
+            this.dgvBaseReceivableAmount.DataPropertyName = "BaseReceivableAmount";
+            this.dgvBaseReceivableAmount.HeaderText = "已收金额(本位币)";
+            this.dgvBaseReceivableAmount.Name = "dgvBaseReceivableAmount";
+            this.dgvBaseReceivableAmount.ReadOnly = true;
+            // 
+            // dgvBaseUnbilledRecevableAmount
+            // 
+            this.dgvBaseUnbilledRecevableAmount.DataPropertyName = "BaseUnbilledRecevableAmount";
+            this.dgvBaseUnbilledRecevableAmount.HeaderText = "未收金额(本位币)";
+            this.dgvBaseUnbilledRecevableAmount.Name = "dgvBaseUnbilledRecevableAmount";
+            this.dgvBaseUnbilledRecevableAmount.ReadOnly = true;
+            // 
+            // dgvIsLock
+            // 
+            this.dgvIsLock.DataPropertyName = "IsLock";
+            this.dgvIsLock.HeaderText = "锁单";
+            this.dgvIsLock.Name = "dgvIsLock";
+            this.dgvIsLock.ReadOnly = true;
+            // 
+            // dgvID
+            // 
+            this.dgvID.DataPropertyName = "ID";
+            this.dgvID.HeaderText = "ID";
+            this.dgvID.Name = "dgvID";
+            this.dgvID.ReadOnly = true;
+            this.dgvID.Visible = false;
+            // 
+            // contextMenuStrip1
+            // 
+            this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.refreshToolStripMenuItem,
+            this.outToolStripMenuItem});
+            this.contextMenuStrip1.Name = "contextMenuStrip1";
+            this.contextMenuStrip1.Size = new System.Drawing.Size(111, 48);
+            // 
+            // refreshToolStripMenuItem
+            // 
+            this.refreshToolStripMenuItem.Name = "refreshToolStripMenuItem";
+            this.refreshToolStripMenuItem.Size = new System.Drawing.Size(110, 22);
+            this.refreshToolStripMenuItem.Text = "&R刷新";
+            this.refreshToolStripMenuItem.Click += new System.EventHandler(this.refreshToolStripMenuItem_Click);
+            // 
+            // outToolStripMenuItem
+            // 
+            this.outToolStripMenuItem.Name = "outToolStripMenuItem";
+            this.outToolStripMenuItem.Size = new System.Drawing.Size(110, 22);
+            this.outToolStripMenuItem.Text = "&O导出";
+            this.outToolStripMenuItem.Click += new System.EventHandler(this.outToolStripMenuItem_Click);
+            // 
+            // tabPage2
+            // 
+            this.tabPage2.Controls.Add(this.btnSaveConfig);
+            this.tabPage2.Controls.Add(this.conSetDgv1);
+            this.tabPage2.Location = new System.Drawing.Point(4, 22);
+            this.tabPage2.Name = "tabPage2";
+            this.tabPage2.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPage2.Size = new System.Drawing.Size(772, 444);
+            this.tabPage2.TabIndex = 1;
+            this.tabPage2.Text = "设置";
+            this.tabPage2.UseVisualStyleBackColor = true;
+            // 
+            // btnSaveConfig
+            // 
+            this.btnSaveConfig.Location = new System.Drawing.Point(262, 410);
+            this.btnSaveConfig.Name = "btnSaveConfig";
+            this.btnSaveConfig.Size = new System.Drawing.Size(75, 23);
+            this.btnSaveConfig.TabIndex = 4;
+            this.btnSaveConfig.Text = "&S保存设置";
+            this.btnSaveConfig.UseVisualStyleBackColor = true;
+            this.btnSaveConfig.Click += new System.EventHandler(this.btnSaveConfig_Click);
+            // 
+            // conSetDgv1
+            // 
+            this.conSetDgv1.Location = new System.Drawing.Point(7, 6);
+            this.conSetDgv1.Name = "conSetDgv1";
+            this.conSetDgv1.Size = new System.Drawing.Size(334, 400);
+            this.conSetDgv1.TabIndex = 5;
+            // 
+            // panel1
+            // 
+            this.panel1.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.panel1.Controls.Add(this.groupBox2);
+            this.panel1.Controls.Add(this.groupBox1);
+            this.panel1.Location = new System.Drawing.Point(2, 473);
+            this.panel1.Name = "panel1";
+            this.panel1.Size = new System.Drawing.Size(780, 54);
+            this.panel1.TabIndex = 6;
+            // 
+            // groupBox1
+            // 
+            this.groupBox1.Controls.Add(this.txtQuery);
+            this.groupBox1.Controls.Add(this.cboxColumn);
+            this.groupBox1.Location = new System.Drawing.Point(10, 3);
+            this.groupBox1.Name = "groupBox1";
+            this.groupBox1.Size = new System.Drawing.Size(293, 46);
+            this.groupBox1.TabIndex = 7;
+            this.groupBox1.TabStop = false;
+            this.groupBox1.Text = "快速查询";
+            // 
+            // cboxColumn
+            // 
+            this.cboxColumn.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cboxColumn.FormattingEnabled = true;
+            this.cboxColumn.Location = new System.Drawing.Point(7, 21);
+            this.cboxColumn.Name = "cboxColumn";
+            this.cboxColumn.Size = new System.Drawing.Size(97, 20);
+            this.cboxColumn.TabIndex = 8;
+            // 
+            // txtQuery
+            // 
+            this.txtQuery.Location = new System.Drawing.Point(110, 21);
+            this.txtQuery.Name = "txtQuery";
+            this.txtQuery.Size = new System.Drawing.Size(177, 21);
+            this.txtQuery.TabIndex = 9;
+            // 
+            // groupBox2
+            // 
+            this.groupBox2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.groupBox2.Controls.Add(this.btnFilter);
+            this.groupBox2.Controls.Add(this.btnClosed);
+            this.groupBox2.Location = new System.Drawing.Point(598, 3);
+            this.groupBox2.Name = "groupBox2";
+            this.groupBox2.Size = new System.Drawing.Size(174, 46);
+            this.groupBox2.TabIndex = 10;
+            this.groupBox2.TabStop = false;
+            // 
+            // btnFilter
+            // 
+            this.btnFilter.Location = new System.Drawing.Point(6, 17);
+            this.btnFilter.Name = "btnFilter";
+            this.btnFilter.Size = new System.Drawing.Size(75, 23);
+            this.btnFilter.TabIndex = 11;
+            this.btnFilter.Text = "&F过滤";
+            this.btnFilter.UseVisualStyleBackColor = true;
+            this.btnFilter.Click += new System.EventHandler(this.btnFilter_Click);
+            // 
+            // btnClosed
+            // 
+            this.btnClosed.Location = new System.Drawing.Point(87, 17);
+            this.btnClosed.Name = "btnClosed";
+            this.btnClosed.Size = new System.Drawing.Size(75, 23);
+            this.btnClosed.TabIndex = 12;
+            this.btnClosed.Text = "&C关闭";
+            this.btnClosed.UseVisualStyleBackColor = true;
+            this.btnClosed.Click += new System.EventHandler(this.btnClosed_Click);
+            // 
+            // statusStrip1
+            // 
+            this.statusStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.tsLab1});
+            this.statusStrip1.Location = new System.Drawing.Point(0, 530);
+            this.statusStrip1.Name = "statusStrip1";
+            this.statusStrip1.Size = new System.Drawing.Size(784, 25);
+            this.statusStrip1.TabIndex = 20;
+            this.statusStrip1.Text = "statusStrip1";
+            // 
+            // tsLab1
+            // 
+            this.tsLab1.Font = new System.Drawing.Font("Microsoft YaHei UI", 12F);
+            this.tsLab1.ForeColor = System.Drawing.Color.Red;
+            this.tsLab1.Name = "tsLab1";
+            this.tsLab1.Size = new System.Drawing.Size(34, 20);
+            this.tsLab1.Text = "     ";
+            // 
+            // frmCAReceivablePlan
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(784, 555);
+            this.Controls.Add(this.panel1);
+            this.Controls.Add(this.statusStrip1);
+            this.Controls.Add(this.tabControl1);
+            this.Name = "frmCAReceivablePlan";
+            this.Text = "未收款计划(原币)";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmCAReceivablePlan_FormClosing);
+            this.Load += new System.EventHandler(this.frmCAReceivablePlan_Load);
+            this.tabControl1.ResumeLayout(false);
+            this.tabPage1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.dgv1)).EndInit();
+            this.contextMenuStrip1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.bin1)).EndInit();
+            this.tabPage2.ResumeLayout(false);
+            this.tabPage2.PerformLayout();
+            this.panel1.ResumeLayout(false);
+            this.groupBox1.ResumeLayout(false);
+            this.groupBox1.PerformLayout();
+            this.groupBox2.ResumeLayout(false);
+            this.statusStrip1.ResumeLayout(false);
+            this.statusStrip1.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.TabControl tabControl1;
+        private System.Windows.Forms.TabPage tabPage1;
+        private Obvevel.Win.conDgv dgv1;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dgvCustomerID;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dgvCustomerName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dgvSN;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dgvCreateTime;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dgvPaymentPeriod;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dgvPaymentDate;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dgvCurrencyID;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dgvExchangeRate;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dgvTotleTaxAmount;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dgvReceivableAmount;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dgvUnbilledRecevableAmount;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dgvBaseTotleTaxAmount;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dgvBaseReceivableAmount;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dgvBaseUnbilledRecevableAmount;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dgvIsLock;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dgvID;
+        private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
+        private System.Windows.Forms.ToolStripMenuItem refreshToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem outToolStripMenuItem;
+        private System.Windows.Forms.BindingSource bin1;
+        private System.Windows.Forms.TabPage tabPage2;
+        private System.Windows.Forms.Button btnSaveConfig;
+        private Obvevel.Win.conSetDgv conSetDgv1;
+        private System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.GroupBox groupBox1;
+        private System.Windows.Forms.ComboBox cboxColumn;
+        private System.Windows.Forms.TextBox txtQuery;
+        private System.Windows.Forms.GroupBox groupBox2;
+        private System.Windows.Forms.Button btnFilter;
+        private System.Windows.Forms.Button btnClosed;
+        private System.Windows.Forms.StatusStrip statusStrip1;
+        private System.Windows.Forms.ToolStripStatusLabel tsLab1;
+    }
+}
