@@ -101,6 +101,7 @@ namespace SM2.Win.CA
             {
                 IsNew = true,
 				Created=Login.User.UserInformation,
+                InvoiceDate=DateTime.Today,
                 CreateTime=DateTime.Now,
 				IsLock="N",
 				ID=Guid.NewGuid()

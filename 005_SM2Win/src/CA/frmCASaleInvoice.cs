@@ -94,6 +94,7 @@ namespace SM2.Win.CA
             {
                 IsNew = true,
                 Created = SM2.BLL.Login.User.UserInformation,
+                InvoiceDate = DateTime.Today,
                 CreateTime = DateTime.Now,
                 IsLock = "N",
                 ID = Guid.NewGuid()

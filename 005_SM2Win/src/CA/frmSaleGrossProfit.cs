@@ -85,6 +85,7 @@ namespace SM2.Win.CA {
             conSetDgv1.InputFormName = GetType().Namespace + "." + Obvevel.Plug.PinYinHelper.GetPinYin(this.Text, false, true).Replace(" ", "");
             conSetDgv1.InputList = new SM2.BLL.USER_DGV_COLUMN_SET().GetByTabName(conSetDgv1.InputFormName);
             conSetDgv1.LoadConfig();
+            filterByte = SM2.BLL.USER_FORM_CONFIG.GetValue(GetType().Namespace + "." + Name);
             
 
         }
@@ -158,7 +159,7 @@ AND CU.START_DATE<=convert(varchar(10),getdate(),120)) PUPrice ON List.MATERIAL_
         
 
             /*Order by */
-            sb.Append("ORDER BY CREATE_TIME DESC ");
+            sb.Append(" ORDER BY CREATE_TIME DESC ");
 
 
            
