@@ -68,7 +68,7 @@ namespace SM2.Win.CA
             {
                 dgv1.Columns["dgv" + item.COLUMN_ID].Visible = SM2.BLL.Login.IsRight(item.RIGHT_ID);
             }
-            for (int i = dgvExchangeRate.Index; i < dgv1.Columns.Count; i++)
+            for (int i = dgvExchangeRate.Index; i <= dgvBaseUnbilledRecevableAmount.Index; i++)
             {
                 dgv1.Columns[i].DefaultCellStyle.Format = "N2";
             }

@@ -133,7 +133,7 @@ namespace SM2.Win.CA
             List<Guid> listId = new List<Guid>();
             for (int i = 0; i < dgv1.SelectedRows.Count; i++)
             {
-                if ((string)dgv1.SelectedRows[i].Cells[dgvIsLock.Name].Value == "Y") { continue; }
+                if ("Y".Equals(dgv1.SelectedRows[i].Cells[dgvIsLock.Name].Value)) { continue; }
                 listId.Add((Guid)dgv1.SelectedRows[i].Cells[dgvID.Name].Value);
             }
             if (listId.Count < 1) { return; }
