@@ -11,16 +11,7 @@ namespace SM2.Tests
 {
     public class CAFormTests
     {
-        /// <summary>
-        /// USER_FORM_CONFIG.VALUE is NOT NULL, while the list forms save a null filter history on
-        /// closing when no filter was used; each form opened here gets a history to read back.
-        /// </summary>
-        public CAFormTests()
-        {
-            Db.LoginAdmin();
-            foreach (string form in new[] { "Base.frmBaseCustomersView", "Base.frmBaseVendorView", "Sale.frmSaleCheckList", "Purchase.frmPurchaseCheckList", "CA.frmCASaleInvoiceList", "CA.frmCAReceivablesList", "CA.frmCAPurchaseInvoiceList", "CA.frmCAPaymentList", "CA.frmCAReceivablePlan", "CA.frmCAReceivablePlanBaseCurrency", "CA.frmSaleGrossProfit", "CA.frmSaleGrossProfitToday" })
-                BLL.USER_FORM_CONFIG.SetValue("SM2.Win." + form, Obvevel.Plug.Serialization.Serialize(new List<Obvevel.Model.HistoryFiter>()));
-        }
+        public CAFormTests() { Db.LoginAdmin(); }
 
         #region data and helpers
         static object Scalar(string sql, object id) { return Db.Scalar(sql, new SqlParameter("@ID", id)); }

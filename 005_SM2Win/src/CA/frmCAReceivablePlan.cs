@@ -86,6 +86,8 @@ FROM SaleCheck WHERE UnbilledRecevableAmount<>0 ) T ");
                 sb.Append(" WHERE  ").Append(whereStr);
             }
             sb.Append(" ORDER BY PaymentDate ");
+            // Mono throws on rebinding while the current row lies beyond the new rows.
+            bin1.Position = 0;
             bin1.DataSource = SM2.BLL.Helper.GetDataSet(sb.ToString(), sqlParameter).Tables[0];
             dgv1.DataSource = bin1;
         }

@@ -78,6 +78,8 @@ namespace SM2.Win.CA
             StringBuilder strSql = new StringBuilder(" SELECT * FROM CASaleInvoiceList  ");
             if (!string.IsNullOrEmpty(whereStr)) { strSql.Append(" WHERE  ").Append(whereStr); }
             strSql.Append(" ORDER BY CreateTime DESC ");
+            // Mono throws on rebinding while the current row lies beyond the new rows.
+            bin1.Position = 0;
             bin1.DataSource = SM2.BLL.Helper.GetDataSet(strSql.ToString(), sqlParameter).Tables[0];
             dgv1.DataSource = bin1;
         }

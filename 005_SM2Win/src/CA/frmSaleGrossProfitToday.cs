@@ -98,6 +98,8 @@ AND CU.START_DATE<=convert(varchar(10),getdate(),120)) PUPrice ON List.MATERIAL_
                 sb.Append(" WHERE  ").Append(whereStr);
             }
             sb.Append(" ) D GROUP BY CONVERT(DATE,CREATE_TIME) ORDER BY CONVERT(DATE,CREATE_TIME) DESC ");
+            // Mono throws on rebinding while the current row lies beyond the new rows.
+            bin1.Position = 0;
             bin1.DataSource = SM2.BLL.Helper.GetDataSet(sb.ToString(), sqlParameter).Tables[0];
             dgv1.DataSource = bin1;
         }
