@@ -97,10 +97,14 @@ namespace SM2.Tests
             });
         }
 
-        /// <summary>Answers the sale reconciliation picker with the given reconciliation, as its selection does.</summary>
+        /// <summary>Answers the sale reconciliation picker: its 选择 menu item has no handler, so the selection goes as a double-click sends it.</summary>
         static void PickSaleCheck(Guid id)
         {
-            Ui.OnDialog<SM2.Win.Sale.frmSaleCheckList>(f => { f.ReturnValue(new BLL.SaleCheck().GetListByIds(new List<Guid> { id })); f.Close(); });
+            Ui.OnDialog<SM2.Win.Sale.frmSaleCheckList>(f =>
+            {
+                Select(Ui.Get<DataGridView>(f, "dgv1"), "ID", id);
+                Ui.Call(f, "SeleteRowToModel");
+            });
         }
 
         static void Click(Form f, params string[] buttons)
