@@ -100,7 +100,7 @@ namespace SM2.Tests
     /// <summary>
     /// Runs form code on an STA thread and answers the modal windows it opens: message boxes get
     /// MessageAnswer and are recorded in Messages; other dialogs go to the handler registered for
-    /// their type.
+    /// their type, or else to the one registered for Form.
     /// </summary>
     public static class Ui
     {
@@ -161,7 +161,7 @@ namespace SM2.Tests
                     Action<Form> handler;
                     try
                     {
-                        if (handlers.TryGetValue(f.GetType(), out handler)) handler(f);
+                        if (handlers.TryGetValue(f.GetType(), out handler) || handlers.TryGetValue(typeof(Form), out handler)) handler(f);
                         else throw new InvalidOperationException("unexpected dialog " + f.GetType().Name + " (" + f.Text + ")");
                     }
                     catch (Exception ex)
