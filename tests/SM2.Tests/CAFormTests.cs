@@ -97,16 +97,6 @@ namespace SM2.Tests
             });
         }
 
-        /// <summary>Answers the sale reconciliation picker: its 选择 menu item has no handler, so the selection goes as a double-click sends it.</summary>
-        static void PickSaleCheck(Guid id)
-        {
-            Ui.OnDialog<SM2.Win.Sale.frmSaleCheckList>(f =>
-            {
-                Select(Ui.Get<DataGridView>(f, "dgv1"), "ID", id);
-                Ui.Call(f, "SeleteRowToModel");
-            });
-        }
-
         static void Click(Form f, params string[] buttons)
         {
             foreach (var b in buttons) Ui.Find<Button>(f, b).PerformClick();
@@ -139,7 +129,7 @@ namespace SM2.Tests
                 Click(f, "btnCustom");
                 Current<M.CASaleInvoice>(f).InvoiceNo = "FP" + c;
                 Ui.Get<BindingSource>(f, "binmod").ResetBindings(false);
-                PickSaleCheck(check);
+                Pick<SM2.Win.Sale.frmSaleCheckList>("ID", check);
                 Click(f, "btnOSn", "btnSave", "btnLock");
                 id = Current<M.CASaleInvoice>(f).ID;
 
@@ -179,7 +169,7 @@ namespace SM2.Tests
                 var mod = Current<M.CAReceivables>(f, "cAReceivablesBindingSource");
                 mod.PaymentMethod = "02";
                 mod.PaymentType = "01";
-                PickSaleCheck(check);
+                Pick<SM2.Win.Sale.frmSaleCheckList>("ID", check);
                 Click(f, "btnOSn");
                 Ui.Get<DataGridView>(f, "dgv1")["amountDataGridViewTextBoxColumn", 0].Value = 100.0;
                 Click(f, "btnSave");

@@ -86,6 +86,7 @@ namespace SM2.Win.Sale
                     }
                 }
             };
+            selectToolStripMenuItem.Click += (obj, ev) => SeleteRowToModel();
         }
 
         private void frmSaleCheckList_Load(object sender, EventArgs e)
