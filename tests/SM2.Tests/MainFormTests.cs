@@ -48,6 +48,20 @@ namespace SM2.Tests
         }
 
         [Fact]
+        public void TheSeededTrialDateEndsTheProgramOnLoad()
+        {
+            Db.LoginAdmin();
+            Ui.Run(() =>
+            {
+                var main = new frmMain();
+                // Application.Exit in Load disposes the window; under Mono Show then throws.
+                try { main.Show(); } catch (ObjectDisposedException) { }
+                Assert.Contains(Ui.Messages, m => m.Contains("试用期已经结束"));
+                Assert.True(main.IsDisposed);
+            });
+        }
+
+        [Fact]
         public void AUserWithoutTheRightGetsTheRightsMessageAndNoForm()
         {
             Db.LoginAdmin();
