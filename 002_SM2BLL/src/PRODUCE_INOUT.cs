@@ -51,6 +51,9 @@ namespace SM2.BLL
             //如果配置为材料出入保存时即更改库存则 
             if (Login.SysConfig["ProductInOutSaveUpdateStock"].VALUE == YesOrNo.Y.ToString())
             {
+                //再次保存时先删除本单上次生成的库存单
+                Helper.ExecuteNonQuery(@"DELETE STOCK_BILL WHERE ID IN (SELECT PID FROM STOCK_BILL_LINE WHERE O_BILL_TYPE=@TYPE AND OSN=@SN)
+DELETE STOCK_BILL_LINE WHERE O_BILL_TYPE=@TYPE AND OSN=@SN", new SqlParameter("@TYPE", mod.GetType().Name), new SqlParameter("@SN", (object)mod.SN ?? DBNull.Value));
                 Model.STOCK_BILL Bmod = new Model.STOCK_BILL();
                 Bmod.CREATE_TIME = mod.CREATE_TIME;
                 Bmod.CREATED = mod.CREATED;

@@ -127,6 +127,7 @@ namespace SM2.Tests
                     Cell(g, 0, "dgvQTY", type == "-" ? 5d : 4d);
                     Assert.Equal("KG", g["dgvBASE_UNIT_ID", 0].Value);
                     Click(f, "btnSave");
+                    Click(f, "btnSave");
                     var mod = (SM2.Model.PRODUCE_INOUT)Ui.Get<BindingSource>(f, "binmod").Current;
                     ids.Add(mod.ID);
                     Click(f, "btnVerify");
@@ -155,7 +156,7 @@ namespace SM2.Tests
                 Assert.Equal(i == 0 ? "-" : "+", Scalar("SELECT TYPE FROM PRODUCE_INOUT WHERE ID=@ID AND IS_VERIFY=1 AND PART_ID='02' AND STORAGE_ID='02'", ids[i]));
                 Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM PRODUCE_INOUT_LINE WHERE PID=@ID", ids[i])));
             }
-            // the save posts the stock: 39.25 kg issued, 31.4 kg received
+            // the save posts the stock once, however often it is saved: 39.25 kg issued, 31.4 kg received
             Assert.Equal(31.4 - 39.25, Convert.ToDouble(Db.Scalar("SELECT SUM(BASE_IN_QTY)-SUM(BASE_OUT_QTY) FROM STOCK_BILL_LINE WHERE MATERIAL_ID=@M AND O_BILL_TYPE='PRODUCE_INOUT'", new SqlParameter("@M", m))), 6);
         }
 
