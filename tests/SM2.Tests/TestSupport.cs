@@ -110,6 +110,12 @@ namespace SM2.Tests
         public static DialogResult MessageAnswer = DialogResult.Yes;
         private static Exception failure;
 
+        static Ui()
+        {
+            // An exception in a window's event ends the program, which has no handler for it.
+            Application.ThreadException += (s, e) => { if (failure == null) failure = e.Exception; };
+        }
+
         public static void OnDialog<T>(Action<T> handler) where T : Form
         {
             handlers[typeof(T)] = f => handler((T)f);
@@ -192,6 +198,43 @@ namespace SM2.Tests
             var field = form.GetType().GetField(name, flags);
             if (field != null) return (T)field.GetValue(form);
             return (T)form.GetType().GetProperty(name, flags).GetValue(form, null);
+        }
+
+        /// <summary>
+        /// The main window shown as the user sees it, with its Load (the trial check) detached.
+        /// </summary>
+        public static SM2.Win.frmMain ShowMain()
+        {
+            var main = new SM2.Win.frmMain();
+            var load = main.GetType().GetMethod("frmMain_Load", BindingFlags.NonPublic | BindingFlags.Instance);
+            main.Load -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), main, load);
+            main.Show();
+            Pump(main);
+            return main;
+        }
+
+        /// <summary>
+        /// Clicks a menu item of the shown main window and returns the form it put in the selected
+        /// tab, painted.
+        /// </summary>
+        public static Form Open(SM2.Win.frmMain main, string menuItem)
+        {
+            Get<ToolStripMenuItem>(main, menuItem).PerformClick();
+            var form = Get<TabControl>(main, "tabConMain").SelectedTab.Controls.OfType<Form>().Single();
+            Pump(form);
+            return form;
+        }
+
+        /// <summary>
+        /// Lets a shown control paint and handles the events waiting for it.
+        /// </summary>
+        public static void Pump(Control control)
+        {
+            for (int i = 0; i < 5; i++)
+            {
+                control.Refresh();
+                Application.DoEvents();
+            }
         }
 
         /// <summary>
