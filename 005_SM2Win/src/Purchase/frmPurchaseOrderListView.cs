@@ -125,11 +125,11 @@ namespace SM2.Win.Purchase
             // not found.
             filterByte = SM2.BLL.USER_FORM_CONFIG.GetValue(string.Format("{0}.{1}", GetType().Namespace, Name));
 
-            // Only right-controlled, non-primary columns are hidden. The grid must have a column
-            // named "dgv" plus each COLUMN_ID.
+            // Only right-controlled, non-primary columns are hidden. Each is found by the view
+            // column it shows (DataPropertyName).
             foreach (SM2.Model.SYS_TABLE_COLUMN item in new SM2.BLL.SYS_TABLE_COLUMN().GetListByTbName("PURCHASE_ORDER_LIST_VIEW", "CHS").Where(r => !string.IsNullOrEmpty(r.RIGHT_ID) && r.IS_PRIMARY == false).ToList())
             {
-                dgv1.Columns["dgv" + item.COLUMN_ID].Visible = Login.IsRight(item.RIGHT_ID);
+                dgv1.Columns.Cast<DataGridViewColumn>().First(c => c.DataPropertyName == item.COLUMN_ID).Visible = Login.IsRight(item.RIGHT_ID);
             }
         }
         /// <summary>
