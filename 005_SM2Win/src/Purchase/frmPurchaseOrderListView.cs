@@ -206,9 +206,8 @@ namespace SM2.Win.Purchase
             }
             for (int i = 0; i < dgv1.Rows.Count; i++)
             {
-                // Stops at the first row whose owed quantity is null or DBNull, so rows after it
-                // are never checked or coloured red.
-                if (dgv1[oWEQTYDataGridViewTextBoxColumn.Name, i].Value == null || dgv1[oWEQTYDataGridViewTextBoxColumn.Name, i].Value == DBNull.Value) break;
+                // A row whose owed quantity is null or DBNull is skipped.
+                if (dgv1[oWEQTYDataGridViewTextBoxColumn.Name, i].Value == null || dgv1[oWEQTYDataGridViewTextBoxColumn.Name, i].Value == DBNull.Value) continue;
                 // The unboxing cast only works if OWE_QTY is stored as double; any other numeric
                 // type throws InvalidCastException.
                 if (((double)dgv1[oWEQTYDataGridViewTextBoxColumn.Name, i].Value) > 0)
