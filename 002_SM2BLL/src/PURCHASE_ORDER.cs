@@ -33,9 +33,9 @@ namespace SM2.BLL
                 m.DELIVERY_QTY = m.IsNew ? 0 : m.DELIVERY_QTY;
                 m.OWE_QTY = m.QTY - m.DELIVERY_QTY;
             });
-            // The switch read here is keyed "SaleOrderSaveUpdatePrice"; when it is "Y", every
-            // line's price is pushed to the vendor price list before the order itself is saved.
-            if (Login.SysConfig["SaleOrderSaveUpdatePrice"].VALUE == "Y")
+            // When PurchaseOrderSaveUpdatePrice is "Y", every line's price is pushed to the vendor
+            // price list before the order itself is saved.
+            if (Login.SysConfig["PurchaseOrderSaveUpdatePrice"].VALUE == "Y")
             {
                 List<SM2.Model.BASE_VENDOR_PRICE> prices = new List<SM2.Model.BASE_VENDOR_PRICE>();
                 foreach (PURCHASE_ORDER_LINE m in list)
