@@ -90,11 +90,10 @@ namespace SM2.BLL
                 List<SM2.Model.BASE_CUSTOMERS_PRICE> updatePriceList = new List<SM2.Model.BASE_CUSTOMERS_PRICE>();
                 foreach (var item in list)
                 {
-                    // The first line with a zero or negative price stops the loop. Lines after it
-                    // are not added, even if their prices are valid.
+                    // A line with a zero or negative price is skipped.
                     if (item.PRICE <= 0)
                     {
-                        break;
+                        continue;
                     }
                     SM2.Model.BASE_CUSTOMERS_PRICE tem = new SM2.Model.BASE_CUSTOMERS_PRICE();
                     tem.CREATE_TIME = Helper.GetTime();
@@ -111,8 +110,7 @@ namespace SM2.BLL
                     tem.UNIT_ID = item.BASE_UNIT_ID;
                     updatePriceList.Add(tem);
                 }
-                // This runs even when the list is empty, for example when the first line has no
-                // price.
+                // This runs even when the list is empty, for example when no line has a price.
                 new SM2.DAL.BASE_CUSTOMERS_PRICE().UpdatePrice(updatePriceList);
             }
             #endregion
