@@ -399,10 +399,9 @@ namespace SM2.BLL
         /// <returns></returns>
         public bool IsViewPrice(string customersId)
         {
-            // The count is read but not used; the method always returns false.
             var count = (int)new DAL.Helper().ExecuteScalar("SELECT count(*) FROM SYS_USER_TABLE_ROW_RIGHT WHERE USER_ID=@USER_ID AND IDS=@CUSTOMERS_ID AND CONTROL_ID='SalePrice'"
                 , new SqlParameter("@USER_ID", Login.User.ID), new SqlParameter("@CUSTOMERS_ID", customersId));
-            return false;
+            return count > 0;
         }
 
         /// <summary>
