@@ -25,11 +25,12 @@ namespace SM2.BLL
             mod.TotleAmount = Math.Round(mod.TotleTaxAmount / ((100 + mod.TaxRate) / 100), 2);
             mod.TotleTax = Math.Round(mod.TotleTaxAmount - mod.TotleAmount, 2);
             mod.TotleBaseTaxAmount = Math.Round(mod.TotleTaxAmount * mod.ExchangeRate, 2);
-            // Every call assigns a fresh SN and creator, even when an existing statement is saved
-            // again.
-            mod.SN = Helper.GetSn("PurchaseCheck");
-            mod.Created = Login.User.UserInformation;
-            mod.CreateTime = DateTime.Now;
+            if (mod.IsNew)
+            {
+                mod.SN = Helper.GetSn("PurchaseCheck");
+                mod.Created = Login.User.UserInformation;
+                mod.CreateTime = DateTime.Now;
+            }
             mod.InvoicedUnbilledAmount = Math.Round(mod.TotleAmount-mod.InvoicedAmount,2);
             mod.InvoicedUnbilledTaxAmount =Math.Round(mod.TotleTaxAmount - mod.InvoicedTaxAmount,2);
             // Everything is reset to unpaid on each save, so any payment progress is overwritten

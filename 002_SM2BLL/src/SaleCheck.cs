@@ -48,12 +48,14 @@ namespace SM2.BLL
             mod.TotleTax = mod.TotleTax * (double)mod.DiscountRate * 0.01;
             mod.TotleBaseTaxAmount = mod.TotleBaseTaxAmount * (double)mod.DiscountRate * 0.01;
 
-            // A new number is drawn on every save, including saves of an existing document.
-            mod.SN = Helper.GetSn("SaleCheck");
-            //制单人
-            mod.Created = Login.User.UserInformation;
-            //制单时间
-            mod.CreateTime = DateTime.Now;
+            if (mod.IsNew)
+            {
+                mod.SN = Helper.GetSn("SaleCheck");
+                //制单人
+                mod.Created = Login.User.UserInformation;
+                //制单时间
+                mod.CreateTime = DateTime.Now;
+            }
 
             // Uninvoiced amounts are only recalculated when there is tax. At zero tax they keep
             // whatever values they had before.
