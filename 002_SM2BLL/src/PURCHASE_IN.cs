@@ -93,6 +93,9 @@ namespace SM2.BLL
                 newmod.STORAGE_ID = mod.STORAGE_ID;
                 newmod.UNIT_ID = l.UNIT_ID;
                 newmod.WIDTH = l.WIDTH;
+                newmod.THICKNESS = l.THICKNESS;
+                newmod.DENSITY = l.DENSITY;
+                newmod.SIZE = l.SIZE;
                 newmod.IsNew = true;
                 newlist.Add(newmod);
 
