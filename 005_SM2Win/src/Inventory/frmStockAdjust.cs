@@ -489,8 +489,8 @@ namespace SM2.Win.Inventory
             // "-" with 2. Empty book values count as 0.
             if (e.ColumnIndex == dgv1.Columns[dgvB_BASE_QTY.Name].Index)
             {
-                if (dgv1[dgvA_QTY.Name, e.RowIndex].Value == null || dgv1[dgvA_QTY.Name, e.RowIndex].Value == DBNull.Value) dgv1[dgvA_QTY.Name, e.RowIndex].Value = 0;
-                if (dgv1[dgvA_BASE_QTY.Name, e.RowIndex].Value == null || dgv1[dgvA_BASE_QTY.Name, e.RowIndex].Value == DBNull.Value) dgv1[dgvA_BASE_QTY.Name, e.RowIndex].Value = 0;
+                if (dgv1[dgvA_QTY.Name, e.RowIndex].Value == null || dgv1[dgvA_QTY.Name, e.RowIndex].Value == DBNull.Value) dgv1[dgvA_QTY.Name, e.RowIndex].Value = 0d;
+                if (dgv1[dgvA_BASE_QTY.Name, e.RowIndex].Value == null || dgv1[dgvA_BASE_QTY.Name, e.RowIndex].Value == DBNull.Value) dgv1[dgvA_BASE_QTY.Name, e.RowIndex].Value = 0d;
 
                 var qty1 = (double)dgv1[dgvA_BASE_QTY.Name, e.RowIndex].Value;
                 var qty2 = (double)dgv1[dgvB_BASE_QTY.Name, e.RowIndex].Value;
@@ -539,8 +539,8 @@ namespace SM2.Win.Inventory
                 // both, so the common-unit comparison decides the final direction.
                 var basQty = BLL.BASE_MATERIALS.GetBaseQty(thickness, width, length, qty, density);
                 dgv1[dgvB_BASE_QTY.Name, e.RowIndex].Value = basQty;//实盘基本数量
-                if (dgv1[dgvA_QTY.Name, e.RowIndex].Value == null || dgv1[dgvA_QTY.Name, e.RowIndex].Value == DBNull.Value) dgv1[dgvA_QTY.Name, e.RowIndex].Value = 0;
-                if (dgv1[dgvA_BASE_QTY.Name, e.RowIndex].Value == null || dgv1[dgvA_BASE_QTY.Name, e.RowIndex].Value == DBNull.Value) dgv1[dgvA_BASE_QTY.Name, e.RowIndex].Value = 0;
+                if (dgv1[dgvA_QTY.Name, e.RowIndex].Value == null || dgv1[dgvA_QTY.Name, e.RowIndex].Value == DBNull.Value) dgv1[dgvA_QTY.Name, e.RowIndex].Value = 0d;
+                if (dgv1[dgvA_BASE_QTY.Name, e.RowIndex].Value == null || dgv1[dgvA_BASE_QTY.Name, e.RowIndex].Value == DBNull.Value) dgv1[dgvA_BASE_QTY.Name, e.RowIndex].Value = 0d;
 
                 var qty1 = (double)dgv1[dgvA_QTY.Name, e.RowIndex].Value;
                 var qty2 = (double)dgv1[dgvA_BASE_QTY.Name, e.RowIndex].Value;

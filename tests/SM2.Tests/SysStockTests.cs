@@ -1,0 +1,35 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Obvevel.Plug;
+using Obvevel.Win;
+using Xunit;
+
+namespace SM2.Tests
+{
+    public class SysStockTests
+    {
+        [Fact]
+        public void StocktakingLineAddedByHandTakesTheCountWithNoBookBalance()
+        {
+            Db.LoginAdmin();
+            var m = Db.NewCode("M");
+            new SM2.BLL.BASE_MATERIALS().Save(new SM2.Model.BASE_MATERIALS { ID = m, NAME = "钢板" + m, UNIT = "KG", COMMON_UNIT = "PCS", DENSITY = 7.85, CREATED = "admin", CREATE_TIME = DateTime.Now }, new List<SM2.Model.BASE_MATERIALS_UNIT>());
+            Ui.Run(() =>
+            {
+                var main = Ui.ShowMain();
+                var f = Ui.Open(main, "p盘点单ToolStripMenuItem");
+                var g = Ui.Get<DataGridView>(f, "dgv1");
+                Ui.Find<Button>(f, "btnLineAdd").PerformClick();
+                g.CurrentCell.Value = m;
+                Ui.Pump(f);
+                g.CurrentCell = g["dgvB_BASE_QTY", 0];
+                g.CurrentCell.Value = 40d;
+                Ui.Pump(f);
+                Assert.Equal("+", g["dgvDCType", 0].Value);
+                Assert.Equal(40d, g["dgvC_BASE_QTY", 0].Value);
+            });
+        }
+    }
+}
