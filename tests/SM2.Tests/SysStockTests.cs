@@ -31,5 +31,29 @@ namespace SM2.Tests
                 Assert.Equal(40d, g["dgvC_BASE_QTY", 0].Value);
             });
         }
+
+        [Fact]
+        public void UserListRefreshesAfterARefusedDuplicate()
+        {
+            Db.LoginAdmin();
+            Ui.Run(() =>
+            {
+                var main = Ui.ShowMain();
+                Ui.Get<ToolStripMenuItem>(main, "u用户ToolStripMenuItem").PerformClick();
+                var f = Application.OpenForms.OfType<SM2.Win.Sys.frmSysUserList>().Single();
+                Ui.Pump(f);
+                Ui.Find<Button>(f, "btnNew").PerformClick();
+                var user = (SM2.Model.SYS_USER)Ui.Get<BindingSource>(f, "bin1").Current;
+                user.ID = Db.AdminId;
+                user.NAME = "重名";
+                Ui.Find<TextBox>(f, "txtPWD").Text = "x";
+                Ui.Find<Button>(f, "btnSave").PerformClick();
+                Ui.Pump(f);
+                Assert.Contains("用户编号已存在", Ui.Messages);
+                Ui.Find<Button>(f, "btnRefresh").PerformClick();
+                Ui.Pump(f);
+                Assert.Equal(new SM2.BLL.SYS_USER().GetList("").Count, Ui.Get<DataGridView>(f, "dgv1").Rows.Count);
+            });
+        }
     }
 }

@@ -123,6 +123,7 @@ namespace SM2.Win.Sys
 
         private void btnRefresh_Click(object sender, EventArgs e)
         {
+            bin1.Position = 0;
             LoadData();
         }
 
