@@ -55,5 +55,21 @@ namespace SM2.Tests
                 Assert.Equal(new SM2.BLL.SYS_USER().GetList("").Count, Ui.Get<DataGridView>(f, "dgv1").Rows.Count);
             });
         }
+
+        [Fact]
+        public void CloseOthersClosesEveryOtherTab()
+        {
+            Ui.Run(() =>
+            {
+                var main = new Form();
+                var tc = new TabControl { Dock = DockStyle.Fill };
+                main.Controls.Add(tc);
+                main.Show();
+                foreach (var n in new[] { "A", "B", "C", "D" }) ChildForm.ToTabControl(tc, new Form { Text = n });
+                tc.SelectedIndex = 1;
+                Ui.Get<ToolStripMenuItem>(new TabClosdToolMenu { PublicTabControl = tc }, "closeOtherToolStripMenuItem").PerformClick();
+                Assert.Equal(new[] { "B" }, tc.TabPages.Cast<TabPage>().Select(t => t.Text).ToArray());
+            });
+        }
     }
 }

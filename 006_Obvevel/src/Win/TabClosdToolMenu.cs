@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Obvevel.Win
@@ -54,7 +55,7 @@ namespace Obvevel.Win
             closeOtherToolStripMenuItem.Click += (s, e) =>
                 {
                     TabPage currentPage = PublicTabControl.SelectedTab;
-                    foreach (TabPage t in PublicTabControl.TabPages) {
+                    foreach (TabPage t in PublicTabControl.TabPages.Cast<TabPage>().ToList()) {
                         if (t != currentPage)
                             t.Dispose();
                     }
