@@ -71,5 +71,27 @@ namespace SM2.Tests
                 Assert.Equal(new[] { "B" }, tc.TabPages.Cast<TabPage>().Select(t => t.Text).ToArray());
             });
         }
+
+        [Fact]
+        public void ColumnRightPickerOffersTheListTablesAndTheColumnsTheirGridsShow()
+        {
+            Db.LoginAdmin();
+            Ui.Run(() =>
+            {
+                var main = Ui.ShowMain();
+                var f = Ui.Open(main, "cToolStripMenuItem");
+                var tables = Ui.Find<ComboBox>(f, "cboxTable");
+                var ids = tables.Items.Cast<SM2.Model.SYS_TABLE>().Select(t => t.TABLE_ID).ToList();
+                foreach (var t in new[] { "SALE_ORDER_LIST_VIEW", "SALE_OUT_LIST_VIEW", "SALE_SAMPLE_VIEW", "PURCHASE_ORDER_LIST_VIEW", "PURCHASE_IN_LIST_VIEW", "STOCK_BILL_VIEW",
+                    "STOCK_OTHER_INOUT_LIST_VIEW", "STOCK_INVENTORY", "STOCK_SUBLEDAGER", "BASE_CUSTOMERS_PRICE_VIEW", "PRODUCE_LOSS", "frmCAReceivablePlan" })
+                    Assert.Contains(t, ids);
+                tables.SelectedValue = "STOCK_INVENTORY";
+                Ui.Pump(f);
+                var cols = Ui.Get<DataGridView>(f, "dgv1").Rows.Cast<DataGridViewRow>().Select(r => (SM2.Model.SYS_TABLE_COLUMN)r.DataBoundItem).ToList();
+                Assert.Equal(new[] { "MATERIAL_ID", "MATERIAL_NAME", "SIZE", "THICKNESS", "WIDTH", "LENGTH", "DENSITY", "STORAGE_ID", "BALANCE", "UNIT_ID", "BASE_BALANCE", "BASE_UNIT_ID" },
+                    cols.Select(c => c.COLUMN_ID));
+                Assert.Equal("结存", cols.Single(c => c.COLUMN_ID == "BALANCE").NAME);
+            });
+        }
     }
 }
