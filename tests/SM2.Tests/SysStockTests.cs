@@ -93,5 +93,45 @@ namespace SM2.Tests
                 Assert.Equal("结存", cols.Single(c => c.COLUMN_ID == "BALANCE").NAME);
             });
         }
+
+        [Fact]
+        public void ColumnRightPickedInTheGridHidesTheColumnFromAUserWithoutIt()
+        {
+            Db.LoginAdmin();
+            var user = new SM2.Model.SYS_USER { ID = Db.NewCode("U"), NAME = "列权限", PWD = DESEncrypt.GetMD5("pw"), IS_USE = true, CREATE_TIME = DateTime.Now, LOGIN_TIME = DateTime.Now };
+            new SM2.BLL.SYS_USER().Save(user);
+            try
+            {
+                Ui.Run(() =>
+                {
+                    var main = Ui.ShowMain();
+                    var f = Ui.Open(main, "cToolStripMenuItem");
+                    Ui.Find<ComboBox>(f, "cboxTable").SelectedValue = "STOCK_INVENTORY";
+                    Ui.Pump(f);
+                    var g = Ui.Get<DataGridView>(f, "dgv1");
+                    g.CurrentCell = g.Rows.Cast<DataGridViewRow>().Single(r => ((SM2.Model.SYS_TABLE_COLUMN)r.DataBoundItem).COLUMN_ID == "BALANCE").Cells["dgvRIGHT_ID"];
+                    g.BeginEdit(true);
+                    var combo = (ComboBox)g.EditingControl;
+                    combo.SelectedIndex = combo.FindStringExact("库存结存(明细帐/报警/汇总)");
+                    Ui.Find<Button>(f, "btnSave").PerformClick();
+                    Assert.Equal("STOCK301", new SM2.BLL.SYS_TABLE_COLUMN().GetListByTbName("STOCK_INVENTORY", "CHS").Single(c => c.COLUMN_ID == "BALANCE").RIGHT_ID);
+                    Func<bool> balanceShown = () =>
+                    {
+                        var list = new SM2.Win.Inventory.frmStockInventory();
+                        list.Show();
+                        return Ui.Get<DataGridView>(list, "dgv1").Columns["dgvBALANCE"].Visible;
+                    };
+                    Assert.True(balanceShown());
+                    Assert.True(new SM2.BLL.Login().LoginVerify(user.ID, "pw"));
+                    SM2.BLL.Login.GetUserRight();
+                    Assert.False(balanceShown());
+                });
+            }
+            finally
+            {
+                Db.Scalar("UPDATE SYS_TABLE_COLUMN SET RIGHT_ID=NULL WHERE TABLE_ID=@T", new System.Data.SqlClient.SqlParameter("@T", "STOCK_INVENTORY"));
+                Db.LoginAdmin();
+            }
+        }
     }
 }

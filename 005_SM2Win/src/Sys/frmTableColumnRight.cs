@@ -50,6 +50,9 @@ namespace SM2.Win.Sys
             if (e.RowIndex < 0)
                 return;
             ((Model.SYS_TABLE_COLUMN)dgv1.Rows[e.RowIndex].DataBoundItem).IsModify = true;
+            //Mono 的下拉列存入的是显示的 NAME, 改存所选项的 ID
+            if (e.ColumnIndex == dgvRIGHT_ID.Index && dgv1.EditingControl is ComboBox)
+                ((Model.SYS_TABLE_COLUMN)dgv1.Rows[e.RowIndex].DataBoundItem).RIGHT_ID = (string)((ComboBox)dgv1.EditingControl).SelectedValue;
         }
 
         private void btnSave_Click(object sender, EventArgs e)
