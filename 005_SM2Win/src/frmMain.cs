@@ -109,7 +109,7 @@ namespace SM2.Win
 
         private void 供应商料号ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (!Helper.CheckRight("BASE601"))
+            if (!Helper.CheckRight("BASE701"))
                 return;
             Form frm = new frmBaseVendorPriceView();
             ChildForm.ToTabControl(this.tabConMain, frm);
@@ -117,7 +117,7 @@ namespace SM2.Win
 
         private void 客户料号ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (!Helper.CheckRight("BASE701"))
+            if (!Helper.CheckRight("BASE601"))
                 return;
             Form frm = new frmBaseCustomersPriceView();
             ChildForm.ToTabControl(this.tabConMain, frm);
