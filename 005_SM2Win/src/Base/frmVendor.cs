@@ -49,6 +49,7 @@ namespace SM2.Win.Base
                 CREATE_TIME = DateTime.Now
             };
             txtID.ReadOnly = false;
+            cboxIS_USE.Enabled = true;
         }
 
         private void IDToControl(string id)
@@ -57,6 +58,7 @@ namespace SM2.Win.Base
             if (mod == null) { Initialize(); return; }
             binmod.DataSource = mod;
             txtID.ReadOnly = true;
+            cboxIS_USE.Enabled = false;
         }
 
         private void btnAdd_Click(object sender, EventArgs e)
