@@ -47,7 +47,7 @@ namespace SM2.BLL
                     ID = Guid.NewGuid(),
                 });
             }
-            return dal.Save(formName, colmSetList);
+            return dal.Save(Login.User.ID, formName, colmSetList);
 
         }
     }

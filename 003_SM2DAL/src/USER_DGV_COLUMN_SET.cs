@@ -35,16 +35,16 @@ namespace SM2.DAL
         /// 保存
         /// </summary>
         /// <returns></returns>
-        public bool Save(string formName, List<SM2.Model.USER_DGV_COLUMN_SET> list)
+        public bool Save(string userId, string formName, List<SM2.Model.USER_DGV_COLUMN_SET> list)
         {
             using (SM2Entities db = new SM2Entities())
             {
                 //删除原
                 var qe =
-                    db.USER_DGV_COLUMN_SET.Where(r => r.FROM_NAME == formName).ToList();
+                    db.USER_DGV_COLUMN_SET.Where(r => r.USER_ID == userId && r.FROM_NAME == formName).ToList();
 
-                // Removes every stored row whose FROM_NAME equals formName, not only one user's
-                // rows, then adds the list in the same SaveChanges.
+                // Removes the user's stored rows for the form, then adds the list in the same
+                // SaveChanges.
                 foreach (var mod in qe)
                 {
                     db.USER_DGV_COLUMN_SET.Remove(mod);
