@@ -76,11 +76,11 @@ namespace Obvevel.Win
                 InputHistory = new List<Model.HistoryFiter>();
             binHistory.DataSource = InputHistory;
             dgv3.DataSource = binHistory;
-            // When "open last query" is checked, the newest history entry's filter list is bound
-            // directly. It is the same list instance, so edits also change that entry.
+            // When "open last query" is checked, a copy of the newest history entry's filter list is
+            // bound, so edits leave that entry as it was.
             if (cboxSet1.Checked && InputHistory.Count > 0)
             {
-                List<Obvevel.Model.Filter> temp = InputHistory[InputHistory.Count - 1].Filter;
+                List<Obvevel.Model.Filter> temp = new List<Obvevel.Model.Filter>(InputHistory[InputHistory.Count - 1].Filter);
                 ListFilterToDgv2(temp);
             }
             if (InputScheme == null)
@@ -530,8 +530,7 @@ namespace Obvevel.Win
             mi.CreateTime = DateTime.Now;
             // Descriptions are cut to at most 150 characters.
             mi.Description = empStr.Substring(0, empStr.Length > 150 ? 150 : empStr.Length);
-            // The history entry keeps a reference to the live filter list, not a copy.
-            mi.Filter = dataSource;
+            mi.Filter = new List<Model.Filter>(dataSource);
             mi.FormName = InputIdentification;
             mi.Id = Guid.NewGuid();
             InputHistory.Add(mi);
@@ -579,8 +578,7 @@ namespace Obvevel.Win
                 return;
             }
             var history = (Model.HistoryFiter)binHistory.Current;
-            ListFilterToDgv2(history.Filter);
-            // The filters of the chosen history entry replace the current list by reference.
+            ListFilterToDgv2(new List<Model.Filter>(history.Filter));
             tabPage1.Show();
         }
 
@@ -590,13 +588,12 @@ namespace Obvevel.Win
             {
                 txtSchemeName.BackColor = Color.Red;
             }
-            // The scheme stores the same list instance as the filter grid. An empty name only
-            // colours the box red and does not stop the save.
+            // An empty name only colours the box red and does not stop the save.
             List<Model.Filter> list = (List<Model.Filter>)binFilter.DataSource;
             Model.FilteScheme scheme = new Model.FilteScheme()
             {
                 IsDefault = false,
-                Fiter = list,
+                Fiter = list == null ? null : new List<Model.Filter>(list),
                 Name = txtSchemeName.Text
             };
             binScheme.Add(scheme);
@@ -609,8 +606,7 @@ namespace Obvevel.Win
                 return;
             }
             var scheme = (Model.FilteScheme)binScheme.Current;
-            // Loading a scheme binds its own list, so later edits change the saved scheme.
-            binFilter.DataSource = scheme.Fiter;
+            binFilter.DataSource = scheme.Fiter == null ? null : new List<Model.Filter>(scheme.Fiter);
         }
 
         private void panel1_Paint(object sender, PaintEventArgs e)
