@@ -207,6 +207,7 @@ namespace SM2.Win.CA
             deletelist.Clear();
             // The new record's ID is appended to the paging list.
             IDS.Add(mod.ID);
+            cuIdIndex = IDS.Count - 1;
             binline.DataSource = new List<Model.CAPaymentLine>();
             binmod.DataSource = mod;
             binmod.ResetBindings(false);
