@@ -146,9 +146,25 @@ namespace SM2.Win
         {
             using (Report report = new Report())
             {
-                if (File.Exists(Application.StartupPath + "\\Report\\" + reportName + ".frx"))
+                string file = Application.StartupPath + "\\Report\\" + reportName + ".frx";
+                if (!File.Exists(file))
                 {
-                    report.Load(Application.StartupPath + "\\Report\\" + reportName + ".frx");
+                    OpenFileDialog openFileDialog = new OpenFileDialog();
+                    IniFiles ReportIni = new IniFiles("ReportConfig.ini");
+                    openFileDialog.InitialDirectory = ReportIni.ReadString("OUT", "PATH", "");
+                    openFileDialog.Filter = "报表文件|*.frx";
+                    openFileDialog.FileName = reportName + ".frx";
+                    if (openFileDialog.ShowDialog() == DialogResult.OK)
+                    {
+                        // The OUT/PATH entry in ReportConfig.ini keeps the chosen file's folder. The
+                        // ReadString default "" applies when the key is missing.
+                        ReportIni.WriteString("OUT", "PATH", Path.GetDirectoryName(openFileDialog.FileName));
+                        file = openFileDialog.FileName;
+                    }
+                }
+                if (File.Exists(file))
+                {
+                    report.Load(file);
                     for (int i = 0; i < datas.Length; i++)
                     {
                         // Data sources are named data0, data1, ... in argument order. Templates
@@ -159,23 +175,6 @@ namespace SM2.Win
 
 
                     report.Show();
-                }
-                else
-                {
-                    OpenFileDialog openFileDialog = new OpenFileDialog();
-                    IniFiles ReportIni = new IniFiles("ReportConfig.ini");
-                    openFileDialog.InitialDirectory = ReportIni.ReadString("OUT", "PATH", "");
-                    openFileDialog.Filter = "报表文件|*.frx";
-                    openFileDialog.FileName = reportName + ".frx";
-                    if (openFileDialog.ShowDialog() == DialogResult.OK)
-                    {
-                        // The OUT/PATH entry in ReportConfig.ini is written back from
-                        // InitialDirectory. The ReadString default "" applies when the key is
-                        // missing.
-                        ReportIni.WriteString("OUT", "PATH", openFileDialog.InitialDirectory);
-                        report.Load(openFileDialog.FileName);
-                        report.Show();
-                    }
                 }
             }
         }
@@ -209,6 +208,19 @@ namespace SM2.Win
                     // Order2.frx is not used when Order.frx is absent.
                     file = Application.StartupPath + "\\Report\\" + reportName + ".frx";
                 }
+                if (!File.Exists(file))
+                {
+                    OpenFileDialog openFileDialog = new OpenFileDialog();
+                    IniFiles ReportIni = new IniFiles("ReportConfig.ini");
+                    openFileDialog.InitialDirectory = ReportIni.ReadString("OUT", "PATH", "");
+                    openFileDialog.Filter = "报表文件|*.frx";
+                    openFileDialog.FileName = reportName + ".frx";
+                    if (openFileDialog.ShowDialog() == DialogResult.OK)
+                    {
+                        ReportIni.WriteString("OUT", "PATH", Path.GetDirectoryName(openFileDialog.FileName));
+                        file = openFileDialog.FileName;
+                    }
+                }
                 if (File.Exists(file))
                 {
                     report.Load(file);
@@ -229,20 +241,6 @@ namespace SM2.Win
                             report.SetParameterValue("dic_" + parters[i].ID, parters[i].Name);
                         }
                     report.Show();
-                }
-                else
-                {
-                    OpenFileDialog openFileDialog = new OpenFileDialog();
-                    IniFiles ReportIni = new IniFiles("ReportConfig.ini");
-                    openFileDialog.InitialDirectory = ReportIni.ReadString("OUT", "PATH", "");
-                    openFileDialog.Filter = "报表文件|*.frx";
-                    openFileDialog.FileName = reportName + ".frx";
-                    if (openFileDialog.ShowDialog() == DialogResult.OK)
-                    {
-                        ReportIni.WriteString("OUT", "PATH", openFileDialog.InitialDirectory);
-                        report.Load(openFileDialog.FileName);
-                        report.Show();
-                    }
                 }
             }
         }
