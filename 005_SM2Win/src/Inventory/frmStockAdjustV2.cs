@@ -147,8 +147,8 @@ GROUP BY L.MATERIAL_ID ) _t INNER JOIN dbo.BASE_MATERIALS m ON _t.MATERIAL_ID=m.
             if (binmod.CurrencyManager.Count < 1) return;
             StockAdjust pmod = (StockAdjust)this.binmod.CurrencyManager.Current;
             frmMaterialsList frmML = new frmMaterialsList();
-            // Every selected material is appended as a new line with no quantities. Materials
-            // already on the document are not checked for.
+            // Every selected material is appended as a new line whose book quantity is taken as
+            // 加载当前库存 takes it. Materials already on the document are not checked for.
             frmML.ReturnValue += delegate(List<BASE_MATERIALS_VIEW> list)
             {
                 for (int i = 0; i < list.Count; i++)
@@ -167,7 +167,12 @@ GROUP BY L.MATERIAL_ID ) _t INNER JOIN dbo.BASE_MATERIALS m ON _t.MATERIAL_ID=m.
                        UNIT_ID_NAME = element.COMMON_UNIT_NAME,
 
                        BASE_UNIT_ID = element.UNIT,
-                       BASE_UNIT_NAME = element.UNIT_NAME
+                       BASE_UNIT_NAME = element.UNIT_NAME,
+                       DCType = "+",
+                       A_BASE_QTY = Convert.ToDouble(SM2.BLL.Helper.GetScalar(@"SELECT CONVERT(NUMERIC(18,2), ISNULL(SUM( ISNULL( L.BASE_IN_QTY,0) -ISNULL(L.BASE_OUT_QTY,0)),0))
+FROM  dbo.STOCK_BILL_LINE L   WHERE L.STORAGE_ID=@STORAGE_ID AND  L.CREATE_TIME<@CREATE_TIME AND L.MATERIAL_ID=@MATERIAL_ID",
+                           new System.Data.SqlClient.SqlParameter("@STORAGE_ID", pmod.StorageID), new System.Data.SqlClient.SqlParameter("@CREATE_TIME", pmod.CreateTime),
+                           new System.Data.SqlClient.SqlParameter("@MATERIAL_ID", element.ID)))
                    };
                     binline.Add(item);
                 }
