@@ -136,18 +136,18 @@ namespace SM2.Win.CA {
             // removed and multiplied by the currency rate valid today, or by 1 if none. E.g. price
             // 113 at 13% tax gives 100. SaleAmount removes tax the same way: 226 at 13% gives 200,
             // so 5 units at 100 leave a GrossProfit of -300. With no vendor price, CostPrice shows
-            // 0 but Cost and GrossProfit are null. Two prices sharing the latest time repeat the
-            // line.
+            // 0 but Cost and GrossProfit are null. Of two prices sharing the latest time the
+            // higher is taken, so each line shows once.
             sb.AppendFormat(@" 
 SELECT * FROM (
 SELECT List.*,isnull( PUPrice.PRICE,0) CostPrice,round(List.BASE_QTY * PUPrice.PRICE,2) Cost,round ( BASE_CURRENCY_AMOUNT/((100+List.TAX_RATE)/100) ,2) SaleAmount, round ( BASE_CURRENCY_AMOUNT/((100+List.TAX_RATE)/100) -(List.BASE_QTY * PUPrice.PRICE) ,2) GrossProfit  FROM SALE_OUT_LIST_VIEW List
 LEFT JOIN (
-SELECT P.MATERIALS_ID , round( P.PRICE/((100+TAX_RATE)/100)* ISNULL(VALUE,1),2) PRICE FROM BASE_VENDOR_PRICE P INNER JOIN (
+SELECT P.MATERIALS_ID , max(round( P.PRICE/((100+TAX_RATE)/100)* ISNULL(VALUE,1),2)) PRICE FROM BASE_VENDOR_PRICE P INNER JOIN (
 SELECT MATERIALS_ID,max(CREATE_TIME) CREATE_TIME FROM BASE_VENDOR_PRICE GROUP BY MATERIALS_ID ) T
 ON P.MATERIALS_ID=T.MATERIALS_ID AND P.CREATE_TIME=T.CREATE_TIME
 LEFT JOIN BASE_CURRENCY_RATE CU ON  P.CURRENCY_ID=CU.CURRENCY_ID
 AND CU.END_DATE>=convert(varchar(10),getdate(),120) 
-AND CU.START_DATE<=convert(varchar(10),getdate(),120)) PUPrice ON List.MATERIAL_ID=PUPrice.MATERIALS_ID ) T
+AND CU.START_DATE<=convert(varchar(10),getdate(),120) GROUP BY P.MATERIALS_ID) PUPrice ON List.MATERIAL_ID=PUPrice.MATERIALS_ID ) T
  ");
 
             if (!string.IsNullOrEmpty(whereStr)) {
