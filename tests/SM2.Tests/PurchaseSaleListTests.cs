@@ -66,6 +66,27 @@ namespace SM2.Tests
         }
 
         [Fact]
+        public void SaleListsHideACustomerNameColumnWhoseRightTheUserLacks()
+        {
+            string lacked = Db.NewCode("R");
+            Db.Scalar("INSERT INTO SYS_RIGHT (ID, MODEL_NAME, NAME) VALUES (@ID, N'销售', N'列权限')", new SqlParameter("@ID", lacked));
+            const string set = "UPDATE SYS_TABLE_COLUMN SET RIGHT_ID=@R WHERE TABLE_ID IN ('SALE_ORDER_LIST_VIEW','SALE_OUT_LIST_VIEW') AND COLUMN_ID='CUSTOMER_NAME'";
+            Db.Scalar(set, new SqlParameter("@R", lacked));
+            var shown = new List<bool>();
+            try
+            {
+                Ui.Run(() =>
+                {
+                    var main = Ui.ShowMain();
+                    foreach (var item in new[] { "订单列表ToolStripMenuItem", "m出货退货明细ToolStripMenuItem" })
+                        shown.Add(Column(Ui.Get<DataGridView>(Ui.Open(main, item), "dgv1"), "CUSTOMER_NAME").Visible);
+                });
+            }
+            finally { Db.Scalar(set, new SqlParameter("@R", DBNull.Value)); }
+            Assert.Equal(new[] { false, false }, shown);
+        }
+
+        [Fact]
         public void OrderListColoursOwedRowsListedAfterARowWithNoOwedQuantity()
         {
             Guid owed = Order(3, DateTime.Now);

@@ -139,9 +139,8 @@ namespace SM2.Win.Sale
             List<SM2.Model.SYS_TABLE_COLUMN> cols = new SM2.BLL.SYS_TABLE_COLUMN().GetListByTbName("SALE_ORDER_LIST_VIEW", "CHS").Where(r => !string.IsNullOrEmpty(r.RIGHT_ID) && r.IS_PRIMARY == false).ToList();
             foreach (SM2.Model.SYS_TABLE_COLUMN item in cols)
             {
-                // Columns are looked up as "dgv" + COLUMN_ID, so designer column names must follow
-                // that pattern or the lookup returns null and this line throws.
-                dgv1.Columns["dgv" + item.COLUMN_ID].Visible = BLL.Login.IsRight(item.RIGHT_ID);
+                // A column not named "dgv" + COLUMN_ID is found by the view column it shows.
+                (dgv1.Columns["dgv" + item.COLUMN_ID] ?? dgv1.Columns.Cast<DataGridViewColumn>().First(c => c.DataPropertyName == item.COLUMN_ID)).Visible = BLL.Login.IsRight(item.RIGHT_ID);
             }
         }
         /// <summary>

@@ -81,9 +81,8 @@ namespace SM2.Win.Sale
             selectToolStripMenuItem.Visible = ReturnValue != null ? true : false;
             filterByte = SM2.BLL.USER_FORM_CONFIG.GetValue(this.GetType().Namespace + "." + this.Name);
             List<SM2.Model.SYS_TABLE_COLUMN> ls = new SM2.BLL.SYS_TABLE_COLUMN().GetListByTbName("SALE_OUT_LIST_VIEW", "CHS").Where(r => !string.IsNullOrEmpty(r.RIGHT_ID) && r.IS_PRIMARY == false).ToList();
-            // Every column that has a right must exist in the grid as "dgv" + COLUMN_ID, or the
-            // indexer returns null and this line throws.
-            foreach (var item in ls) { dgv1.Columns["dgv" + item.COLUMN_ID].Visible = SM2.BLL.Login.IsRight(item.RIGHT_ID); }
+            // A column not named "dgv" + COLUMN_ID is found by the view column it shows.
+            foreach (var item in ls) { (dgv1.Columns["dgv" + item.COLUMN_ID] ?? dgv1.Columns.Cast<DataGridViewColumn>().First(c => c.DataPropertyName == item.COLUMN_ID)).Visible = SM2.BLL.Login.IsRight(item.RIGHT_ID); }
         }
         /// <summary> 读取配置 </summary>
         private void LoadConfig2()
