@@ -41,6 +41,7 @@ namespace SM2.BLL
              // storage stays empty and each line carries its row's storage.
              var billid = Guid.NewGuid();
              var bill = new SM2.Model.STOCK_BILL { 
+             IsNew=true,
              CREATED=Login.User.UserInformation,
              CREATE_TIME=DateTime.Now,
               ID=billid,
@@ -237,6 +238,7 @@ namespace SM2.BLL
             var billid = Guid.NewGuid();
             var bill = new SM2.Model.STOCK_BILL
             {
+                IsNew = true,
                 CREATED = Login.User.UserInformation,
                 CREATE_TIME = DateTime.Now,
                 ID = billid,
@@ -273,8 +275,14 @@ namespace SM2.BLL
                     SIZE = m.THICKNESS == 0 ? string.Format("Φ{0}*{1}", m.WIDTH, m.LENGTH) : string.Format("{0}*{1}*{2}", m.THICKNESS, m.WIDTH, m.LENGTH)
 
                 });
+                m.IS_POSTED = "1";
+                m.IsModify = true;
             }
-            new STOCK_BILL().Save(bill, null, lines);
+            if (lines.Count > 0)
+            {
+                new STOCK_BILL().Save(bill, null, lines);
+                dal.Save(dal.GetModel(templist[0].ID), null, templist);
+            }
         }
 
 

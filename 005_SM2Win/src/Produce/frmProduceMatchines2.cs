@@ -181,11 +181,11 @@ namespace SM2.Win.Produce
             }
             PRODUCE_MACHINES pmod = (PRODUCE_MACHINES)binmod.CurrencyManager.Current;
             List<PRODUCE_MACHINES_LINE> lines = (List<PRODUCE_MACHINES_LINE>)binline.DataSource;
-            // Only lines still marked "0" are posted. All "+" lines go before all "-" lines.
+            // Only lines still marked "0" are posted, in one bill. All "+" lines go before all "-"
+            // lines.
             List<PRODUCE_MACHINES_LINE> ps = lines.Where(w => w.FTYPE == "+" && w.IS_POSTED == "0").ToList();
             List<PRODUCE_MACHINES_LINE> ss = lines.Where(w => w.FTYPE == "-" && w.IS_POSTED == "0").ToList();
-            bll.Post(ps);
-            bll.Post(ss);
+            bll.Post(ps.Concat(ss).ToList());
             IDToControl(pmod.ID);
         }
 
