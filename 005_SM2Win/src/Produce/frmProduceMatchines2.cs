@@ -238,8 +238,7 @@ namespace SM2.Win.Produce
 
                         SM2.Model.STOCK_INVENTORY sm = list[0];
                         // The "-" line takes the whole balance of the chosen stock row. Thickness,
-                        // width and storage come from the stock row, while length and size come
-                        // from the header.
+                        // width, length, size and storage come from the stock row.
                         SM2.Model.PRODUCE_MACHINES_LINE plin = new PRODUCE_MACHINES_LINE()
                         {
                             ROWID = Guid.NewGuid(),
@@ -252,8 +251,8 @@ namespace SM2.Win.Produce
                             UNIT_ID = pmod.UNIT_ID,
                             BASE_UNIT_ID = pmod.BASE_UNIT_ID,
                             FTYPE = "-", 
-                            LENGTH=pmod.LENGTH,
-                            SIZE=pmod.SIZE,
+                            LENGTH=sm.LENGTH,
+                            SIZE=sm.SIZE,
                             QTY=(double)sm.BALANCE,
                             BASE_QTY=(double)sm.BASE_BALANCE,
                             STORAGE_ID=sm.STORAGE_ID,
