@@ -138,9 +138,9 @@ namespace SM2.Win.Produce
             }
             List<PRODUCE_MACHINES_LINE> lines = (List<PRODUCE_MACHINES_LINE>)binline.DataSource;
             // Save is refused unless the base quantity taken in ("+") equals the base quantity
-            // taken out ("-"). For example, "+" lines of 30 and 20 balance a single "-" line of
-            // 50.
-            if (lines.Where(w => w.FTYPE == "+").Sum(s => s.BASE_QTY) != lines.Where(w => w.FTYPE == "-").Sum(s => s.BASE_QTY))
+            // taken out ("-"), both rounded to 2 decimals. For example, "+" lines of 30 and 20
+            // balance a single "-" line of 50.
+            if (Math.Round(lines.Where(w => w.FTYPE == "+").Sum(s => s.BASE_QTY), 2) != Math.Round(lines.Where(w => w.FTYPE == "-").Sum(s => s.BASE_QTY), 2))
             {
                 System.Windows.Forms.MessageBox.Show("--库存变动计录中 基本单位数量 增减内容不相等--");
                 return;
