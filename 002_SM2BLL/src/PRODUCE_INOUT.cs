@@ -94,6 +94,9 @@ DELETE STOCK_BILL_LINE WHERE O_BILL_TYPE=@TYPE AND OSN=@SN", new SqlParameter("@
                     ld.STORAGE_ID = mod.STORAGE_ID;
                     ld.UNIT_ID = ln.UNIT_ID;
                     ld.WIDTH = ln.WIDTH;
+                    ld.THICKNESS = ln.THICKNESS;
+                    ld.DENSITY = ln.DENSITY;
+                    ld.SIZE = ln.SIZE;
                     ls.Add(ld);
                 }
 
