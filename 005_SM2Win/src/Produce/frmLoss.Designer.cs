@@ -203,6 +203,7 @@ namespace SM2.Win.Produce
             this.btnSaveConfig.TabIndex = 1;
             this.btnSaveConfig.Text = "&S保存设置";
             this.btnSaveConfig.UseVisualStyleBackColor = true;
+            this.btnSaveConfig.Click += new System.EventHandler(this.btnSaveConfig_Click);
             // 
             // conSetDgv1
             // 

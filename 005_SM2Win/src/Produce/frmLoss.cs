@@ -15,6 +15,8 @@ namespace SM2.Win.Produce
     {
         SM2.BLL.PRODUCE_LOSS bll = new SM2.BLL.PRODUCE_LOSS();
         private byte[] filterByte = null;
+        private string whereSql = null;
+        private List<SqlParameter> whereParameters = new List<SqlParameter>();
         IniFiles ini = new IniFiles("system.ini");
         public frmLoss()
         {
@@ -31,6 +33,12 @@ namespace SM2.Win.Produce
                         dgv1.DataSource = bin1;
                     }
                 }
+            };
+            this.FormClosing += (s, e) =>
+            {
+                SM2.BLL.USER_FORM_CONFIG.SetValue(string.Format("{0}.{1}", this.GetType().Namespace, this.Name), filterByte);
+                if (cboxColumn.SelectedValue != null)
+                    ini.WriteString(this.Name, cboxColumn.Name, cboxColumn.SelectedValue.ToString());
             };
         }
 
@@ -59,6 +67,8 @@ namespace SM2.Win.Produce
             }
             frm.ReturnValue += (r) =>
             {
+                whereSql = r.Sql;
+                whereParameters = r.Parameters;
                 bin1.DataSource =bll.GetList(r.Sql, r.Parameters.ToArray());
                this.dgv1.DataSource = bin1;
                 // Keeps the dialog's history so the next open starts from it.
@@ -74,6 +84,17 @@ namespace SM2.Win.Produce
 
         private void refreshToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            // Reruns the last filter, so what was issued or received since is counted. Its
+            // parameters are copied, since the first query still holds them.
+            if (whereSql == null) return;
+            bin1.DataSource = bll.GetList(whereSql, whereParameters.Select(p => new SqlParameter(p.ParameterName, p.Value)).ToArray());
+            this.dgv1.DataSource = bin1;
+        }
+
+        private void btnSaveConfig_Click(object sender, EventArgs e)
+        {
+            new SM2.BLL.USER_DGV_COLUMN_SET().Save(conSetDgv1.InputFormName, conSetDgv1.InputList);
+            conSetDgv1.SetConfig();
         }
 
         private void LoadConfig()
