@@ -225,6 +225,8 @@ namespace SM2.Tests
                 Ui.Pump(f);
                 Click(f, "btnSaveConfig");
                 formName = Ui.Get<conSetDgv>(f, "conSetDgv1").InputFormName;
+                // the user clicks the window's tab before 关闭: under Mono, a tab page removed while
+                // the focus is inside it leaves tabConMain on a page that no longer exists
                 main.ActiveControl = Ui.Get<TabControl>(main, "tabConMain");
                 Click(f, "btnClosed");
             });
