@@ -180,6 +180,7 @@ namespace SM2.Tests
                 Click(f, "btnLineAdd");
                 var g = Ui.Find<DataGridView>(f, "dgv1");
                 Cell(g, 0, "dgvMATERIAL_ID", m);
+                Cell(g, 0, "dgvOSN", Db.NewCode("P"));
                 Cell(g, 0, "dgvTHICKNESS", 10d);
                 Cell(g, 0, "dgvWIDTH", 100d);
                 Cell(g, 0, "dgvLENGTH", 1000d);
@@ -232,7 +233,10 @@ namespace SM2.Tests
             });
             Assert.Equal(8.0, double.Parse(loss.Single().PRODUCE_IN_BASE_QTY));
             Assert.NotEqual(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM USER_DGV_COLUMN_SET WHERE FROM_NAME=@N AND USER_ID='admin'", new SqlParameter("@N", formName))));
-            Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM USER_FORM_CONFIG WHERE FORM_ID='SM2.Win.Produce.frmLoss' AND VALUE IS NOT NULL")));
+            int kept = Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM USER_FORM_CONFIG WHERE FORM_ID='SM2.Win.Produce.frmLoss' AND VALUE IS NOT NULL"));
+            // the next loss report's filter starts without this history
+            Db.Scalar("DELETE USER_FORM_CONFIG WHERE FORM_ID='SM2.Win.Produce.frmLoss'");
+            Assert.Equal(1, kept);
         }
     }
 }
