@@ -138,9 +138,9 @@ namespace SM2.Win.Produce
             }
             List<PRODUCE_MACHINES_LINE> lines = (List<PRODUCE_MACHINES_LINE>)binline.DataSource;
             // Save is refused unless the base quantity taken in ("+") equals the base quantity
-            // taken out ("-"). For example, "+" lines of 30 and 20 balance a single "-" line of
-            // 50.
-            if (lines.Where(w => w.FTYPE == "+").Sum(s => s.BASE_QTY) != lines.Where(w => w.FTYPE == "-").Sum(s => s.BASE_QTY))
+            // taken out ("-"), both rounded to 2 decimals. For example, "+" lines of 30 and 20
+            // balance a single "-" line of 50.
+            if (Math.Round(lines.Where(w => w.FTYPE == "+").Sum(s => s.BASE_QTY), 2) != Math.Round(lines.Where(w => w.FTYPE == "-").Sum(s => s.BASE_QTY), 2))
             {
                 System.Windows.Forms.MessageBox.Show("--库存变动计录中 基本单位数量 增减内容不相等--");
                 return;
@@ -181,11 +181,11 @@ namespace SM2.Win.Produce
             }
             PRODUCE_MACHINES pmod = (PRODUCE_MACHINES)binmod.CurrencyManager.Current;
             List<PRODUCE_MACHINES_LINE> lines = (List<PRODUCE_MACHINES_LINE>)binline.DataSource;
-            // Only lines still marked "0" are posted. All "+" lines go before all "-" lines.
+            // Only lines still marked "0" are posted, in one bill. All "+" lines go before all "-"
+            // lines.
             List<PRODUCE_MACHINES_LINE> ps = lines.Where(w => w.FTYPE == "+" && w.IS_POSTED == "0").ToList();
             List<PRODUCE_MACHINES_LINE> ss = lines.Where(w => w.FTYPE == "-" && w.IS_POSTED == "0").ToList();
-            bll.Post(ps);
-            bll.Post(ss);
+            bll.Post(ps.Concat(ss).ToList());
             IDToControl(pmod.ID);
         }
 
@@ -238,8 +238,7 @@ namespace SM2.Win.Produce
 
                         SM2.Model.STOCK_INVENTORY sm = list[0];
                         // The "-" line takes the whole balance of the chosen stock row. Thickness,
-                        // width and storage come from the stock row, while length and size come
-                        // from the header.
+                        // width, length, size and storage come from the stock row.
                         SM2.Model.PRODUCE_MACHINES_LINE plin = new PRODUCE_MACHINES_LINE()
                         {
                             ROWID = Guid.NewGuid(),
@@ -252,8 +251,8 @@ namespace SM2.Win.Produce
                             UNIT_ID = pmod.UNIT_ID,
                             BASE_UNIT_ID = pmod.BASE_UNIT_ID,
                             FTYPE = "-", 
-                            LENGTH=pmod.LENGTH,
-                            SIZE=pmod.SIZE,
+                            LENGTH=sm.LENGTH,
+                            SIZE=sm.SIZE,
                             QTY=(double)sm.BALANCE,
                             BASE_QTY=(double)sm.BASE_BALANCE,
                             STORAGE_ID=sm.STORAGE_ID,
