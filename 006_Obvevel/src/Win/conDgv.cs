@@ -594,7 +594,7 @@ namespace Obvevel.Win
                 // row's top-left corner.
                 kxh = e.RowIndex + 1;
                 string i = kxh.ToString();
-                e.Graphics.DrawString(i, e.InheritedRowStyle.Font, b, e.RowBounds.Location.X, e.RowBounds.Location.Y + 5);
+                e.Graphics.DrawString(i, e.InheritedRowStyle.Font ?? this.Font, b, e.RowBounds.Location.X, e.RowBounds.Location.Y + 5);
                 SolidBrush c = new SolidBrush(Color.Red);
             }
             base.OnRowPostPaint(e);
