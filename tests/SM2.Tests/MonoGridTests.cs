@@ -36,5 +36,30 @@ namespace SM2.Tests
             });
             Assert.True(rows > 0);
         }
+
+        [Fact]
+        public void PriceTypedInPriceSetupIsSaved()
+        {
+            string c = Db.NewCode("C");
+            new BLL.BASE_CUSTOMERS().Save(new M.BASE_CUSTOMERS { ID = c, SNAME = c, FNAME = "客户" + c, CURRENCY = "CNY", PAYMENT_PERIOD = "30", TAX = 13, CHECK_START_DATE = 1, IS_USE = true });
+            for (int i = 0; i < 2; i++)
+                new BLL.BASE_CUSTOMERS_PRICE().Save(new M.BASE_CUSTOMERS_PRICE { ID = Guid.NewGuid(), CUSTOMERS_ID = c, MATERIALS_ID = BllJobTests.NewMaterial(), UNIT_ID = "KG", CURRENCY_ID = "CNY", TAX_RATE = 13, PRICE = 5, EFFECTIVE_DATE = DateTime.Today.AddDays(-1), CREATE_TIME = DateTime.Now });
+            object id = null;
+            Ui.Run(() =>
+            {
+                var main = Ui.ShowMain();
+                var f = Ui.Open(main, "p报价ToolStripMenuItem");
+                var tree = Ui.Find<TreeView>(f, "treeView1");
+                tree.SelectedNode = tree.Nodes.Find(c, true)[0];
+                var dgv = Ui.Find<DataGridView>(f, "dgv1");
+                dgv.CurrentCell = dgv["dgvPRICE", 0];
+                id = dgv["dgvID", 0].Value;
+                dgv.CurrentCell.Value = 9.5;
+                Ui.Pump(f);
+                dgv.CurrentCell = dgv["dgvPRICE", 1];
+                Ui.Find<Button>(f, "btnSave").PerformClick();
+            });
+            Assert.Equal(9.5, Convert.ToDouble(Scalar("SELECT PRICE FROM BASE_CUSTOMERS_PRICE WHERE ID=@ID", id)));
+        }
     }
 }

@@ -34,7 +34,7 @@ namespace SM2.Win.Base
             {
                 foreach (DataGridViewCell cell in this.dgv1.SelectedCells)
                 {
-                    if (e.ColumnIndex == cell.ColumnIndex)
+                    if (e.ColumnIndex == cell.ColumnIndex && !Equals(cell.Value, this.dgv1.CurrentCell.Value))
                     {
                         cell.Value = this.dgv1.CurrentCell.Value;
                     }
