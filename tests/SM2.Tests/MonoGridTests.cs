@@ -23,6 +23,33 @@ namespace SM2.Tests
             return mod.ID;
         }
 
+        static void Click(Form f, params string[] buttons)
+        {
+            foreach (var b in buttons) Ui.Find<Button>(f, b).PerformClick();
+        }
+
+        /// <summary>Answers the next picker of type T by choosing the rows whose field holds value.</summary>
+        static void Pick<T>(string field, object value) where T : Form
+        {
+            Ui.OnDialog<T>(f =>
+            {
+                var dgv = Ui.Get<DataGridView>(f, "dgv1");
+                int col = dgv.Columns.Cast<DataGridViewColumn>().First(c => c.DataPropertyName == field).Index;
+                var rows = dgv.Rows.Cast<DataGridViewRow>().Where(r => value.Equals(r.Cells[col].Value)).ToList();
+                dgv.CurrentCell = rows[0].Cells[col];
+                rows.ForEach(r => r.Selected = true);
+                Ui.Get<ToolStripMenuItem>(f, "selectToolStripMenuItem").PerformClick();
+            });
+        }
+
+        /// <summary>Types value into the column's cell of the last row with the cells above it selected, as a copy down the column.</summary>
+        static void CopyIntoRows(DataGridView dgv, string column, object value)
+        {
+            dgv.CurrentCell = dgv[column, dgv.Rows.Count - 1];
+            foreach (DataGridViewRow r in dgv.Rows) r.Cells[column].Selected = true;
+            dgv.CurrentCell.Value = value;
+        }
+
         [Fact]
         public void GrossProfitReportPaintsItsRowNumbers()
         {
@@ -57,9 +84,39 @@ namespace SM2.Tests
                 dgv.CurrentCell.Value = 9.5;
                 Ui.Pump(f);
                 dgv.CurrentCell = dgv["dgvPRICE", 1];
-                Ui.Find<Button>(f, "btnSave").PerformClick();
+                Click(f, "btnSave");
             });
             Assert.Equal(9.5, Convert.ToDouble(Scalar("SELECT PRICE FROM BASE_CUSTOMERS_PRICE WHERE ID=@ID", id)));
+        }
+
+        [Fact]
+        public void PriceCopiedIntoPurchaseReconciliationLinesIsSavedForEachIncludingTheFirst()
+        {
+            string v = Db.NewCode("V");
+            new BLL.BASE_VENDOR().Save(new M.BASE_VENDOR { ID = v, SNAME = v, FNAME = "供应商" + v, CURRENCY = "CNY", PAYMENT_PERIOD = "30", TAX = 13, CHECK_START_DATE = 1, IS_USE = true, CREATE_TIME = DateTime.Now });
+            var inBll = new BLL.PURCHASE_IN();
+            var rec = new M.PURCHASE_IN { ID = Guid.NewGuid(), IsNew = true, TYPE = "+", IS_LOCK = "N", VENDOR_ID = v, VENDOR_NAME = "供应商" + v };
+            inBll.Save(rec, null, new[] { 1, 2 }.Select(q => new M.PURCHASE_IN_LINE { IsNew = true, ROWID = Guid.NewGuid(), ID = rec.ID, MATERIAL_ID = BllJobTests.NewMaterial(), MATERIAL_NAME = "钢板", QTY = q, BASE_QTY = 10 * q, WEIGHED = 10 * q, PRICE = 4, AMOUNT = 40 * q }).ToList());
+            rec.IsNew = false;
+            inBll.Lock(rec);
+            var lines = new List<M.PurchaseCheckLine>();
+            Ui.Run(() =>
+            {
+                var f = Ui.Open(Ui.ShowMain(), "采购对帐单ToolStripMenuItem");
+                Pick<SM2.Win.Base.frmBaseVendorView>("ID", v);
+                Click(f, "btnCustom");
+                Pick<SM2.Win.Purchase.frmPurchaseInListView>("ID", rec.ID);
+                Click(f, "btnOSn", "btnSave");
+                var dgv = Ui.Find<DataGridView>(f, "dgv1");
+                lines.AddRange(dgv.Rows.Cast<DataGridViewRow>().Select(r => (M.PurchaseCheckLine)r.DataBoundItem));
+                CopyIntoRows(dgv, "priceDataGridViewTextBoxColumn", 6.0);
+                Ui.Pump(f);
+                Click(f, "btnSave");
+            });
+            Assert.Equal(2, lines.Count);
+            Assert.Equal(120.0, Convert.ToDouble(Scalar("SELECT Amount FROM PurchaseCheckLine WHERE ROWID=@ID", lines[1].ROWID)));
+            // the value copied into the first row is saved too
+            Assert.Equal(6.0, Convert.ToDouble(Scalar("SELECT Price FROM PurchaseCheckLine WHERE ROWID=@ID", lines[0].ROWID)));
         }
     }
 }

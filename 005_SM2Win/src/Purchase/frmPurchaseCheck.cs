@@ -58,14 +58,14 @@ namespace SM2.Win.Purchase
                     //方便多行统一修改
                     foreach (DataGridViewCell item in dgv1.SelectedCells)
                     {
-                        if (e.ColumnIndex == item.ColumnIndex)
+                        if (e.ColumnIndex == item.ColumnIndex && !Equals(item.Value, dgv1.CurrentCell.Value))
                         {
                             item.Value = dgv1.CurrentCell.Value;
                         }
                         //修改行为已有资料标记为修改
-                        if (e.RowIndex > 0)
+                        if (e.RowIndex >= 0)
                         {
-                            if (!(bool) dgv1[IsNewDataGridViewTextBoxColumn.Name, e.RowIndex].Value)
+                            if (!(bool) dgv1[IsNewDataGridViewTextBoxColumn.Name, e.RowIndex].Value && !(bool) dgv1[IsModifyDataGridViewTextBoxColumn.Name, e.RowIndex].Value)
                             {
                                 dgv1[IsModifyDataGridViewTextBoxColumn.Name, e.RowIndex].Value = true;
                             }
