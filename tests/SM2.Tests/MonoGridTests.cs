@@ -14,12 +14,13 @@ namespace SM2.Tests
 
         static object Scalar(string sql, object id) { return Db.Scalar(sql, new SqlParameter("@ID", id)); }
 
-        /// <summary>A shipment of 5 pieces 10x100x1000 at 10, saved through the BLL.</summary>
-        static Guid Shipment(string customer, string material)
+        /// <summary>A shipment of 5 pieces 10x100x1000 at 10, saved (and locked) through the BLL.</summary>
+        static Guid Shipment(string customer, string material, bool locked = false)
         {
             var mod = new M.SALE_OUT { ID = Guid.NewGuid(), IsNew = true, TYPE = "-", IS_LOCK = "N", CUSTOMER_ID = customer, CUSTOMER_NAME = "客户" + customer, CURRENCY_ID = "CNY", TAX_RATE = 13, RATE = 1, PAYMENT_PERIOD = "30" };
             var line = new M.SALE_OUT_LINE { IsNew = true, ROWID = Guid.NewGuid(), ID = mod.ID, MATERIAL_ID = material, MATERIAL_NAME = material, THICKNESS = 10, WIDTH = 100, LENGTH = 1000, QTY = 5, DENSITY = 7.85, BASE_QTY = 39.25, WEIGHED = 39.25, PRICE = 10, AMOUNT = 392.5, BASE_CURRENCY_AMOUNT = 392.5 };
             new BLL.SALE_OUT().Save(mod, null, new List<M.SALE_OUT_LINE> { line });
+            if (locked) new BLL.SALE_OUT().Lock(new BLL.SALE_OUT().GetModelById(mod.ID));
             return mod.ID;
         }
 
@@ -117,6 +118,31 @@ namespace SM2.Tests
             Assert.Equal(120.0, Convert.ToDouble(Scalar("SELECT Amount FROM PurchaseCheckLine WHERE ROWID=@ID", lines[1].ROWID)));
             // the value copied into the first row is saved too
             Assert.Equal(6.0, Convert.ToDouble(Scalar("SELECT Price FROM PurchaseCheckLine WHERE ROWID=@ID", lines[0].ROWID)));
+        }
+
+        [Fact]
+        public void PriceCopiedIntoSaleReconciliationLinesIsSaved()
+        {
+            string c = Db.NewCode("C");
+            new BLL.BASE_CUSTOMERS().Save(new M.BASE_CUSTOMERS { ID = c, SNAME = c, FNAME = "客户" + c, CURRENCY = "CNY", PAYMENT_PERIOD = "30", TAX = 13, CHECK_START_DATE = 1, IS_USE = true });
+            Shipment(c, BllJobTests.NewMaterial(), true);
+            Shipment(c, BllJobTests.NewMaterial(), true);
+            var lines = new List<M.SaleCheckLine>();
+            Ui.Run(() =>
+            {
+                var f = Ui.Open(Ui.ShowMain(), "n销售对帐ToolStripMenuItem");
+                Pick<SM2.Win.Base.frmBaseCustomersView>("ID", c);
+                Click(f, "btnCustom");
+                Pick<SM2.Win.Sale.frmSaleOutListView>("CUSTOMER_ID", c);
+                Click(f, "btnOSn", "btnSave");
+                var dgv = Ui.Find<DataGridView>(f, "dgv1");
+                lines.AddRange(dgv.Rows.Cast<DataGridViewRow>().Select(r => (M.SaleCheckLine)r.DataBoundItem));
+                CopyIntoRows(dgv, "priceDataGridViewTextBoxColumn", 12.0);
+                Ui.Pump(f);
+                Click(f, "btnSave");
+            });
+            Assert.Equal(2, lines.Count);
+            Assert.Equal(471.0, Convert.ToDouble(Scalar("SELECT Amount FROM SaleCheckLine WHERE ROWID=@ID", lines[1].ROWID)));
         }
     }
 }

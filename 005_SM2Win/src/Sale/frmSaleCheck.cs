@@ -46,9 +46,9 @@ namespace SM2.Win.Sale
                 foreach (DataGridViewCell cell in dgv1.SelectedCells)
                 {
                    
-                    if (e.ColumnIndex == cell.ColumnIndex)
+                    if (e.ColumnIndex == cell.ColumnIndex && !Equals(cell.Value, dgv1.CurrentCell.Value))
                     { cell.Value = dgv1.CurrentCell.Value; }
-                    if (e.RowIndex > 0 && !(bool)dgv1[IsNewDataGridViewTextBoxColumn.Name, e.RowIndex].Value)
+                    if (e.RowIndex > 0 && !(bool)dgv1[IsNewDataGridViewTextBoxColumn.Name, e.RowIndex].Value && !(bool)dgv1[IsModifyDataGridViewTextBoxColumn.Name, e.RowIndex].Value)
                     {
                         dgv1[IsModifyDataGridViewTextBoxColumn.Name, e.RowIndex].Value = true;
                     }
@@ -445,7 +445,7 @@ namespace SM2.Win.Sale
             if (e.RowIndex < 0) { return; }
             // Only rows loaded from the database get IsModify; new rows are already saved through
             // IsNew.
-            if (!(bool)dgv1[IsNewDataGridViewTextBoxColumn.Name, e.RowIndex].Value)
+            if (!(bool)dgv1[IsNewDataGridViewTextBoxColumn.Name, e.RowIndex].Value && !(bool)dgv1[IsModifyDataGridViewTextBoxColumn.Name, e.RowIndex].Value)
             {
                 dgv1[IsModifyDataGridViewTextBoxColumn.Name, e.RowIndex].Value = true;
             }
