@@ -144,5 +144,32 @@ namespace SM2.Tests
             Assert.Equal(2, lines.Count);
             Assert.Equal(471.0, Convert.ToDouble(Scalar("SELECT Amount FROM SaleCheckLine WHERE ROWID=@ID", lines[1].ROWID)));
         }
+
+        [Fact]
+        public void SavedCuttingLineEditedFromTheCuttingRecordsIsSaved()
+        {
+            string m = BllJobTests.NewMaterial();
+            var mod = new M.PRODUCE_MACHINES { ID = Guid.NewGuid(), IsNew = true, MATERIAL_ID = m, MATERIAL_NAME = "钢板", IS_LOCK = "N", CREATED = "admin", CREATE_TIME = DateTime.Now };
+            var lines = new[] { Tuple.Create("-", 1000.0, 1.0), Tuple.Create("+", 500.0, 2.0) }.Select(t => new M.PRODUCE_MACHINES_LINE { ROWID = Guid.NewGuid(), ID = mod.ID, IsNew = true, IS_POSTED = "0", FTYPE = t.Item1, MATERIAL_ID = m, MATERIAL_NAME = "钢板", STORAGE_ID = "01", THICKNESS = 10, WIDTH = 100, LENGTH = t.Item2, QTY = t.Item3, DENSITY = 7.85, BASE_QTY = 7.85 }).ToList();
+            new BLL.PRODUCE_MACHINES().Save(mod, null, lines);
+            Ui.Run(() =>
+            {
+                var list = Ui.Open(Ui.ShowMain(), "b切割记录ToolStripMenuItem");
+                var g = Ui.Find<DataGridView>(list, "dgv1");
+                g.CurrentCell = g.Rows.Cast<DataGridViewRow>().Single(r => mod.ID.Equals(r.Cells["dgvID"].Value)).Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                // the dialog is worked after its opening returns, so its save message is answered
+                Ui.OnDialog<SM2.Win.Produce.frmProduceMatchines2>(d => d.BeginInvoke((Action)(() =>
+                {
+                    var dgv = Ui.Find<DataGridView>(d, "dgv1");
+                    dgv.CurrentCell = dgv.Rows.Cast<DataGridViewRow>().Single(r => "+".Equals(r.Cells["fTYPEDataGridViewTextBoxColumn"].Value)).Cells["rEMAKEDataGridViewTextBoxColumn"];
+                    dgv.CurrentCell.Value = "切两块";
+                    Ui.Pump(d);
+                    Click(d, "btnSave");
+                    d.Close();
+                })));
+                Ui.Get<ToolStripMenuItem>(list, "modifyToolStripMenuItem").PerformClick();
+            });
+            Assert.Equal("切两块", Scalar("SELECT REMAKE FROM PRODUCE_MACHINES_LINE WHERE ROWID=@ID", lines[1].ROWID));
+        }
     }
 }

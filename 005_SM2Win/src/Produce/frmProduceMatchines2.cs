@@ -295,7 +295,7 @@ namespace SM2.Win.Produce
             PRODUCE_MACHINES_LINE plin = (PRODUCE_MACHINES_LINE)binline.CurrencyManager.Current;
             // A row loaded from the store that the user edits is flagged IsModify. New rows keep
             // only IsNew.
-            if (!(bool)dgv1[isNewDataGridViewCheckBoxColumn.Name, e.RowIndex].Value)
+            if (!(bool)dgv1[isNewDataGridViewCheckBoxColumn.Name, e.RowIndex].Value && !(bool)dgv1[isModifyDataGridViewCheckBoxColumn.Name, e.RowIndex].Value)
             {
                 dgv1[isModifyDataGridViewCheckBoxColumn.Name, e.RowIndex].Value = true;
             }
