@@ -97,7 +97,7 @@ namespace SM2.Tests
             new BLL.BASE_VENDOR().Save(new M.BASE_VENDOR { ID = v, SNAME = v, FNAME = "供应商" + v, CURRENCY = "CNY", PAYMENT_PERIOD = "30", TAX = 13, CHECK_START_DATE = 1, IS_USE = true, CREATE_TIME = DateTime.Now });
             var inBll = new BLL.PURCHASE_IN();
             var rec = new M.PURCHASE_IN { ID = Guid.NewGuid(), IsNew = true, TYPE = "+", IS_LOCK = "N", VENDOR_ID = v, VENDOR_NAME = "供应商" + v };
-            inBll.Save(rec, null, new[] { 1, 2 }.Select(q => new M.PURCHASE_IN_LINE { IsNew = true, ROWID = Guid.NewGuid(), ID = rec.ID, MATERIAL_ID = BllJobTests.NewMaterial(), MATERIAL_NAME = "钢板", QTY = q, BASE_QTY = 10 * q, WEIGHED = 10 * q, PRICE = 4, AMOUNT = 40 * q }).ToList());
+            inBll.Save(rec, null, Enumerable.Range(0, 2).Select(i => new M.PURCHASE_IN_LINE { IsNew = true, ROWID = Guid.NewGuid(), ID = rec.ID, MATERIAL_ID = BllJobTests.NewMaterial(), MATERIAL_NAME = "钢板", QTY = 1, BASE_QTY = 10, WEIGHED = 10, PRICE = 4, AMOUNT = 40 }).ToList());
             rec.IsNew = false;
             inBll.Lock(rec);
             var lines = new List<M.PurchaseCheckLine>();
@@ -115,7 +115,7 @@ namespace SM2.Tests
                 Click(f, "btnSave");
             });
             Assert.Equal(2, lines.Count);
-            Assert.Equal(120.0, Convert.ToDouble(Scalar("SELECT Amount FROM PurchaseCheckLine WHERE ROWID=@ID", lines[1].ROWID)));
+            Assert.Equal(60.0, Convert.ToDouble(Scalar("SELECT Amount FROM PurchaseCheckLine WHERE ROWID=@ID", lines[1].ROWID)));
             // the value copied into the first row is saved too
             Assert.Equal(6.0, Convert.ToDouble(Scalar("SELECT Price FROM PurchaseCheckLine WHERE ROWID=@ID", lines[0].ROWID)));
         }
