@@ -30,6 +30,8 @@ namespace SM2.Win.Inventory
         public frmOtherInOut()
         {
             InitializeComponent();
+            // An empty drop-down stores null; Mono would try DBNull and cancel the validation that pulls the others.
+            foreach (var c in new[] { cboxSTORAGE_ID, cboxFLOW_TYPE_ID }) { c.DataBindings["SelectedValue"].DataSourceNullValue = null; }
             dgv1.DataError += (obj, ev) => { MessageBox.Show(ev.Exception.Message); };
             dgv1.CellEndEdit += (obj, ev) =>
             {

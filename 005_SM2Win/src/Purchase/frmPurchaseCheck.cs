@@ -34,6 +34,8 @@ namespace SM2.Win.Purchase
         public frmPurchaseCheck()
         {
             InitializeComponent();
+            // An empty drop-down stores null; Mono would try DBNull and cancel the validation that pulls the others.
+            foreach (var c in new[] { comCurrency, comParymentPeriod }) { c.DataBindings["SelectedValue"].DataSourceNullValue = null; }
 
             vendorIDTextBox.KeyDown += (obj, ev) =>
                 {

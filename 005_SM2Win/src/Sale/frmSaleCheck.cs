@@ -22,6 +22,8 @@ namespace SM2.Win.Sale
         public frmSaleCheck()
         {
             InitializeComponent();
+            // An empty drop-down stores null; Mono would try DBNull and cancel the validation that pulls the others.
+            foreach (var c in new[] { comCurrency, comParymentPeriod }) { c.DataBindings["SelectedValue"].DataSourceNullValue = null; }
             customerIDTextBox.KeyDown += (obj, ev) =>
             {
                 // Enter runs a lookup on the typed text. The first match fills the header; no
