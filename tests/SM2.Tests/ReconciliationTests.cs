@@ -1,14 +1,66 @@
 using System;
 using System.Collections.Generic;
+using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
+using SM2.Win.Purchase;
+using SM2.Win.Sale;
 using Xunit;
+using M = SM2.Model;
 
 namespace SM2.Tests
 {
     public class ReconciliationTests
     {
         public ReconciliationTests() { Db.LoginAdmin(); }
+
+        static string Customer()
+        {
+            string id = Db.NewCode("C");
+            new SM2.BLL.BASE_CUSTOMERS().Save(new M.BASE_CUSTOMERS { ID = id, SNAME = id, FNAME = "客户" + id, CURRENCY = SM2.BLL.Login.SysConfig["BaseCurrency"].VALUE, PAYMENT_PERIOD = "30", TAX = 13, CHECK_START_DATE = 1, IS_USE = true });
+            return id;
+        }
+
+        /// <summary>A saved sales statement of one line of 113.00 at tax 13.</summary>
+        static Guid SaleStatement(string customer)
+        {
+            var mod = new M.SaleCheck { ID = Guid.NewGuid(), IsNew = true, IsLock = "N", CustomerID = customer, CustomerName = "客户" + customer, CurrencyID = SM2.BLL.Login.SysConfig["BaseCurrency"].VALUE, PaymentPeriod = "30", TaxRate = 13, ExchangeRate = 1, PaymentDate = DateTime.Today };
+            var line = new M.SaleCheckLine { IsNew = true, ID = mod.ID, ROWID = Guid.NewGuid(), MaterialID = "M", MaterialName = "钢板", OutDate = DateTime.Today, Qty = 1, BaseQty = 1, Weighed = 1, Price = 113, Amount = 113 };
+            new SM2.BLL.SaleCheck().Save(mod, null, new List<M.SaleCheckLine> { line });
+            return mod.ID;
+        }
+
+        static void SelectRow(Form list, Guid id)
+        {
+            var g = Ui.Find<DataGridView>(list, "dgv1");
+            g.CurrentCell = g.Rows.Cast<DataGridViewRow>().First(r => (Guid)r.Cells["ID"].Value == id).Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+        }
+
+        [Fact]
+        public void SaleStatementEditorStoresTheTypedDiscountAndCloses()
+        {
+            Guid id = SaleStatement(Customer());
+            bool stuck = false;
+            Ui.Run(() =>
+            {
+                var list = Ui.Open(Ui.ShowMain(), "o销售对帐清单ToolStripMenuItem");
+                SelectRow(list, id);
+                Ui.OnDialog<frmSaleCheck>(f => f.BeginInvoke(new Action(() =>
+                {
+                    var rate = Ui.Find<NumericUpDown>(f, "numericUpDown1");
+                    rate.Select();
+                    rate.Value = 95;
+                    var save = Ui.Find<Button>(f, "btnSave");
+                    save.Select();
+                    save.PerformClick();
+                    Ui.Find<Button>(f, "btnClosed").PerformClick();
+                    f.BeginInvoke(new Action(() => { if (f.Visible) { stuck = true; f.Dispose(); } }));
+                })));
+                Ui.Get<ToolStripMenuItem>(list, "modifyToolStripMenuItem").PerformClick();
+            });
+            Assert.False(stuck);
+            Assert.Equal(113 * 0.95, Convert.ToDouble(Db.Scalar("SELECT TotleTaxAmount FROM SaleCheck WHERE ID=@ID", new SqlParameter("@ID", id))), 6);
+        }
 
         [Fact]
         public void FormsWithAnEmptyDropDownCloseThroughTheirCloseButtonAfterNew()

@@ -24,6 +24,8 @@ namespace SM2.Win.Sale
             InitializeComponent();
             // An empty drop-down stores null; Mono would try DBNull and cancel the validation that pulls the others.
             foreach (var c in new[] { comCurrency, comParymentPeriod }) { c.DataBindings["SelectedValue"].DataSourceNullValue = null; }
+            // Mono's Binding cannot turn the decimal Value into double?; the NumericUpDowns hand it over as double.
+            foreach (var n in new[] { numericUpDown1, numericUpDown2 }) { n.DataBindings["Value"].Parse += (obj, ev) => { ev.Value = Convert.ToDouble(ev.Value); }; }
             customerIDTextBox.KeyDown += (obj, ev) =>
             {
                 // Enter runs a lookup on the typed text. The first match fills the header; no
