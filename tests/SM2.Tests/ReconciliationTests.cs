@@ -30,35 +30,58 @@ namespace SM2.Tests
             return mod.ID;
         }
 
+        /// <summary>A saved purchase statement of one line of 113.00 at tax 13.</summary>
+        static Guid PurchaseStatement(string vendor)
+        {
+            var mod = new M.PurchaseCheck { ID = Guid.NewGuid(), IsNew = true, IsLock = "N", VendorID = vendor, VendorName = "供应商" + vendor, CurrencyID = "CNY", PaymentPeriod = "30", TaxRate = 13, ExchangeRate = 1, PaymentDate = DateTime.Today };
+            var line = new M.PurchaseCheckLine { IsNew = true, ID = mod.ID, ROWID = Guid.NewGuid(), MaterialID = "M", MaterialName = "钢板", Qty = 1, BaseQty = 1, Weighed = 1, Price = 113, Amount = 113 };
+            new SM2.BLL.PurchaseCheck().Save(mod, null, new List<M.PurchaseCheckLine> { line });
+            return mod.ID;
+        }
+
         static void SelectRow(Form list, Guid id)
         {
             var g = Ui.Find<DataGridView>(list, "dgv1");
-            g.CurrentCell = g.Rows.Cast<DataGridViewRow>().First(r => (Guid)r.Cells["ID"].Value == id).Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            g.CurrentCell = g.Rows.Cast<DataGridViewRow>().First(r => (Guid)r.Cells[list is frmSaleCheckList ? "ID" : "dgvID"].Value == id).Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+        }
+
+        /// <summary>Opens the list from its menu and runs the job in the editor its 编辑 opens on the statement, then closes the editor.</summary>
+        static void Edit<T>(string listMenu, Guid id, Action<T> job) where T : Form
+        {
+            Ui.Run(() =>
+            {
+                var list = Ui.Open(Ui.ShowMain(), listMenu);
+                SelectRow(list, id);
+                Ui.OnDialog<T>(f => f.BeginInvoke(new Action(() => { job(f); f.Dispose(); })));
+                Ui.Get<ToolStripMenuItem>(list, "modifyToolStripMenuItem").PerformClick();
+            });
+        }
+
+        static void Click(Form f, params string[] buttons)
+        {
+            foreach (var b in buttons) Ui.Find<Button>(f, b).PerformClick();
+        }
+
+        static int Lines(string table, Guid id)
+        {
+            return Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM " + table + " WHERE ID=@ID", new SqlParameter("@ID", id)));
         }
 
         [Fact]
         public void SaleStatementEditorStoresTheTypedDiscountAndCloses()
         {
             Guid id = SaleStatement(Customer());
-            bool stuck = false;
-            Ui.Run(() =>
+            bool open = true;
+            Edit<frmSaleCheck>("o销售对帐清单ToolStripMenuItem", id, f =>
             {
-                var list = Ui.Open(Ui.ShowMain(), "o销售对帐清单ToolStripMenuItem");
-                SelectRow(list, id);
-                Ui.OnDialog<frmSaleCheck>(f => f.BeginInvoke(new Action(() =>
-                {
-                    var rate = Ui.Find<NumericUpDown>(f, "numericUpDown1");
-                    rate.Select();
-                    rate.Value = 95;
-                    var save = Ui.Find<Button>(f, "btnSave");
-                    save.Select();
-                    save.PerformClick();
-                    Ui.Find<Button>(f, "btnClosed").PerformClick();
-                    f.BeginInvoke(new Action(() => { if (f.Visible) { stuck = true; f.Dispose(); } }));
-                })));
-                Ui.Get<ToolStripMenuItem>(list, "modifyToolStripMenuItem").PerformClick();
+                var rate = Ui.Find<NumericUpDown>(f, "numericUpDown1");
+                rate.Select();
+                rate.Value = 95;
+                Ui.Find<Button>(f, "btnSave").Select();
+                Click(f, "btnSave", "btnClosed");
+                open = f.Visible;
             });
-            Assert.False(stuck);
+            Assert.False(open);
             Assert.Equal(113 * 0.95, Convert.ToDouble(Db.Scalar("SELECT TotleTaxAmount FROM SaleCheck WHERE ID=@ID", new SqlParameter("@ID", id))), 6);
         }
 
@@ -80,6 +103,20 @@ namespace SM2.Tests
                 }
             });
             Assert.Empty(open);
+        }
+
+        [Fact]
+        public void ALineRemovedOnOnePurchaseStatementIsNotDeletedWhenTheNextIsSaved()
+        {
+            string vendor = Db.NewCode("V");
+            Guid first = PurchaseStatement(vendor), second = PurchaseStatement(vendor);
+            Edit<frmPurchaseCheck>("采购对帐清单ToolStripMenuItem", first, f =>
+            {
+                Click(f, "btnLineDelete");
+                while (f.IDS[f.cuIdIndex] != second) Click(f, f.IDS.IndexOf(second) > f.cuIdIndex ? "btnOnA" : "btnNext");
+                Click(f, "btnSave");
+            });
+            Assert.Equal(1, Lines("PurchaseCheckLine", first));
         }
     }
 }

@@ -15,7 +15,7 @@ namespace SM2.Win.Purchase
     {
         /// <summary>
         /// Holds lines that already exist in the store and were removed from the grid, so Save can
-        /// delete them. It is cleared only when a new statement is started.
+        /// delete them. It is cleared whenever a statement is loaded or a new one is started.
         /// </summary>
         private List<PurchaseCheckLine> deletelist = new List<PurchaseCheckLine>();
 
@@ -125,6 +125,7 @@ namespace SM2.Win.Purchase
 
         private void IDToControl(Guid id)
         {
+            deletelist.Clear();
             binmod.DataSource = bll.GetModel(id);
             binline.DataSource = bll.GetLine(id);
             Verify();
