@@ -118,5 +118,20 @@ namespace SM2.Tests
             });
             Assert.Equal(1, Lines("PurchaseCheckLine", first));
         }
+
+        [Fact]
+        public void ALineRemovedOnOneSaleStatementIsNotDeletedWhenANewOneIsSaved()
+        {
+            string customer = Customer();
+            Guid first = SaleStatement(customer);
+            Edit<frmSaleCheck>("o销售对帐清单ToolStripMenuItem", first, f =>
+            {
+                Click(f, "btnLineDelete", "btnAdd");
+                Ui.OnDialog<SM2.Win.Base.frmBaseCustomersView>(v => { v.ReturnValue(new SM2.BLL.BASE_CUSTOMERS().GetList("ID=@ID", new SqlParameter("@ID", customer))); v.Close(); });
+                Click(f, "btnCustom", "btnLineAdd", "btnSave");
+            });
+            Assert.Equal(1, Lines("SaleCheckLine", first));
+            Assert.Equal(2, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM SaleCheck WHERE CustomerID=@C", new SqlParameter("@C", customer))));
+        }
     }
 }

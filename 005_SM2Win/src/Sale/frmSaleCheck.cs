@@ -297,6 +297,7 @@ namespace SM2.Win.Sale
             };
             binmod.DataSource = mod;
             binline.DataSource = new BindingCollection<SaleCheckLine>( new List<SaleCheckLine>());
+            deletelist.Clear();
             Verify();
 
         }
