@@ -15,7 +15,7 @@ namespace SM2.Win.Purchase
     {
         /// <summary>
         /// Holds lines that already exist in the store and were removed from the grid, so Save can
-        /// delete them. It is cleared only when a new statement is started.
+        /// delete them. It is cleared whenever a statement is loaded or a new one is started.
         /// </summary>
         private List<PurchaseCheckLine> deletelist = new List<PurchaseCheckLine>();
 
@@ -34,6 +34,8 @@ namespace SM2.Win.Purchase
         public frmPurchaseCheck()
         {
             InitializeComponent();
+            // An empty drop-down stores null; Mono would try DBNull and cancel the validation that pulls the others.
+            foreach (var c in new[] { comCurrency, comParymentPeriod }) { c.DataBindings["SelectedValue"].DataSourceNullValue = null; }
 
             vendorIDTextBox.KeyDown += (obj, ev) =>
                 {
@@ -123,6 +125,7 @@ namespace SM2.Win.Purchase
 
         private void IDToControl(Guid id)
         {
+            deletelist.Clear();
             binmod.DataSource = bll.GetModel(id);
             binline.DataSource = bll.GetLine(id);
             Verify();

@@ -1,0 +1,137 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Windows.Forms;
+using SM2.Win.Purchase;
+using SM2.Win.Sale;
+using Xunit;
+using M = SM2.Model;
+
+namespace SM2.Tests
+{
+    public class ReconciliationTests
+    {
+        public ReconciliationTests() { Db.LoginAdmin(); }
+
+        static string Customer()
+        {
+            string id = Db.NewCode("C");
+            new SM2.BLL.BASE_CUSTOMERS().Save(new M.BASE_CUSTOMERS { ID = id, SNAME = id, FNAME = "客户" + id, CURRENCY = SM2.BLL.Login.SysConfig["BaseCurrency"].VALUE, PAYMENT_PERIOD = "30", TAX = 13, CHECK_START_DATE = 1, IS_USE = true });
+            return id;
+        }
+
+        /// <summary>A saved sales statement of one line of 113.00 at tax 13.</summary>
+        static Guid SaleStatement(string customer)
+        {
+            var mod = new M.SaleCheck { ID = Guid.NewGuid(), IsNew = true, IsLock = "N", CustomerID = customer, CustomerName = "客户" + customer, CurrencyID = SM2.BLL.Login.SysConfig["BaseCurrency"].VALUE, PaymentPeriod = "30", TaxRate = 13, ExchangeRate = 1, PaymentDate = DateTime.Today };
+            var line = new M.SaleCheckLine { IsNew = true, ID = mod.ID, ROWID = Guid.NewGuid(), MaterialID = "M", MaterialName = "钢板", OutDate = DateTime.Today, Qty = 1, BaseQty = 1, Weighed = 1, Price = 113, Amount = 113 };
+            new SM2.BLL.SaleCheck().Save(mod, null, new List<M.SaleCheckLine> { line });
+            return mod.ID;
+        }
+
+        /// <summary>A saved purchase statement of one line of 113.00 at tax 13.</summary>
+        static Guid PurchaseStatement(string vendor)
+        {
+            var mod = new M.PurchaseCheck { ID = Guid.NewGuid(), IsNew = true, IsLock = "N", VendorID = vendor, VendorName = "供应商" + vendor, CurrencyID = "CNY", PaymentPeriod = "30", TaxRate = 13, ExchangeRate = 1, PaymentDate = DateTime.Today };
+            var line = new M.PurchaseCheckLine { IsNew = true, ID = mod.ID, ROWID = Guid.NewGuid(), MaterialID = "M", MaterialName = "钢板", Qty = 1, BaseQty = 1, Weighed = 1, Price = 113, Amount = 113 };
+            new SM2.BLL.PurchaseCheck().Save(mod, null, new List<M.PurchaseCheckLine> { line });
+            return mod.ID;
+        }
+
+        static void SelectRow(Form list, Guid id)
+        {
+            var g = Ui.Find<DataGridView>(list, "dgv1");
+            g.CurrentCell = g.Rows.Cast<DataGridViewRow>().First(r => (Guid)r.Cells[list is frmSaleCheckList ? "ID" : "dgvID"].Value == id).Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+        }
+
+        /// <summary>Opens the list from its menu and runs the job in the editor its 编辑 opens on the statement, then closes the editor.</summary>
+        static void Edit<T>(string listMenu, Guid id, Action<T> job) where T : Form
+        {
+            Ui.Run(() =>
+            {
+                var list = Ui.Open(Ui.ShowMain(), listMenu);
+                SelectRow(list, id);
+                Ui.OnDialog<T>(f => f.BeginInvoke(new Action(() => { job(f); f.Dispose(); })));
+                Ui.Get<ToolStripMenuItem>(list, "modifyToolStripMenuItem").PerformClick();
+            });
+        }
+
+        static void Click(Form f, params string[] buttons)
+        {
+            foreach (var b in buttons) Ui.Find<Button>(f, b).PerformClick();
+        }
+
+        static int Lines(string table, Guid id)
+        {
+            return Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM " + table + " WHERE ID=@ID", new SqlParameter("@ID", id)));
+        }
+
+        [Fact]
+        public void SaleStatementEditorStoresTheTypedDiscountAndCloses()
+        {
+            Guid id = SaleStatement(Customer());
+            bool open = true;
+            Edit<frmSaleCheck>("o销售对帐清单ToolStripMenuItem", id, f =>
+            {
+                var rate = Ui.Find<NumericUpDown>(f, "numericUpDown1");
+                rate.Select();
+                rate.Value = 95;
+                Ui.Find<Button>(f, "btnSave").Select();
+                Click(f, "btnSave", "btnClosed");
+                open = f.Visible;
+            });
+            Assert.False(open);
+            Assert.Equal(113 * 0.95, Convert.ToDouble(Db.Scalar("SELECT TotleTaxAmount FROM SaleCheck WHERE ID=@ID", new SqlParameter("@ID", id))), 6);
+        }
+
+        [Fact]
+        public void FormsWithAnEmptyDropDownCloseThroughTheirCloseButtonAfterNew()
+        {
+            var open = new List<string>();
+            Ui.Run(() =>
+            {
+                var main = Ui.ShowMain();
+                foreach (var item in new[] { "采购对帐单ToolStripMenuItem", "n销售对帐ToolStripMenuItem", "其它领料ToolStripMenuItem", "r入库帐ToolStripMenuItem" })
+                {
+                    var f = Ui.Open(main, item);
+                    Ui.Find<Button>(f, "btnAdd").PerformClick();
+                    Ui.Pump(f);
+                    Ui.Find<Button>(f, "btnClosed").PerformClick();
+                    Ui.Pump(main);
+                    if (!f.IsDisposed || Ui.Get<TabControl>(main, "tabConMain").TabPages.Cast<TabPage>().Any(t => t.Text == f.Text)) { open.Add(f.Text); f.Dispose(); }
+                }
+            });
+            Assert.Empty(open);
+        }
+
+        [Fact]
+        public void ALineRemovedOnOnePurchaseStatementIsNotDeletedWhenTheNextIsSaved()
+        {
+            string vendor = Db.NewCode("V");
+            Guid first = PurchaseStatement(vendor), second = PurchaseStatement(vendor);
+            Edit<frmPurchaseCheck>("采购对帐清单ToolStripMenuItem", first, f =>
+            {
+                Click(f, "btnLineDelete");
+                while (f.IDS[f.cuIdIndex] != second) Click(f, f.IDS.IndexOf(second) > f.cuIdIndex ? "btnOnA" : "btnNext");
+                Click(f, "btnSave");
+            });
+            Assert.Equal(1, Lines("PurchaseCheckLine", first));
+        }
+
+        [Fact]
+        public void ALineRemovedOnOneSaleStatementIsNotDeletedWhenANewOneIsSaved()
+        {
+            string customer = Customer();
+            Guid first = SaleStatement(customer);
+            Edit<frmSaleCheck>("o销售对帐清单ToolStripMenuItem", first, f =>
+            {
+                Click(f, "btnLineDelete", "btnAdd");
+                Ui.OnDialog<SM2.Win.Base.frmBaseCustomersView>(v => { v.ReturnValue(new SM2.BLL.BASE_CUSTOMERS().GetList("ID=@ID", new SqlParameter("@ID", customer))); v.Close(); });
+                Click(f, "btnCustom", "btnLineAdd", "btnSave");
+            });
+            Assert.Equal(1, Lines("SaleCheckLine", first));
+            Assert.Equal(2, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM SaleCheck WHERE CustomerID=@C", new SqlParameter("@C", customer))));
+        }
+    }
+}
