@@ -147,21 +147,7 @@ namespace SM2.Win
             using (Report report = new Report())
             {
                 string file = Application.StartupPath + "\\Report\\" + reportName + ".frx";
-                if (!File.Exists(file))
-                {
-                    OpenFileDialog openFileDialog = new OpenFileDialog();
-                    IniFiles ReportIni = new IniFiles("ReportConfig.ini");
-                    openFileDialog.InitialDirectory = ReportIni.ReadString("OUT", "PATH", "");
-                    openFileDialog.Filter = "报表文件|*.frx";
-                    openFileDialog.FileName = reportName + ".frx";
-                    if (openFileDialog.ShowDialog() == DialogResult.OK)
-                    {
-                        // The OUT/PATH entry in ReportConfig.ini keeps the chosen file's folder. The
-                        // ReadString default "" applies when the key is missing.
-                        ReportIni.WriteString("OUT", "PATH", Path.GetDirectoryName(openFileDialog.FileName));
-                        file = openFileDialog.FileName;
-                    }
-                }
+                if (!File.Exists(file)) file = SelectReportFile(reportName);
                 if (File.Exists(file))
                 {
                     report.Load(file);
@@ -187,8 +173,7 @@ namespace SM2.Win
                 var filelist = Directory.GetFiles(Application.StartupPath + "\\Report\\", reportName + "*.frx");
                 string file = "";
                 // With two or more matches the user picks one. If the selection form closes
-                // without raising ReturnValue, file stays "" and File.Exists sends control to the
-                // else branch.
+                // without raising ReturnValue, file stays "" and the template is picked by hand.
                 if (filelist.Length > 1)
                 {
                     List<string> templist = new List<string>();
@@ -208,19 +193,7 @@ namespace SM2.Win
                     // Order2.frx is not used when Order.frx is absent.
                     file = Application.StartupPath + "\\Report\\" + reportName + ".frx";
                 }
-                if (!File.Exists(file))
-                {
-                    OpenFileDialog openFileDialog = new OpenFileDialog();
-                    IniFiles ReportIni = new IniFiles("ReportConfig.ini");
-                    openFileDialog.InitialDirectory = ReportIni.ReadString("OUT", "PATH", "");
-                    openFileDialog.Filter = "报表文件|*.frx";
-                    openFileDialog.FileName = reportName + ".frx";
-                    if (openFileDialog.ShowDialog() == DialogResult.OK)
-                    {
-                        ReportIni.WriteString("OUT", "PATH", Path.GetDirectoryName(openFileDialog.FileName));
-                        file = openFileDialog.FileName;
-                    }
-                }
+                if (!File.Exists(file)) file = SelectReportFile(reportName);
                 if (File.Exists(file))
                 {
                     report.Load(file);
@@ -243,6 +216,23 @@ namespace SM2.Win
                     report.Show();
                 }
             }
+        }
+
+        /// <summary>
+        /// 模板不在 Report 文件夹时由用户选择; 返回所选文件, 取消时返回 ""
+        /// </summary>
+        private static string SelectReportFile(string reportName)
+        {
+            OpenFileDialog openFileDialog = new OpenFileDialog();
+            IniFiles ReportIni = new IniFiles("ReportConfig.ini");
+            openFileDialog.InitialDirectory = ReportIni.ReadString("OUT", "PATH", "");
+            openFileDialog.Filter = "报表文件|*.frx";
+            openFileDialog.FileName = reportName + ".frx";
+            if (openFileDialog.ShowDialog() != DialogResult.OK) return "";
+            // The OUT/PATH entry in ReportConfig.ini keeps the chosen file's folder. The
+            // ReadString default "" applies when the key is missing.
+            ReportIni.WriteString("OUT", "PATH", Path.GetDirectoryName(openFileDialog.FileName));
+            return openFileDialog.FileName;
         }
 
         public static void EditReport(string reportName, params System.Collections.IEnumerable[] datas)
