@@ -19,13 +19,6 @@ namespace SM2.Tests
         }
 
         #region data and helpers
-        static string Material()
-        {
-            string id = Db.NewCode("M");
-            new SM2.BLL.BASE_MATERIALS().Save(new SM2.Model.BASE_MATERIALS { ID = id, NAME = "钢板" + id, UNIT = "KG", COMMON_UNIT = "PCS", DENSITY = 7.85, CREATED = "admin", CREATE_TIME = DateTime.Now }, new List<BASE_MATERIALS_UNIT>());
-            return id;
-        }
-
         /// <summary>A locked sales order of 2 pieces 10x100xlength.</summary>
         static SM2.Model.SALE_ORDER Order(string material, double length)
         {
@@ -101,7 +94,7 @@ namespace SM2.Tests
         [Fact]
         public void PostingALockedCuttingMovesTheStockOnceInTheBaseUnit()
         {
-            string m = Material();
+            string m = BllJobTests.NewMaterial();
             StockIn(m, 7.85);
             var order = Order(m, 1000);
             Guid id = Guid.Empty;
@@ -132,7 +125,7 @@ namespace SM2.Tests
         [Fact]
         public void TakingStockForACuttingKeepsTheStockRowsLengthAndSize()
         {
-            string m = Material();
+            string m = BllJobTests.NewMaterial();
             StockIn(m, 7.85);
             var order = Order(m, 300);
             object length = null, size = null;
@@ -150,7 +143,7 @@ namespace SM2.Tests
         [Fact]
         public void ACuttingWhoseFractionalWeightsBalanceIsSaved()
         {
-            string m = Material();
+            string m = BllJobTests.NewMaterial();
             StockIn(m, 15.7);
             var order = Order(m, 1000);
             Ui.Run(() =>
@@ -170,7 +163,7 @@ namespace SM2.Tests
         [Fact]
         public void AProductionIssueTakesFromTheStockRowOfItsSize()
         {
-            string m = Material();
+            string m = BllJobTests.NewMaterial();
             StockIn(m, 100);
             Ui.Run(() =>
             {
@@ -195,7 +188,7 @@ namespace SM2.Tests
         [Fact]
         public void LossReportRefreshesAndKeepsItsSettings()
         {
-            string m = Material();
+            string m = BllJobTests.NewMaterial();
             var order = Order(m, 1000);
             InOut(order, "-", 10);
             Db.Scalar("DELETE USER_FORM_CONFIG WHERE FORM_ID='SM2.Win.Produce.frmLoss'");
