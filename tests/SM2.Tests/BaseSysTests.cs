@@ -148,8 +148,6 @@ namespace SM2.Tests
                     Ui.Find<Button>(d, "btnAdd").PerformClick();
                     Ui.Find<Button>(d, "btnNext").PerformClick();
                     shown = ((M.CAPayment)Ui.Get<BindingSource>(d, "binmod").Current).ID;
-                    // Mono validates every bound control on closing; the currency drop-down refuses and cancels it
-                    d.FormClosing += (s, a) => a.Cancel = false;
                     d.Close();
                 });
                 Ui.Get<ToolStripMenuItem>(list, "modifyToolStripMenuItem").PerformClick();

@@ -141,8 +141,6 @@ namespace SM2.Tests
                 Ui.OnDialog<frmCASaleInvoice>(e =>
                 {
                     opened = e.IDS.Count == 1 ? e.cuIdIndex : -1;
-                    // Mono validates every bound control on closing; the currency drop-down refuses and cancels it
-                    e.FormClosing += (s, a) => a.Cancel = false;
                     e.Close();
                 });
                 Menu(list, "modifyToolStripMenuItem");

@@ -15,6 +15,8 @@ namespace SM2.Win.CA
         public frmCAPayment()
         {
             InitializeComponent();
+            // An empty drop-down stores null; Mono would try DBNull and cancel the validation that pulls the others.
+            foreach (var c in new[] { comCurrencyIDT, comPaymentMethod, comPaymentType }) { c.DataBindings["SelectedValue"].DataSourceNullValue = null; }
             vendorIDTextBox.KeyDown += (obj, ev) =>
             {
                 if (ev.KeyData == Keys.Enter)

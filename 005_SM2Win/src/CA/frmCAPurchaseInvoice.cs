@@ -19,6 +19,8 @@ namespace SM2.Win.CA
         public frmCAPurchaseInvoice()
         {
             InitializeComponent();
+            // An empty drop-down stores null; Mono would try DBNull and cancel the validation that pulls the others.
+            foreach (var c in new[] { comcurrencyID, cominvoiceType }) { c.DataBindings["SelectedValue"].DataSourceNullValue = null; }
             this.vendorIDTextBox.KeyDown += (obj,ev) =>
             {
                 if (ev.KeyData == Keys.Return)

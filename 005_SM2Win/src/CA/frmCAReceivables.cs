@@ -27,6 +27,8 @@ namespace SM2.Win.CA
         public frmCAReceivables()
         {
             InitializeComponent();
+            // An empty drop-down stores null; Mono would try DBNull and cancel the validation that pulls the others.
+            foreach (var c in new[] { comCurrencyIDT, comPaymentMethod, comPaymentType }) { c.DataBindings["SelectedValue"].DataSourceNullValue = null; }
             customIDTextBox.KeyDown += (obj, ev) =>
             {
                 if (ev.KeyData == Keys.Return)

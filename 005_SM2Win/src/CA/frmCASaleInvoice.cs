@@ -30,6 +30,8 @@ namespace SM2.Win.CA
         public frmCASaleInvoice()
         {
             InitializeComponent();
+            // An empty drop-down stores null; Mono would try DBNull and cancel the validation that pulls the others.
+            foreach (var c in new[] { comcurrencyID, cominvoiceType }) { c.DataBindings["SelectedValue"].DataSourceNullValue = null; }
             //客户Enter快捷查询
             this.customerIDTextBox.KeyDown += (obj, ev) =>
             {

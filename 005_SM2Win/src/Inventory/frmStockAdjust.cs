@@ -17,6 +17,8 @@ namespace SM2.Win.Inventory
         public frmStockAdjust()
         {
             InitializeComponent();
+            // An empty drop-down stores null; Mono would try DBNull and cancel the validation that pulls the others.
+            foreach (var c in new[] { storageIDComList, adjustTypeComList }) { c.DataBindings["SelectedValue"].DataSourceNullValue = null; }
 
             dgv1.DataError += (obj, ev) =>
             {

@@ -14,6 +14,8 @@ namespace SM2.Win.Inventory
         public frmStockAdjustV2()
         {
             InitializeComponent();
+            // An empty drop-down stores null; Mono would try DBNull and cancel the validation that pulls the others.
+            foreach (var c in new[] { storageIDComList, adjustTypeComList }) { c.DataBindings["SelectedValue"].DataSourceNullValue = null; }
         }
 
         BLL.StockAdjust bll = new BLL.StockAdjust();

@@ -21,6 +21,8 @@ namespace SM2.Win.Purchase
         public frmPurchaseOrder()
         {
             InitializeComponent();
+            // An empty drop-down stores null; Mono would try DBNull and cancel the validation that pulls the others.
+            foreach (var c in new[] { cboxCURRENCY_ID, cboxPAYMENT_PERIOD }) { c.DataBindings["SelectedValue"].DataSourceNullValue = null; }
             dgv1.AutoGenerateColumns = false;
             txtVENDOR_ID.KeyDown += (obj, ev) =>
                 {

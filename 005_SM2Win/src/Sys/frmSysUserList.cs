@@ -17,6 +17,8 @@ namespace SM2.Win.Sys
         public frmSysUserList()
         {
             InitializeComponent();
+            // An empty drop-down stores null; Mono would try DBNull and cancel the validation that pulls the others.
+            foreach (var c in new[] { cboxPART_ID, cboxORG_ID }) { c.DataBindings["SelectedValue"].DataSourceNullValue = null; }
         }
 
         private void frmSysUserList_Load(object sender, EventArgs e)
