@@ -85,26 +85,33 @@ namespace SM2.Tests
             Assert.Equal(113 * 0.95, Convert.ToDouble(Db.Scalar("SELECT TotleTaxAmount FROM SaleCheck WHERE ID=@ID", new SqlParameter("@ID", id))), 6);
         }
 
-        /// <summary>Each form opened from its menu (新增 where it has it) closes through 关闭.</summary>
+        static TextBox FirstTextBox(Control c)
+        {
+            return c.Controls.OfType<TextBox>().FirstOrDefault(t => t.Visible) ?? c.Controls.Cast<Control>().Select(FirstTextBox).FirstOrDefault(t => t != null);
+        }
+
+        /// <summary>Each form opened from its menu (新增 where it has it) closes through 关闭, as it is and with the focus in one of its text boxes.</summary>
         [Fact]
         public void FormsWithAnEmptyDropDownCloseThroughTheirCloseButtonAfterNew()
         {
             var open = new List<string>();
-            foreach (var item in new[] { "采购对帐单ToolStripMenuItem", "n销售对帐ToolStripMenuItem", "其它领料ToolStripMenuItem", "r入库帐ToolStripMenuItem",
-                "s采购订单ToolStripMenuItem", "p盘点单ToolStripMenuItem", "c盘点单2ToolStripMenuItem", "a销售发票ToolStripMenuItem", "收款单ToolStripMenuItem", "采购发票ToolStripMenuItem", "付款单ToolStripMenuItem", "u用户ToolStripMenuItem" })
-                Ui.Run(() =>
-                {
-                    var main = Ui.ShowMain();
-                    Ui.Get<ToolStripMenuItem>(main, item).PerformClick();
-                    var f = Application.OpenForms.Cast<Form>().Single(o => o != main);
-                    Ui.Pump(f);
-                    var add = f.Controls.Find("btnAdd", true).OfType<Button>().FirstOrDefault();
-                    if (add != null) add.PerformClick();
-                    Ui.Pump(f);
-                    Ui.Find<Button>(f, "btnClosed").PerformClick();
-                    Ui.Pump(main);
-                    if (!f.IsDisposed || Ui.Get<TabControl>(main, "tabConMain").TabPages.Cast<TabPage>().Any(t => t.Text == f.Text)) { open.Add(f.Text); f.Dispose(); }
-                });
+            foreach (var focus in new[] { false, true })
+                foreach (var item in new[] { "采购对帐单ToolStripMenuItem", "n销售对帐ToolStripMenuItem", "其它领料ToolStripMenuItem", "r入库帐ToolStripMenuItem",
+                    "s采购订单ToolStripMenuItem", "p盘点单ToolStripMenuItem", "c盘点单2ToolStripMenuItem", "a销售发票ToolStripMenuItem", "收款单ToolStripMenuItem", "采购发票ToolStripMenuItem", "付款单ToolStripMenuItem", "u用户ToolStripMenuItem" })
+                    Ui.Run(() =>
+                    {
+                        var main = Ui.ShowMain();
+                        Ui.Get<ToolStripMenuItem>(main, item).PerformClick();
+                        var f = Application.OpenForms.Cast<Form>().Single(o => o != main);
+                        Ui.Pump(f);
+                        var add = f.Controls.Find("btnAdd", true).OfType<Button>().FirstOrDefault();
+                        if (add != null) add.PerformClick();
+                        if (focus) FirstTextBox(f).Focus();
+                        Ui.Pump(f);
+                        Ui.Find<Button>(f, "btnClosed").PerformClick();
+                        Ui.Pump(main);
+                        if (!f.IsDisposed || Ui.Get<TabControl>(main, "tabConMain").TabPages.Cast<TabPage>().Any(t => t.Text == f.Text)) { open.Add(f.Text + (focus ? " (focus)" : "")); f.Dispose(); }
+                    });
             Assert.Empty(open);
         }
 

@@ -26,9 +26,11 @@ namespace Obvevel.Win
                 // A form must stop being top-level before it can sit inside a tab page.
                 frm.TopLevel = false;
                 frm.Parent = tp;
-                // Closing the form disposes its tab.
+                // Closing the form disposes its tab. The focus leaves the tab first: Mono's TabControl
+                // would move it onto the tab being removed and fail.
                 frm.FormClosed += (s, e) =>
                 {
+                    tc.Focus();
                     tp.Dispose();
                 };
                 frm.Dock = DockStyle.Fill;
