@@ -52,6 +52,28 @@ namespace SM2.Tests
         }
 
         [Fact]
+        public void QuickSearchFiltersAListByAPickedTextColumnAndOffersItAgain()
+        {
+            string a = BllJobTests.NewMaterial(), b = BllJobTests.NewMaterial();
+            Ui.Run(() =>
+            {
+                var main = Ui.ShowMain();
+                var f = Ui.Open(main, "物料清单ToolStripMenuItem");
+                var column = Ui.Find<ComboBox>(f, "cboxColumn");
+                Assert.Contains("NAME", column.Items.Cast<Obvevel.Model.BasicAttribute>().Select(c => c.Code));
+                column.SelectedValue = "NAME";
+                var query = Ui.Find<TextBox>(f, "txtQuery");
+                query.Text = a.Substring(1);
+                Ui.Call(query, "OnKeyDown", new KeyEventArgs(Keys.Return));
+                var rows = Ui.Get<BindingSource>(f, "bin1").Cast<System.Data.DataRowView>().Select(r => r["ID"]).ToList();
+                Assert.Equal(new object[] { a }, rows);
+                Ui.Find<Button>(f, "btnClosed").PerformClick();
+                f = Ui.Open(main, "物料清单ToolStripMenuItem");
+                Assert.Equal("NAME", Ui.Find<ComboBox>(f, "cboxColumn").SelectedValue);
+            });
+        }
+
+        [Fact]
         public void GrossProfitReportPaintsItsRowNumbers()
         {
             Shipment(Db.NewCode("C"), BllJobTests.NewMaterial());

@@ -523,6 +523,7 @@ namespace SM2.Win.Base
             this.Controls.Add(this.treeView1);
             this.Name = "frmBaseCustomerPriceV2";
             this.Text = "价格设置";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmBaseCustomerPriceV2_FormClosing);
             this.Load += new System.EventHandler(this.frmBaseCustomerPriceV2_Load);
             this.panel1.ResumeLayout(false);
             this.panel3.ResumeLayout(false);

@@ -105,6 +105,7 @@ namespace SM2.Win.CA {
             cboxColumn.DataSource = list2;
             cboxColumn.ValueMember = "Code";
             cboxColumn.DisplayMember = "Name";
+            cboxColumn.SelectedValue = ini.ReadString(Name, cboxColumn.Name, "");
 
 
             #region 权管

@@ -77,6 +77,7 @@ namespace SM2.Win.Inventory
             // dgvSTORAGE_ID
             // 
             this.dgvSTORAGE_ID.DataPropertyName = "STORAGE_ID";
+            this.dgvSTORAGE_ID.ValueType = typeof(string);
             this.dgvSTORAGE_ID.HeaderText = "仓库";
             this.dgvSTORAGE_ID.Name = "dgvSTORAGE_ID";
             this.dgvSTORAGE_ID.ReadOnly = true;
@@ -84,6 +85,7 @@ namespace SM2.Win.Inventory
             // dgvMATERIAL_ID
             // 
             this.dgvMATERIAL_ID.DataPropertyName = "MATERIAL_ID";
+            this.dgvMATERIAL_ID.ValueType = typeof(string);
             this.dgvMATERIAL_ID.HeaderText = "料号";
             this.dgvMATERIAL_ID.Name = "dgvMATERIAL_ID";
             this.dgvMATERIAL_ID.ReadOnly = true;
@@ -91,6 +93,7 @@ namespace SM2.Win.Inventory
             // dgvMATERIAL_NAME
             // 
             this.dgvMATERIAL_NAME.DataPropertyName = "MATERIAL_NAME";
+            this.dgvMATERIAL_NAME.ValueType = typeof(string);
             this.dgvMATERIAL_NAME.HeaderText = "品名";
             this.dgvMATERIAL_NAME.Name = "dgvMATERIAL_NAME";
             this.dgvMATERIAL_NAME.ReadOnly = true;
@@ -119,6 +122,7 @@ namespace SM2.Win.Inventory
             // dgvUNIT
             // 
             this.dgvUNIT.DataPropertyName = "UNIT";
+            this.dgvUNIT.ValueType = typeof(string);
             this.dgvUNIT.HeaderText = "基本单位";
             this.dgvUNIT.Name = "dgvUNIT";
             this.dgvUNIT.ReadOnly = true;

@@ -132,6 +132,7 @@ namespace SM2.Win.Inventory
             cboxColumn.DataSource = list;
             cboxColumn.ValueMember = "Code";
             cboxColumn.DisplayMember = "Name";
+            cboxColumn.SelectedValue = ini.ReadString(this.Name, cboxColumn.Name, "");
         }
 
         private void btnFilter_Click(object sender, EventArgs e)

@@ -99,6 +99,10 @@ namespace Obvevel.Win {
         /// shows them in the editor grid and reads or creates the profile entries.
         /// </summary>
         public void LoadConfig() {
+            // Mono leaves a bound column's ValueType null; it takes its data field's type, as under .NET.
+            InputDgv.DataBindingComplete -= SetValueTypes;
+            InputDgv.DataBindingComplete += SetValueTypes;
+            SetValueTypes(InputDgv, null);
             List<DgvColumnSet> l = new List<DgvColumnSet>();
             // A missing list, or one whose count differs from the grid's column count, is rebuilt
             // from the grid's current columns.
@@ -166,6 +170,15 @@ namespace Obvevel.Win {
                 InputProfile.Add(COPY_MODE, new UserProfile() { Code = InputFormName + "|" + InputDgv.Name, Value = (InputDgv.ClipboardCopyMode == DataGridViewClipboardCopyMode.EnableAlwaysIncludeHeaderText).ToString() });
             }
 
+        }
+
+        private void SetValueTypes(object sender, DataGridViewBindingCompleteEventArgs e) {
+            if (InputDgv.DataSource == null) return;
+            PropertyDescriptorCollection props = InputDgv.BindingContext[InputDgv.DataSource, InputDgv.DataMember].GetItemProperties();
+            foreach (DataGridViewColumn c in InputDgv.Columns) {
+                PropertyDescriptor p = props.Find(c.DataPropertyName, true);
+                if (c.ValueType == null && p != null) c.ValueType = p.PropertyType;
+            }
         }
 
         public void SetConfig() {
