@@ -74,6 +74,24 @@ namespace SM2.Tests
         }
 
         [Fact]
+        public void ViewsThatRefillOrCloseTheirOwnWayOfferTheChosenSearchColumnAgain()
+        {
+            Ui.Run(() =>
+            {
+                var main = Ui.ShowMain();
+                Ui.OnDialog<SM2.Win.Inventory.frmStockFilter>(d => Ui.Find<Button>(d, "btnOK").PerformClick());
+                foreach (var item in new[] { "toolStripMenuItem5", "c销售毛利明细表ToolStripMenuItem", "p报价ToolStripMenuItem" })
+                {
+                    var column = Ui.Find<ComboBox>(Ui.Open(main, item), "cboxColumn");
+                    column.SelectedIndex = column.Items.Count - 1;
+                    object chosen = column.SelectedValue;
+                    column.FindForm().Close();
+                    Assert.Equal(chosen, Ui.Find<ComboBox>(Ui.Open(main, item), "cboxColumn").SelectedValue);
+                }
+            });
+        }
+
+        [Fact]
         public void GrossProfitReportPaintsItsRowNumbers()
         {
             Shipment(Db.NewCode("C"), BllJobTests.NewMaterial());
