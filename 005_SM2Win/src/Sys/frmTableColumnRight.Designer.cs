@@ -53,6 +53,8 @@ namespace SM2.Win.Sys
             this.dgv1.Size = new System.Drawing.Size(884, 421);
             this.dgv1.TabIndex = 0;
             this.dgv1.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgv1_CellValueChanged);
+            this.dgv1.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.dgv1_CellFormatting);
+            this.dgv1.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(this.dgv1_EditingControlShowing);
             // 
             // dgvCOLUMN_ID
             // 

@@ -55,6 +55,27 @@ namespace SM2.Win.Sys
                 ((Model.SYS_TABLE_COLUMN)dgv1.Rows[e.RowIndex].DataBoundItem).RIGHT_ID = (string)((ComboBox)dgv1.EditingControl).SelectedValue;
         }
 
+        private void dgv1_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            //Mono 的下拉列显示的是 ID, 改显示权限名称
+            if (e.ColumnIndex != dgvRIGHT_ID.Index || e.Value == null)
+                return;
+            foreach (DataRow r in ((DataTable)dgvRIGHT_ID.DataSource).Rows)
+                if (e.Value.Equals(r["ID"]))
+                {
+                    e.Value = r["NAME"];
+                    e.FormattingApplied = true;
+                    break;
+                }
+        }
+
+        private void dgv1_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
+        {
+            //Mono 的下拉框不选中单元格的值, 离开时会存入所选项
+            if (dgv1.CurrentCell.ColumnIndex == dgvRIGHT_ID.Index)
+                ((ComboBox)e.Control).SelectedValue = dgv1.CurrentCell.Value ?? "";
+        }
+
         private void btnSave_Click(object sender, EventArgs e)
         {
             dgv1.EndEdit();
