@@ -48,6 +48,8 @@ namespace SM2.BLL
         public bool Save(SM2.Model.PRODUCE_INOUT mod, List<SM2.Model.PRODUCE_INOUT_LINE> list, out Guid tempId)
         {
             Guid BID = Guid.NewGuid();
+            if (mod.ID == Guid.Empty)
+                mod.ID = BID;
             //如果配置为材料出入保存时即更改库存则 
             if (Login.SysConfig["ProductInOutSaveUpdateStock"].VALUE == YesOrNo.Y.ToString())
             {
@@ -105,7 +107,7 @@ DELETE STOCK_BILL_LINE WHERE O_BILL_TYPE=@TYPE AND OSN=@SN", new SqlParameter("@
 
             }
 
-            tempId = BID;
+            tempId = mod.ID;
             return dal.Save(mod, list) > 0;
         }
 
