@@ -134,7 +134,7 @@ namespace SM2.BLL
                 ID = mod.ID,
                 QTY = (double)r.OWE_QTY,
                 BASE_QTY = BASE_MATERIALS.GetBaseQty(r.THICKNESS, r.WIDTH, r.LENGTH, (double)r.OWE_QTY, r.DENSITY),
-                WEIGHED = (double)r.BASE_QTY,
+                WEIGHED = BASE_MATERIALS.GetBaseQty(r.THICKNESS, r.WIDTH, r.LENGTH, (double)r.OWE_QTY, r.DENSITY),
                 UNIT_ID = r.UNIT_ID,
                 UNIT_NAME = r.UNIT_NAME,
                 WIDTH = r.WIDTH,
