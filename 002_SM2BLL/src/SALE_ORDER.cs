@@ -73,12 +73,12 @@ namespace SM2.BLL
             #endregion
 
             #region 更新待发数量，和已发数量
-            // Every save resets the delivered quantity to zero and the outstanding quantity to the
-            // full quantity, for lines that already existed too.
+            // New lines start with zero delivered; lines that already existed keep their delivered
+            // quantity, and the outstanding quantity is the rest of the quantity.
             list.ForEach(m =>
             {
-                m.DELIVERY_QTY = 0;
-                m.OWE_QTY = m.QTY;
+                m.DELIVERY_QTY = m.IsNew ? 0 : m.DELIVERY_QTY;
+                m.OWE_QTY = m.QTY - m.DELIVERY_QTY;
             });
             #endregion
 
