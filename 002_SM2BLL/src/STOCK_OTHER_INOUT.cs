@@ -121,7 +121,7 @@ namespace SM2.BLL
             
             foreach (SM2.Model.STOCK_OTHER_INOUT_LINE of in list)
             {
-                if (of.IS_POSTED) break;
+                if (of.IS_POSTED) continue;
 
                 lineMod = new SM2.Model.STOCK_BILL_LINE()
                 {
