@@ -76,8 +76,8 @@ namespace SM2.BLL
                 //已过账
                 if (l.IS_POSTED)
                 {
-                    //判读过账状态若为Y跳过,循环终止
-                    break;
+                    //判读过账状态若为Y跳过,继续下一行
+                    continue;
                 }
                 SM2.Model.STOCK_BILL_LINE d = new Model.STOCK_BILL_LINE()
                 {
