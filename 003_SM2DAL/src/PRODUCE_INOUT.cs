@@ -22,7 +22,7 @@ namespace SM2.DAL
                 StringBuilder sbSql = new StringBuilder("SELECT * FROM PRODUCE_INOUT_VIEW ");
                 string userRightWheresql = new SYS_RIGHT().GetTableRight("PRODUCE_INOUT");
                 if (!string.IsNullOrEmpty(whereSql.Trim())) { sbSql.Append(" WHERE ").Append(whereSql); }
-                if (!string.IsNullOrEmpty(userRightWheresql.Trim())) { sbSql.Append(" AND ").Append(userRightWheresql); }
+                if (!string.IsNullOrEmpty(userRightWheresql.Trim())) { sbSql.Append(string.IsNullOrEmpty(whereSql.Trim()) ? " WHERE " : " AND ").Append(userRightWheresql); }
                 return db.Database.SqlQuery<PRODUCE_INOUT_VIEW>(sbSql.ToString(), parameters).ToList<PRODUCE_INOUT_VIEW>();
             }
         }
