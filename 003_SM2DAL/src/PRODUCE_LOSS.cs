@@ -23,7 +23,7 @@ LENGTH,WIDTH,ORDRY_QTY,ORDER_BASE_QTY,ORDERY_UNIT)
 SELECT ROWID, SN,CUSTOMER_ID,SNAME,MATERIAL_ID,NAME,SIZE,BASE_UNIT_ID,LENGTH,WIDTH,QTY,BASE_QTY,UNIT_ID FROM SALE_ORDER_LIST_VIEW ");
                 string userRightWheresql = new SYS_RIGHT().GetTableRight("BASE_CUSTOMERS");
                 if (!string.IsNullOrEmpty(whereSql.Trim())) { sbSql.Append(" WHERE ").Append(whereSql); }
-                if (!string.IsNullOrEmpty(userRightWheresql.Trim())) { sbSql.Append(" AND ").Append(userRightWheresql); }
+                if (!string.IsNullOrEmpty(userRightWheresql.Trim())) { sbSql.Append(string.IsNullOrEmpty(whereSql.Trim()) ? " WHERE " : " AND ").Append(userRightWheresql); }
 
                 sbSql.Append(@"
 UPDATE LOSS SET  
