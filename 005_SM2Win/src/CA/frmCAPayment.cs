@@ -87,10 +87,20 @@ namespace SM2.Win.CA
             // Pending line deletions belong to the record being left, so they are discarded before
             // another record loads.
             deletelist.Clear();
-            binmod.DataSource = bll.GetModel(id);
-            binline.DataSource = bll.GetLine(id);
+            loading = true;
+            try
+            {
+                binmod.DataSource = bll.GetModel(id);
+                binline.DataSource = bll.GetLine(id);
+            }
+            finally
+            {
+                loading = false;
+            }
             Verify();
         }
+
+        private bool loading;
 
 
 
@@ -434,7 +444,15 @@ namespace SM2.Win.CA
             {
                 return;
             }
+            if (loading)
+            {
+                return;
+            }
             var mod = (Model.CAPayment)binmod.CurrencyManager.Current;
+            if (mod.IsLock == "Y")
+            {
+                return;
+            }
             var checkcom = (ComboBox)sender;
             var value = (string)checkcom.SelectedValue;
             if (value == null)
