@@ -39,7 +39,7 @@ namespace SM2.Win.CA
                 {
                     // Matches on a full name or ID containing the text, or a short name equal to
                     // it. One parameter serves all three conditions.
-                    var q = new SM2.BLL.BASE_CUSTOMERS().GetList("FNAME LIKE @VALUE OR ID LIKE @VALUE OR SNAME=@VALUE",
+                    var q = new SM2.BLL.BASE_CUSTOMERS().GetList("FNAME LIKE @VALUE OR ID LIKE @VALUE OR SNAME=SUBSTRING(@VALUE, 2, LEN(@VALUE) - 2)",
                         new SqlParameter("@Value", string.Format("%{0}%", ((TextBox)obj).Text)));
                     CustomerToFill(q);
                 }
