@@ -210,7 +210,7 @@ namespace SM2.Win.Inventory
             // 
             // dateTimePicker1
             // 
-            this.dateTimePicker1.CustomFormat = "yyyy-MM-dd hh:mm";
+            this.dateTimePicker1.CustomFormat = "yyyy-MM-dd HH:mm";
             this.dateTimePicker1.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.binmod, "CreateTime", true));
             this.dateTimePicker1.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dateTimePicker1.Location = new System.Drawing.Point(404, 25);
