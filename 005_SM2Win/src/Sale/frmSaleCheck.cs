@@ -479,6 +479,8 @@ namespace SM2.Win.Sale
             string res = (string)((ComboBox)sender).SelectedValue;
             // SelectedValue can be null while the list or binding is still being set up.
             if (res == null) { return; }
+            // Only a user's change in the focused list refreshes the rate; loading a record keeps its stored rate.
+            if (!((ComboBox)sender).Focused) { return; }
             pmod.ExchangeRate = BLL.BASE_CURRENCY_RATE.GetRateByDate(res, DateTime.Now);
         }
 
