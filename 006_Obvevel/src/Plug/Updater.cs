@@ -71,7 +71,7 @@ namespace Obvevel.Plug
             }
             catch
             {
-
+                model = null;
             }
             return model;
         }
