@@ -434,10 +434,10 @@ namespace Obvevel.Win
         private double Calc(int col, string cType = "Sum")
         {
             double rets = 0;
-            // A bound System.Data source is always summed with DataTable.Compute on the column's
-            // DataPropertyName, whatever cType asks for. An all-null column gives an empty result
-            // that fails to parse, leaving 0.
-            if (this.DataSource != null && this.DataSource.GetType().Namespace == "System.Data")
+            // A bound DataTable asked for a sum uses DataTable.Compute on the column's
+            // DataPropertyName; other sources and aggregates are read from the cells. An all-null
+            // column gives an empty result that fails to parse, leaving 0.
+            if (this.DataSource is DataTable && cType == "Sum")
             {
                 var dt = (DataTable)this.DataSource;
                 double.TryParse(dt.Compute("SUM(" + Columns[col].DataPropertyName + ")", "").ToString(), out rets);
