@@ -77,7 +77,9 @@ namespace Obvevel.Win {
                 }
                 // Rebinding moves the current cell, so focus goes back to the same row position on
                 // the order column.
-                dataGridView1.CurrentCell = dataGridView1.Rows[cindex].Cells[dgvSort.Name];
+                if (e.KeyData == Keys.Up || e.KeyData == Keys.Down) {
+                    dataGridView1.CurrentCell = dataGridView1.Rows[cindex].Cells[dgvSort.Name];
+                }
             });
             // After editing the visibility or width column, the value is copied to every other
             // selected cell in that column, so several columns can be changed at once.
@@ -139,7 +141,7 @@ namespace Obvevel.Win {
                     // or this line throws.
                     txtLockColumnIndex.Value = int.Parse(InputProfile[LOCK_COLUMN_INDEX].Value);
                     for (int i = 0; i < InputDgv.Columns.Count; i++) {
-                        InputDgv.Columns[i].Frozen = txtLockColumnIndex.Value < i;
+                        InputDgv.Columns[i].Frozen = i < txtLockColumnIndex.Value;
                     }
                 } else {
                     // Each profile entry's Code is the form name and the grid name joined by "|".
@@ -148,7 +150,7 @@ namespace Obvevel.Win {
                 }
                 //DataGridViewSelectionMode
                 if (InputProfile.ContainsKey(SELECTION_MODE)) {
-                    InputProfile[SELECTION_MODE] = new UserProfile() { Code = InputFormName + "|" + InputDgv.Name, Value = cboxSet1.Checked.ToString() };
+                    cboxSet1.Checked = string.Equals(InputProfile[SELECTION_MODE].Value, bool.TrueString, StringComparison.OrdinalIgnoreCase);
                     InputDgv.SelectionMode = cboxSet1.Checked ? DataGridViewSelectionMode.FullRowSelect : DataGridViewSelectionMode.RowHeaderSelect;
                 } else {
                     InputProfile.Add(SELECTION_MODE, new UserProfile() { Code = InputFormName + "|" + InputDgv.Name, Value = cboxSet2.Checked.ToString() });
@@ -182,6 +184,12 @@ namespace Obvevel.Win {
         }
 
         public void SetConfig() {
+            if (InputProfile != null && InputProfile.ContainsKey(LOCK_COLUMN_INDEX)) {
+                InputProfile[LOCK_COLUMN_INDEX] = new UserProfile() { Code = InputFormName + "|" + InputDgv.Name, Value = txtLockColumnIndex.Value.ToString() };
+            }
+            if (InputProfile != null && InputProfile.ContainsKey(SELECTION_MODE)) {
+                InputProfile[SELECTION_MODE] = new UserProfile() { Code = InputFormName + "|" + InputDgv.Name, Value = cboxSet1.Checked.ToString() };
+            }
             LoadConfig();
             // Reads the list back from the editor grid's sorted binding, so InputList ends up in
             // display order.
