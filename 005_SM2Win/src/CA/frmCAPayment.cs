@@ -21,9 +21,9 @@ namespace SM2.Win.CA
             {
                 if (ev.KeyData == Keys.Enter)
                 {
-                    // The same %-wrapped text is passed for all three conditions. VendorToFill
-                    // uses only the first row returned.
-                    var list = new BLL.BASE_VENDOR().GetList("FNAME LIKE @VALUE OR ID LIKE @VALUE OR SNAME=@VALUE", new SqlParameter("@Value", string.Format("%{0}%", ((TextBox)obj).Text)));
+                    // The same %-wrapped text serves all three conditions, the short name without
+                    // its %. VendorToFill uses only the first row returned.
+                    var list = new BLL.BASE_VENDOR().GetList("FNAME LIKE @VALUE OR ID LIKE @VALUE OR SNAME=SUBSTRING(@VALUE, 2, LEN(@VALUE) - 2)", new SqlParameter("@Value", string.Format("%{0}%", ((TextBox)obj).Text)));
                     VendorToFill(list);
                 }
             };

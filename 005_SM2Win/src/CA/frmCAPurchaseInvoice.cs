@@ -27,7 +27,7 @@ namespace SM2.Win.CA
                 {
                     // Enter searches vendors by the typed text; the first match fills the header,
                     // no match clears the vendor.
-                    var list = new SM2.BLL.BASE_VENDOR().GetList("FNAME LIKE @VALUE OR ID LIKE @VALUE OR SNAME=@VALUE",
+                    var list = new SM2.BLL.BASE_VENDOR().GetList("FNAME LIKE @VALUE OR ID LIKE @VALUE OR SNAME=SUBSTRING(@VALUE, 2, LEN(@VALUE) - 2)",
                         new System.Data.SqlClient.SqlParameter("@Value", string.Format("%{0}%", ((TextBox)obj).Text)));
                     this.CustomerToFill(list);
                 }

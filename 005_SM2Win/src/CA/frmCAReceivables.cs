@@ -33,7 +33,7 @@ namespace SM2.Win.CA
             {
                 if (ev.KeyData == Keys.Return)
                 {
-                    var list = new BLL.BASE_CUSTOMERS().GetList("FNAME LIKE @VALUE OR ID LIKE @VALUE OR SNAME=@VALUE",
+                    var list = new BLL.BASE_CUSTOMERS().GetList("FNAME LIKE @VALUE OR ID LIKE @VALUE OR SNAME=SUBSTRING(@VALUE, 2, LEN(@VALUE) - 2)",
                                 new SqlParameter("@Value", string.Format("%{0}%", ((TextBox)obj).Text))); ;
                     CustomerToFill(list);
                 }

@@ -44,7 +44,7 @@ namespace SM2.Win.Purchase
                         // Enter searches by partial FNAME or ID, or by exact SNAME. Only the first
                         // match is used, and no match clears the vendor.
                         List<BASE_VENDOR> list =
-                            new BLL.BASE_VENDOR().GetList("FNAME LIKE @VALUE OR ID LIKE @VALUE OR SNAME=@VALUE",
+                            new BLL.BASE_VENDOR().GetList("FNAME LIKE @VALUE OR ID LIKE @VALUE OR SNAME=SUBSTRING(@VALUE, 2, LEN(@VALUE) - 2)",
                                                           new SqlParameter("@Value",
                                                                            string.Format("%{0}%",
                                                                                          ((TextBox) obj).Text)));

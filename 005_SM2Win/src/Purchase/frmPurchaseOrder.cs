@@ -28,7 +28,7 @@ namespace SM2.Win.Purchase
                 {
                     if (ev.KeyData == Keys.Enter)
                     {
-                        VendorToFill(new BLL.BASE_VENDOR().GetList("FNAME LIKE @VALUE OR ID LIKE @VALUE OR SNAME=@VALUE",
+                        VendorToFill(new BLL.BASE_VENDOR().GetList("FNAME LIKE @VALUE OR ID LIKE @VALUE OR SNAME=SUBSTRING(@VALUE, 2, LEN(@VALUE) - 2)",
                                                                    new SqlParameter("@Value", string.Format("%{0}%", ((TextBox) obj).Text))));
                     }
                 };

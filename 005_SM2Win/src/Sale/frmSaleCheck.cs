@@ -33,7 +33,7 @@ namespace SM2.Win.Sale
                 if (ev.KeyData == Keys.Return)
                 {
                     List<BASE_CUSTOMERS> customerlist = new BLL.BASE_CUSTOMERS().GetList
-                        ("FNAME LIKE @VALUE OR ID LIKE @VALUE OR SNAME=@VALUE"
+                        ("FNAME LIKE @VALUE OR ID LIKE @VALUE OR SNAME=SUBSTRING(@VALUE, 2, LEN(@VALUE) - 2)"
                         , new SqlParameter[] { new SqlParameter("@Value", string.Format("%{0}%", ((TextBox)obj).Text)) });
                     CustomerToFill(customerlist);
                 }
