@@ -35,7 +35,7 @@ namespace SM2.Win.CA
             {
                 InputWhereStr = "(CREATE_TIME >=CONVERT(DATE,GETDATE()-@Decrease,102))";
                 int days = 30;
-                int.TryParse(txtSetLoadDate.Text, out days);
+                if (!int.TryParse(txtSetLoadDate.Text, out days)) days = 30;
                 InputWhereParameter.Add(new SqlParameter("@Decrease", days));
             }
             LoadData(InputWhereStr, InputWhereParameter.ToArray());

@@ -44,7 +44,7 @@ namespace SM2.Win.Inventory
             {
                 InputWhereStr = "(CREATE_TIME >=CONVERT(DATE,GETDATE()-@Decrease,102))";
                 int decrease = 30;
-                int.TryParse(txtSetLoadDate.Text, out decrease);
+                if (!int.TryParse(txtSetLoadDate.Text, out decrease)) decrease = 30;
                 InputWhereParameter.Add(new SqlParameter("@Decrease", decrease));
             }
             conSetDgv1.InputDgv = dgv1;

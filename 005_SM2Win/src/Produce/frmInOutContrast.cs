@@ -45,7 +45,7 @@ namespace SM2.Win.Produce
         private void LoadData()
         {
             int decrease = 30;
-            int.TryParse(txtSetLoadDate.Text, out decrease);
+            if (!int.TryParse(txtSetLoadDate.Text, out decrease)) decrease = 30;
             bin1.DataSource = SM2.BLL.Helper.GetDataSet(@"SELECT OSN, MATERIAL_ID, MAX(NAME) AS NAME,
 SUM(CASE WHEN TYPE=@O THEN BASE_QTY ELSE 0 END) AS OUT_BASE_QTY,
 SUM(CASE WHEN TYPE=@I THEN BASE_QTY ELSE 0 END) AS IN_BASE_QTY,

@@ -104,10 +104,9 @@ namespace SM2.Win.Purchase
                 // SQL Server subtracts @Decrease days from GETDATE(), and CONVERT to DATE drops
                 // the time. With 30, rows come from midnight 30 days ago onward.
                 InputWhereStr = "(CREATE_TIME >=CONVERT(DATE,GETDATE()-@Decrease,102))";
-                // TryParse sets value to 0 when the text is not a number, overwriting the 30, so
-                // the window then covers only today.
+                // When the text is not a number, the 30 days stand.
                 int value = 30;
-                int.TryParse(txtSetLoadDate.Text, out value);
+                if (!int.TryParse(txtSetLoadDate.Text, out value)) value = 30;
                 InputWhereParameter.Add(new SqlParameter("@Decrease", value));
             }
             //列表设置

@@ -94,10 +94,10 @@ namespace SM2.Win.Sale
             if (string.IsNullOrEmpty(InputWhereStr))
             {
                 int loadDate = 30;
-                int.TryParse(this.txtSetLoadDate.Text, out loadDate);
+                if (!int.TryParse(this.txtSetLoadDate.Text, out loadDate)) loadDate = 30;
                 // Worked example: loadDate 30 gives "CREATE_TIME >= CONVERT(DATE, GETDATE()-30,
                 // 102)", orders created since midnight thirty days back. If the text does not
-                // parse, TryParse sets loadDate to 0, which leaves only today's orders.
+                // parse, the 30 days stand.
                 InputWhereStr = "(CREATE_TIME >=CONVERT(DATE,GETDATE()-" + loadDate.ToString() + ",102))";
             }
             conSetDgv1.InputDgv = dgv1;

@@ -65,9 +65,8 @@ namespace SM2.Win.Sale
                 // before today onward.
                 InputWhereStr = "(CREATE_TIME >=CONVERT(DATE,GETDATE()-@Decrease,102))";
                 int decrease = 30;
-                // If the setting cannot be parsed, TryParse sets decrease to 0, so only today's
-                // rows load.
-                int.TryParse(txtSetLoadDate.Text, out decrease);
+                // If the setting cannot be parsed, the 30 days stand.
+                if (!int.TryParse(txtSetLoadDate.Text, out decrease)) decrease = 30;
                 InputWhereParameter.Add(new SqlParameter("@Decrease", decrease));
             }
             conSetDgv1.InputDgv = dgv1;
