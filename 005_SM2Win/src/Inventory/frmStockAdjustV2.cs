@@ -51,7 +51,7 @@ namespace SM2.Win.Inventory
             if (modd == null) return;
 
             if (MessageBox.Show(
-                string.Format("是否要加载{0:yyyy-MM-dd hh:mm}库存", modd.CreateTime),
+                string.Format("是否要加载{0:yyyy-MM-dd HH:mm}库存", modd.CreateTime),
                 "提示", 
                 MessageBoxButtons.YesNo, 
                 MessageBoxIcon.Hand) != DialogResult.Yes) return;
