@@ -371,6 +371,8 @@ namespace SM2.Win.CA
             var val = (string)((UControl.ComList)sender).SelectedValue;
             // No selection leaves the current rate untouched.
             if (val == null) { return; }
+            // Only a user's change in the focused list refreshes the rate; loading a record keeps its stored rate.
+            if (!((ComboBox)sender).Focused) { return; }
             mod.ExchangeRate = BLL.BASE_CURRENCY_RATE.GetRateByDate(val, DateTime.Now);
 		}
     }

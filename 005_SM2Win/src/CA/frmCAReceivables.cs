@@ -521,6 +521,11 @@ namespace SM2.Win.CA
             {
                 return;
             }
+            // Only a user's change in the focused list refreshes the rate; loading a record keeps its stored rate.
+            if (!((ComboBox)sender).Focused)
+            {
+                return;
+            }
             // Only the header rate changes here. Lines already entered keep the base amount
             // calculated with the earlier rate until their amount is edited again.
             mod.ExchangeRate = BLL.BASE_CURRENCY_RATE.GetRateByDate((string)((ComboBox)sender).SelectedValue, DateTime.Now);

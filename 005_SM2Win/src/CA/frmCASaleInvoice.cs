@@ -414,6 +414,8 @@ namespace SM2.Win.CA
             string a = (string)((ComboBox)sender).SelectedValue;
             // SelectedValue is null when nothing is selected; the rate is left unchanged then.
             if (a == null) { return; }
+            // Only a user's change in the focused list refreshes the rate; loading a record keeps its stored rate.
+            if (!((ComboBox)sender).Focused) { return; }
             // This uses the current time, while a customer pick uses today's date.
             line.ExchangeRate = SM2.BLL.BASE_CURRENCY_RATE.GetRateByDate(a, DateTime.Now);
         }

@@ -551,6 +551,11 @@ namespace SM2.Win.Purchase
             {
                 return;
             }
+            // Only a user's change in the focused list refreshes the rate; loading a record keeps its stored rate.
+            if (!((ComboBox) sender).Focused)
+            {
+                return;
+            }
             mod.ExchangeRate = BLL.BASE_CURRENCY_RATE.GetRateByDate(value, DateTime.Now);
         }
 
