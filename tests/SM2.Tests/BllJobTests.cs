@@ -84,6 +84,12 @@ namespace SM2.Tests
             var lines = bll.GetLine(id);
             Assert.Equal(new[] { 2.0, 3.0 }, lines.Select(l => l.DELIVERY_QTY.Value).ToArray());
             Assert.All(lines, l => Assert.Equal(0, l.OWE_QTY.Value));
+            // Raising a delivered line's quantity and saving again keeps what was delivered.
+            lines[0].QTY = 5;
+            lines[0].IsModify = true;
+            bll.Save(bll.GetModel(id), null, lines);
+            Assert.Equal(new[] { 2.0, 3.0 }, bll.GetLine(id).Select(l => l.DELIVERY_QTY.Value).ToArray());
+            Assert.Equal(new[] { 3.0, 0.0 }, bll.GetLine(id).Select(l => l.OWE_QTY.Value).ToArray());
             Assert.Throws<InvalidOperationException>(() => { var m = bll.GetModel(id); m.IS_LOCK = "Y"; bll.Lock(m); });
         }
 
@@ -102,6 +108,14 @@ namespace SM2.Tests
             Assert.Equal(4, stock.BALANCE);
             Assert.Equal(Math.Round(4 * 0.01 * 0.2 * 1 * 1000 * 7.85, 2), stock.BASE_BALANCE);
             Assert.Equal(0, new SM2.BLL.PURCHASE_ORDER().GetList(order.ID).Single().OWE_QTY);
+            // The receipt of what is still owed weighs that quantity, not the whole order line.
+            line = new SM2.BLL.PURCHASE_ORDER().GetList(order.ID).Single();
+            line.QTY = 6;
+            line.IsModify = true;
+            new SM2.BLL.PURCHASE_ORDER().Save(new SM2.BLL.PURCHASE_ORDER().GetModel(order.ID), null, new List<PURCHASE_ORDER_LINE> { line });
+            var rest = inBll.GetLine(new SM2.BLL.PURCHASE_ORDER().OrderToIn(new SM2.BLL.PURCHASE_ORDER().GetListByIds(new List<Guid> { order.ID }))).Single();
+            Assert.Equal(2, rest.QTY);
+            Assert.Equal(rest.BASE_QTY, rest.WEIGHED);
         }
 
         [Fact]

@@ -99,6 +99,15 @@ namespace SM2.Tests
                 // Mono's DisplayIndex setter does not reorder columns the way .NET does.
                 Assert.Equal(new[] { "colC", "colB", "colA" }, set.InputList.Select(c => c.colName).ToArray());
                 Assert.Equal(new[] { 0, 1, 2 }, set.InputList.Select(c => c.colSort).ToArray());
+
+                // A key other than Up or Down leaves the current cell where it is.
+                editor.CurrentCell = editor.Rows[1].Cells["dgvWidth"];
+                Ui.Call(editor, "OnKeyDown", new KeyEventArgs(Keys.D5));
+                Assert.Equal("dgvWidth", editor.CurrentCell.OwningColumn.Name);
+                // The lock spinner freezes that many leading columns.
+                Ui.Get<NumericUpDown>(set, "txtLockColumnIndex").Value = 1;
+                set.SetConfig();
+                Assert.Equal(new[] { true, false, false }, dgv.Columns.Cast<DataGridViewColumn>().Select(c => c.Frozen).ToArray());
             });
         }
 

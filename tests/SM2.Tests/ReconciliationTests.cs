@@ -22,21 +22,30 @@ namespace SM2.Tests
         }
 
         /// <summary>A saved sales statement of one line of 113.00 at tax 13.</summary>
-        static Guid SaleStatement(string customer)
+        static Guid SaleStatement(string customer, string currency = null, double rate = 1)
         {
-            var mod = new M.SaleCheck { ID = Guid.NewGuid(), IsNew = true, IsLock = "N", CustomerID = customer, CustomerName = "客户" + customer, CurrencyID = SM2.BLL.Login.SysConfig["BaseCurrency"].VALUE, PaymentPeriod = "30", TaxRate = 13, ExchangeRate = 1, PaymentDate = DateTime.Today };
+            var mod = new M.SaleCheck { ID = Guid.NewGuid(), IsNew = true, IsLock = "N", CustomerID = customer, CustomerName = "客户" + customer, CurrencyID = currency ?? SM2.BLL.Login.SysConfig["BaseCurrency"].VALUE, PaymentPeriod = "30", TaxRate = 13, ExchangeRate = rate, PaymentDate = DateTime.Today };
             var line = new M.SaleCheckLine { IsNew = true, ID = mod.ID, ROWID = Guid.NewGuid(), MaterialID = "M", MaterialName = "钢板", OutDate = DateTime.Today, Qty = 1, BaseQty = 1, Weighed = 1, Price = 113, Amount = 113 };
             new SM2.BLL.SaleCheck().Save(mod, null, new List<M.SaleCheckLine> { line });
             return mod.ID;
         }
 
         /// <summary>A saved purchase statement of one line of 113.00 at tax 13.</summary>
-        static Guid PurchaseStatement(string vendor)
+        static Guid PurchaseStatement(string vendor, string currency = "CNY", double rate = 1)
         {
-            var mod = new M.PurchaseCheck { ID = Guid.NewGuid(), IsNew = true, IsLock = "N", VendorID = vendor, VendorName = "供应商" + vendor, CurrencyID = "CNY", PaymentPeriod = "30", TaxRate = 13, ExchangeRate = 1, PaymentDate = DateTime.Today };
+            var mod = new M.PurchaseCheck { ID = Guid.NewGuid(), IsNew = true, IsLock = "N", VendorID = vendor, VendorName = "供应商" + vendor, CurrencyID = currency, PaymentPeriod = "30", TaxRate = 13, ExchangeRate = rate, PaymentDate = DateTime.Today };
             var line = new M.PurchaseCheckLine { IsNew = true, ID = mod.ID, ROWID = Guid.NewGuid(), MaterialID = "M", MaterialName = "钢板", Qty = 1, BaseQty = 1, Weighed = 1, Price = 113, Amount = 113 };
             new SM2.BLL.PurchaseCheck().Save(mod, null, new List<M.PurchaseCheckLine> { line });
             return mod.ID;
+        }
+
+        /// <summary>A currency of its own with a rate for this month.</summary>
+        static string Currency(double rate)
+        {
+            string id = Db.NewCode("X");
+            new SM2.BLL.BASE_DICTIONARY().Add(new M.BASE_DICTIONARY { TYPE = "CURRENCY", ID = id, NAME = "外币" + id });
+            new SM2.BLL.BASE_CURRENCY_RATE().Add(new List<M.BASE_CURRENCY_RATE> { new M.BASE_CURRENCY_RATE { ID = Guid.NewGuid(), CURRENCY_ID = id, PERIOD = DateTime.Today.ToString("yyyyMM"), VALUE = rate } });
+            return id;
         }
 
         static void SelectRow(Form list, Guid id)
@@ -65,6 +74,20 @@ namespace SM2.Tests
         static int Lines(string table, Guid id)
         {
             return Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM " + table + " WHERE ID=@ID", new SqlParameter("@ID", id)));
+        }
+
+        [Fact]
+        public void StatementsAndPaymentsOpenWithTheExchangeRateTheyWereSavedWith()
+        {
+            string currency = Currency(6.5), vendor = Db.NewCode("V");
+            Guid sale = SaleStatement(Customer(), currency, 7), purchase = PurchaseStatement(vendor, currency, 7);
+            var payment = new M.CAPayment { ID = Guid.NewGuid(), IsNew = true, VendorID = vendor, VendorName = "供应商" + vendor, CurrencyID = currency, ExchangeRate = 7, ReceiptDate = DateTime.Today, PaymentMethod = "02", PaymentType = "01" };
+            new SM2.BLL.CAPayment().Save(payment, null, new List<M.CAPaymentLine> { new M.CAPaymentLine { IsNew = true, ID = payment.ID, ROWID = Guid.NewGuid(), Amount = 10, AmountFor = 70 } });
+            var rates = new List<double>();
+            Edit<frmSaleCheck>("o销售对帐清单ToolStripMenuItem", sale, f => rates.Add(((M.SaleCheck)Ui.Get<BindingSource>(f, "binmod").Current).ExchangeRate));
+            Edit<frmPurchaseCheck>("采购对帐清单ToolStripMenuItem", purchase, f => rates.Add(((M.PurchaseCheck)Ui.Get<BindingSource>(f, "binmod").Current).ExchangeRate));
+            Edit<SM2.Win.CA.frmCAPayment>("付款记录ToolStripMenuItem", payment.ID, f => rates.Add(((M.CAPayment)Ui.Get<BindingSource>(f, "binmod").Current).ExchangeRate));
+            Assert.Equal(new[] { 7.0, 7.0, 7.0 }, rates);
         }
 
         [Fact]
