@@ -21,9 +21,9 @@ namespace SM2.Win.CA
             {
                 if (ev.KeyData == Keys.Enter)
                 {
-                    // The same %-wrapped text is passed for all three conditions. VendorToFill
-                    // uses only the first row returned.
-                    var list = new BLL.BASE_VENDOR().GetList("FNAME LIKE @VALUE OR ID LIKE @VALUE OR SNAME=@VALUE", new SqlParameter("@Value", string.Format("%{0}%", ((TextBox)obj).Text)));
+                    // The same %-wrapped text serves all three conditions, the short name without
+                    // its %. VendorToFill uses only the first row returned.
+                    var list = new BLL.BASE_VENDOR().GetList("FNAME LIKE @VALUE OR ID LIKE @VALUE OR SNAME=SUBSTRING(@VALUE, 2, LEN(@VALUE) - 2)", new SqlParameter("@Value", string.Format("%{0}%", ((TextBox)obj).Text)));
                     VendorToFill(list);
                 }
             };
@@ -87,10 +87,20 @@ namespace SM2.Win.CA
             // Pending line deletions belong to the record being left, so they are discarded before
             // another record loads.
             deletelist.Clear();
-            binmod.DataSource = bll.GetModel(id);
-            binline.DataSource = bll.GetLine(id);
+            loading = true;
+            try
+            {
+                binmod.DataSource = bll.GetModel(id);
+                binline.DataSource = bll.GetLine(id);
+            }
+            finally
+            {
+                loading = false;
+            }
             Verify();
         }
+
+        private bool loading;
 
 
 
@@ -434,7 +444,15 @@ namespace SM2.Win.CA
             {
                 return;
             }
+            if (loading)
+            {
+                return;
+            }
             var mod = (Model.CAPayment)binmod.CurrencyManager.Current;
+            if (mod.IsLock == "Y")
+            {
+                return;
+            }
             var checkcom = (ComboBox)sender;
             var value = (string)checkcom.SelectedValue;
             if (value == null)

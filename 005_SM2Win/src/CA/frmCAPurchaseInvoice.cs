@@ -27,7 +27,7 @@ namespace SM2.Win.CA
                 {
                     // Enter searches vendors by the typed text; the first match fills the header,
                     // no match clears the vendor.
-                    var list = new SM2.BLL.BASE_VENDOR().GetList("FNAME LIKE @VALUE OR ID LIKE @VALUE OR SNAME=@VALUE",
+                    var list = new SM2.BLL.BASE_VENDOR().GetList("FNAME LIKE @VALUE OR ID LIKE @VALUE OR SNAME=SUBSTRING(@VALUE, 2, LEN(@VALUE) - 2)",
                         new System.Data.SqlClient.SqlParameter("@Value", string.Format("%{0}%", ((TextBox)obj).Text)));
                     this.CustomerToFill(list);
                 }
@@ -371,6 +371,8 @@ namespace SM2.Win.CA
             var val = (string)((UControl.ComList)sender).SelectedValue;
             // No selection leaves the current rate untouched.
             if (val == null) { return; }
+            // Only a user's change in the focused list refreshes the rate; loading a record keeps its stored rate.
+            if (!((ComboBox)sender).Focused) { return; }
             mod.ExchangeRate = BLL.BASE_CURRENCY_RATE.GetRateByDate(val, DateTime.Now);
 		}
     }

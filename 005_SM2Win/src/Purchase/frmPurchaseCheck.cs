@@ -44,7 +44,7 @@ namespace SM2.Win.Purchase
                         // Enter searches by partial FNAME or ID, or by exact SNAME. Only the first
                         // match is used, and no match clears the vendor.
                         List<BASE_VENDOR> list =
-                            new BLL.BASE_VENDOR().GetList("FNAME LIKE @VALUE OR ID LIKE @VALUE OR SNAME=@VALUE",
+                            new BLL.BASE_VENDOR().GetList("FNAME LIKE @VALUE OR ID LIKE @VALUE OR SNAME=SUBSTRING(@VALUE, 2, LEN(@VALUE) - 2)",
                                                           new SqlParameter("@Value",
                                                                            string.Format("%{0}%",
                                                                                          ((TextBox) obj).Text)));
@@ -548,6 +548,11 @@ namespace SM2.Win.Purchase
             string value = (string) ((UControl.ComList) sender).SelectedValue;
             // A null selection leaves the exchange rate unchanged.
             if (value == null)
+            {
+                return;
+            }
+            // Only a user's change in the focused list refreshes the rate; loading a record keeps its stored rate.
+            if (!((ComboBox) sender).Focused)
             {
                 return;
             }
