@@ -14,7 +14,7 @@ using M = SM2.Model;
 namespace SM2.Tests
 {
     /// <summary>
-    /// Base data, system settings, the filter dialog and the payment form (issue 21).
+    /// Base data, system settings, the filter dialog and the payment form.
     /// </summary>
     public class BaseSysTests
     {

@@ -9,7 +9,7 @@ using M = SM2.Model;
 namespace SM2.Tests
 {
     /// <summary>
-    /// Purchasing and sales rules of the BLL, called as the forms call them (issue 20).
+    /// Purchasing and sales rules of the BLL, called as the forms call them.
     /// </summary>
     public class PurchaseSaleRuleTests
     {
