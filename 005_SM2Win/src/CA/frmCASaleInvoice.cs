@@ -410,14 +410,14 @@ namespace SM2.Win.CA
         private void comcurrencyID_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (this.binmod.CurrencyManager.Count < 1) { return; }
-            SM2.Model.CASaleInvoice line = (SM2.Model.CASaleInvoice)this.binmod.CurrencyManager.Current;
-            string a = (string)((ComboBox)sender).SelectedValue;
+            SM2.Model.CASaleInvoice mod = (SM2.Model.CASaleInvoice)this.binmod.CurrencyManager.Current;
+            string currency = (string)((ComboBox)sender).SelectedValue;
             // SelectedValue is null when nothing is selected; the rate is left unchanged then.
-            if (a == null) { return; }
+            if (currency == null) { return; }
             // Only a user's change in the focused list refreshes the rate; loading a record keeps its stored rate.
             if (!((ComboBox)sender).Focused) { return; }
             // This uses the current time, while a customer pick uses today's date.
-            line.ExchangeRate = SM2.BLL.BASE_CURRENCY_RATE.GetRateByDate(a, DateTime.Now);
+            mod.ExchangeRate = SM2.BLL.BASE_CURRENCY_RATE.GetRateByDate(currency, DateTime.Now);
         }
 
         /// 金额、税额变化时自动计算本位币金额
