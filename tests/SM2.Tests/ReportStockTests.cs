@@ -57,6 +57,9 @@ namespace SM2.Tests
                         {
                             Func<string, object> field = n => typeof(FileDialog).GetField(n, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog);
                             ((ComboBox)field("fileNameComboBox")).Text = file;
+                            // Mono lists the folder on a thread that posts to the dialog; closing it first ends the run.
+                            var vfs = field("vfs");
+                            ((System.Threading.Thread)vfs.GetType().GetField("worker", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(vfs))?.Join();
                             f.BeginInvoke((Action)(() => ((Button)field("openSaveButton")).PerformClick()));
                             return;
                         }
