@@ -13,7 +13,7 @@ cp -u ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/* "$out_dir/"
 x=()
 [ -z "${DISPLAY:-}" ] && x=(xvfb-run -a -s "-screen 0 1280x1024x24")
 run() {
-  out=$("${x[@]}" timeout -s KILL 900 mono "$out_dir/xunit.console.exe" "$out_dir/SM2.Tests.dll" -noshadow "$@" 2>&1)
+  out=$("${x[@]}" timeout -s KILL 400 mono "$out_dir/xunit.console.exe" "$out_dir/SM2.Tests.dll" -noshadow "$@" 2>&1)
   rc=$?
   echo "$out"
 }
