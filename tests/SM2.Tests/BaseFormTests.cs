@@ -282,8 +282,11 @@ namespace SM2.Tests
                 Click(f, "btnAdd");
                 Assert.Equal(2, Count("SELECT COUNT(*) FROM BASE_CUSTOMERS_PRICE WHERE CUSTOMERS_ID=@p0 AND TAX_RATE=13", a));
 
-                var table = (DataTable)Ui.Get<BindingSource>(f, "PBindingSource").DataSource;
-                table.Select("MATERIALS_ID='" + m1 + "'")[0]["PRICE"] = 12.5;
+                // The price is typed into the grid, and Save is clicked with the cell still in edit.
+                var grid = Ui.Get<DataGridView>(f, "dgv1");
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["dgvMATERIALS_ID"].Value == m1).Cells["dgvPRICE"];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "12.5";
                 Click(f, "btnSave");
                 Select(Ui.Get<DataGridView>(f, "dgv1"), "dgvMATERIALS_ID", m2);
                 Click(f, "btnDeleteRow");

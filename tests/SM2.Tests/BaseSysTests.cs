@@ -25,6 +25,11 @@ namespace SM2.Tests
             var id = Db.NewCode("U");
             new SM2.BLL.SYS_USER().Save(new M.SYS_USER { ID = id, NAME = "客户料号", PWD = DESEncrypt.GetMD5("pw"), IS_USE = true, CREATE_TIME = DateTime.Now, LOGIN_TIME = DateTime.Now });
             BLL.Helper.ExecuteNonQuery("INSERT INTO SYS_USER_RIGHT (USER_ID, RIGHT_ID) VALUES (@USER_ID, @RIGHT_ID)", new SqlParameter("@USER_ID", id), new SqlParameter("@RIGHT_ID", "BASE601"));
+            string c = Db.NewCode("C"), m = Db.NewCode("M");
+            new BLL.BASE_CUSTOMERS().Save(new M.BASE_CUSTOMERS { ID = c, SNAME = c, FNAME = "客户" + c, TAX = 13, CHECK_START_DATE = 1, CURRENCY = "CNY", IS_USE = true });
+            new BLL.BASE_MATERIALS().Save(new M.BASE_MATERIALS { ID = m, NAME = "料" + m, CREATED = "admin", CREATE_TIME = DateTime.Now }, new List<M.BASE_MATERIALS_UNIT>());
+            BLL.Helper.ExecuteNonQuery("INSERT INTO BASE_CUSTOMERS_PRICE (ID,CUSTOMERS_ID,MATERIALS_ID,CURRENCY_ID,TAX_RATE,PRICE,IS_VERIFY,EFFECTIVE_DATE) VALUES (NEWID(),@C,@M,'CNY',13,5,0,@D)",
+                new SqlParameter("@C", c), new SqlParameter("@M", m), new SqlParameter("@D", DateTime.Today.AddDays(-1)));
             try
             {
                 Assert.True(new BLL.Login().LoginVerify(id, "pw"));
@@ -36,8 +41,23 @@ namespace SM2.Tests
                     Assert.Empty(Ui.Messages);
                     Ui.Get<ToolStripMenuItem>(main, "供应商料号ToolStripMenuItem").PerformClick();
                     Assert.Equal(2, Ui.Get<TabControl>(main, "tabConMain").TabPages.Count);
-                    Assert.Contains(Ui.Messages, m => m.Contains("[BASE701]"));
+                    Assert.Contains(Ui.Messages, t => t.Contains("[BASE701]"));
+
+                    // The quote setup opens, but its delete and add-quote buttons ask for the price maintenance right.
+                    var price = Ui.Open(main, "p报价ToolStripMenuItem");
+                    var tree = Ui.Get<TreeView>(price, "treeView1");
+                    tree.SelectedNode = tree.Nodes.Find(c, true).Single();
+                    var g = Ui.Get<DataGridView>(price, "dgv1");
+                    g.Rows[0].Selected = true;
+                    Ui.Messages.Clear();
+                    Ui.Get<Button>(price, "btnDeleteRow").PerformClick();
+                    bool asked = false;
+                    Ui.OnDialog<frmBaseCustomerPriceNew>(d => { asked = true; d.Close(); });
+                    Ui.Get<Button>(price, "btnAdd").PerformClick();
+                    Assert.False(asked);
+                    Assert.Equal(2, Ui.Messages.Count(t => t.Contains("[BASE602]")));
                 });
+                Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM BASE_CUSTOMERS_PRICE WHERE CUSTOMERS_ID=@C", new SqlParameter("@C", c))));
             }
             finally
             {

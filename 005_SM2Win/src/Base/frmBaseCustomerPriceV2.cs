@@ -211,6 +211,8 @@ ORDER BY  T.TAX_RATE,M.ID
             {
                 return;
             }
+            dgv1.EndEdit();
+            PBindingSource.EndEdit();
             // Only Modified rows are written, one UPDATE each, with no transaction around them.
             DataTable dt = (DataTable)this.PBindingSource.DataSource;
             foreach (DataRow row in dt.Rows)  //更新数据
@@ -263,6 +265,10 @@ ORDER BY  T.TAX_RATE,M.ID
                 System.Windows.Forms.MessageBox.Show("请从左边列进 行远");
                 return;
             }
+            if (!Helper.CheckRight("BASE602"))
+            {
+                return;
+            }
             if (System.Windows.Forms.MessageBox.Show("是否要删除?", "提示", MessageBoxButtons.YesNo, MessageBoxIcon.Hand) != DialogResult.Yes)
             {
                 return;
@@ -287,6 +293,10 @@ ORDER BY  T.TAX_RATE,M.ID
         //新增报价
         private void btnAdd_Click(object sender, EventArgs e)
         {
+            if (!Helper.CheckRight("BASE602"))
+            {
+                return;
+            }
             frmBaseCustomerPriceNew frm = new frmBaseCustomerPriceNew();
 
             frm.ReturnValueCustomer += custinfo =>
