@@ -12,7 +12,7 @@ namespace SM2.BLL
         private SM2.DAL.PRODUCE_MACHINES dal = new SM2.DAL.PRODUCE_MACHINES();
 
         /// <summary>
-        /// Builds one cutting order per upload row of the given storage, and posts each order's
+        /// Builds one cutting order per material of the given storage, and posts each order's
         /// lines as its own stock bill at once.
         /// </summary>
         public void Save(List<MatchinesInventoryUploadLog> templist, string FStorageID)
@@ -22,10 +22,10 @@ namespace SM2.BLL
             // lines.
             var list= templist.Where(w => w.StorageID == FStorageID).ToList();
            
-          foreach  (var m in list)
+          foreach  (var m in list.GroupBy(g => g.MaterialID).Select(g => g.First()))
           {
-              // The lines are all rows of the same material within the filtered list, so a
-              // material with n rows is saved n times and its movements are posted n times.
+              // The lines are all rows of the same material within the filtered list, so each
+              // material is taken once, at its first row.
               var lines = SaveMatchinesList(list,m);
               Post(lines);
           }  

@@ -121,6 +121,16 @@ namespace SM2.Tests
             Assert.Equal(2, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) " + posted + " AND L.BASE_UNIT_ID='KG'", new SqlParameter("@ID", id))));
         }
 
+        [Fact]
+        public void UploadedCuttingRowsOfOneMaterialMakeOneOrderPostedOnce()
+        {
+            string m = BllJobTests.NewMaterial();
+            var rows = new[] { "-", "+" }.Select(d => new SM2.BLL.MatchinesInventoryUploadLog { StorageID = "01", MaterialID = m, Direction = d, Qty = 1, BaseQty = 7.85, T = 10, W = 100, L = 1000, OrderSN = "U" + m }).ToList();
+            new SM2.BLL.PRODUCE_MACHINES().Save(rows, "01");
+            Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM PRODUCE_MACHINES WHERE MATERIAL_ID=@M", new SqlParameter("@M", m))));
+            Assert.Equal(2, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM STOCK_BILL_LINE WHERE MATERIAL_ID=@M", new SqlParameter("@M", m))));
+        }
+
         /// <summary>19.4: 领料 of a 10*100*1000 stock row for an order of length 300 takes the row's own size.</summary>
         [Fact]
         public void TakingStockForACuttingKeepsTheStockRowsLengthAndSize()
