@@ -280,6 +280,11 @@ namespace SM2.Tests
                 Click(f, "btnSelectBalance");
                 var g = Ui.Get<DataGridView>(f, "dgv1");
                 Assert.Equal(10d, g["dgvA_BASE_QTY", 0].Value);
+                // A spec sets the dimensions, and clearing it sets them back to 0.
+                Cell(g, 0, "dgvSIZE", "2*30*100");
+                Assert.Equal(30d, g["dgvWIDTH", 0].Value);
+                Cell(g, 0, "dgvSIZE", null);
+                Assert.Equal(0d, g["dgvWIDTH", 0].Value);
                 Cell(g, 0, "dgvB_BASE_QTY", 8d);
                 Assert.Equal("-", g["dgvDCType", 0].Value);
                 Assert.Equal(2d, g["dgvC_BASE_QTY", 0].Value);

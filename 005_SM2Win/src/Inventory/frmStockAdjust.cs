@@ -91,10 +91,10 @@ namespace SM2.Win.Inventory
                 {
                     AddEmptyRow(false);
                 }
-                for (int icol = 0; icol < COLS; icol++)
+                for (int icol = 0; icol < COLS && dgv1.CurrentCell.ColumnIndex + icol < dgv1.ColumnCount; icol++)
                 {
                     // The clipboard block is laid out from the current cell, row by row and column
-                    // by column.
+                    // by column; columns past the grid's last one are left out.
                     dgv1[dgv1.CurrentCell.ColumnIndex + icol, dgv1.CurrentCell.RowIndex + irow].Value = clipboardvalue[irow, icol];
                 }
             }
@@ -455,7 +455,7 @@ namespace SM2.Win.Inventory
             // these columns raises CellValueChanged again, so the conversion below runs.
             if (e.ColumnIndex == dgv1.Columns[dgvSIZE.Name].Index)
             {
-                var str = dgv1[e.ColumnIndex, e.RowIndex].Value.ToString();
+                var str = Convert.ToString(dgv1[e.ColumnIndex, e.RowIndex].Value);
                 double[] sizelist = new double[3];
                 if (str.IndexOf('Φ') > -1 || str.IndexOf('φ') > -1)//圆
                 {
