@@ -113,5 +113,10 @@ WHERE M.MATERIAL_ID IS NULL
         {
             return dal.GetInventoryByWhere(wheresql, sqlParameter);
         }
+
+        public List<STOCK_SUBLEDAGER> GetSubledagerByWhere(string wheresql, params SqlParameter[] sqlParameter)
+        {
+            return dal.GetSubledagerByWhere(wheresql, sqlParameter);
+        }
     }
 }

@@ -98,5 +98,13 @@ namespace SM2.DAL
                 return db.Database.SqlQuery<STOCK_INVENTORY>(sb.ToString(), sqlParameter).ToList();
             }
         }
+
+        public List<STOCK_SUBLEDAGER> GetSubledagerByWhere(string wheresql, params SqlParameter[] sqlParameter)
+        {
+            using (SM2Entities db = new SM2Entities())
+            {
+                return db.Database.SqlQuery<STOCK_SUBLEDAGER>("SELECT * FROM STOCK_SUBLEDAGER WHERE " + wheresql, sqlParameter).ToList();
+            }
+        }
     }
 }

@@ -196,6 +196,17 @@ namespace SM2.Tests
                 Assert.Equal(2, rows.Count);
                 Assert.All(rows, r => Assert.Equal(m, r.Cells["dgvMATERIAL_ID"].Value));
                 Assert.Equal(10, Convert.ToDouble(rows[1].Cells["dgvBASE_BALANCE"].Value));
+
+                // Opened to pick, the selected entry is handed back.
+                var picker = new frmStockSubledager();
+                List<SM2.Model.STOCK_SUBLEDAGER> picked = null;
+                picker.ReturnValue += r => picked = r;
+                picker.Show();
+                var g = Ui.Get<DataGridView>(picker, "dgv1");
+                g.ClearSelection();
+                g.Rows[1].Selected = true;
+                Ui.Get<ToolStripMenuItem>(picker, "selectToolStripMenuItem").PerformClick();
+                Assert.Equal(10, picked.Single().BASE_BALANCE);
             });
         }
 
