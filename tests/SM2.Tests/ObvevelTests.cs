@@ -37,7 +37,7 @@ namespace SM2.Tests
                 Assert.Equal(new[] { "单号", "日期" }, dgv1.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value).ToArray());
                 dgv1.CurrentCell = dgv1.Rows[0].Cells[1];
                 Ui.Call(f, "dgv1_SelectionChanged", dgv1, new DataGridViewCellEventArgs(1, 0));
-                Ui.Find<TextBox>(f, "defStringTxtValue1").Text = "SO01";
+                Ui.Find<TextBox>(f, "defStringTxtValue1").Text = "SO'01";
                 Ui.Find<RadioButton>(f, "defStringCbox2").Checked = true;
                 Ui.Find<Button>(f, "btnAdd").PerformClick();
                 Ui.Find<TextBox>(f, "txtTop").Text = "50";
@@ -46,9 +46,9 @@ namespace SM2.Tests
                 var r0 = got.Single();
                 Assert.Contains("SN LIKE", r0.Sql);
                 Assert.Contains("@SN0", r0.Sql);
-                Assert.Equal("%SO01%", r0.Parameters.Single().Value);
+                Assert.Equal("%SO'01%", r0.Parameters.Single().Value);
                 Assert.Equal(50, r0.ReturnMaxRowCount);
-                Assert.Contains("单号 LIKE %SO01%", f.InputHistory.Single().Description);
+                Assert.Contains("单号 LIKE %SO'01%", f.InputHistory.Single().Description);
                 Assert.False(f.Visible);
             });
         }
@@ -62,7 +62,16 @@ namespace SM2.Tests
                 var f = NewFilterForm(got.Add);
                 Ui.Find<TextBox>(f, "txtTop").Text = "";
                 Ui.Find<Button>(f, "btnEnter").PerformClick();
-                Assert.Equal(new[] { "请设置最大返回行！" }, Ui.Messages.ToArray());
+                Ui.Find<TextBox>(f, "txtTop").Text = "abc";
+                Ui.Find<Button>(f, "btnEnter").PerformClick();
+                // An equals condition with an empty value box is refused.
+                var dgv1 = Ui.Find<DataGridView>(f, "dgv1");
+                dgv1.CurrentCell = dgv1.Rows[0].Cells[1];
+                Ui.Call(f, "dgv1_SelectionChanged", dgv1, new DataGridViewCellEventArgs(1, 0));
+                Ui.Find<RadioButton>(f, "defStringCbox1").Checked = true;
+                Ui.Find<Button>(f, "btnAdd").PerformClick();
+                Assert.Equal(new[] { "请设置最大返回行！", "最大返回行必须不可小于0！", "请输入值！" }, Ui.Messages.ToArray());
+                Assert.Equal(0, Ui.Find<DataGridView>(f, "dgv2").Rows.Count);
                 Assert.Empty(got);
                 Assert.Empty(f.InputHistory);
                 Assert.True(f.Visible);

@@ -189,6 +189,16 @@ namespace Obvevel.Win
                     MessageBox.Show("请选择运算符！");
                     return;
                 }
+                // An equals or range condition with an empty value box would leave its operator
+                // without an operand.
+                string tag = label1.Tag.ToString();
+                if ((cboxGj1.Checked && zdyValue.Text == "")
+                    || (!cboxGj1.Checked && tag == "0" && defStringCbox1.Checked && defStringTxtValue1.Text == "")
+                    || (!cboxGj1.Checked && tag == "3" && defIntCbox1.Checked && (defIntTxtValue1.Text.Trim() == "" || defIntTxtValue2.Text.Trim() == "")))
+                {
+                    MessageBox.Show("请输入值！");
+                    return;
+                }
                 Obvevel.Model.Filter filter = (Obvevel.Model.Filter)binFilter.AddNew();
                 // Set after AddNew, so the new item is already counted. Example: the first filter
                 // gets Id 0.
@@ -211,12 +221,12 @@ namespace Obvevel.Win
                             if (defStringCbox1.Checked)
                             {
                                 filter.OperationSymbol = "=";
-                                filter.Value = Obvevel.Plug.Expand.SQLEncode(defStringTxtValue1.Text);
+                                filter.Value = defStringTxtValue1.Text;
                             }
                             if (defStringCbox2.Checked)
                             {
                                 filter.OperationSymbol = "LIKE";
-                                filter.Value = string.Format("%{0}%", Obvevel.Plug.Expand.SQLEncode(defStringTxtValue1.Text));
+                                filter.Value = string.Format("%{0}%", defStringTxtValue1.Text);
                             }
                             if (defStringCbox3.Checked)
                             {
@@ -404,13 +414,14 @@ namespace Obvevel.Win
         private Obvevel.Model.DataBaseMsSql GetCurrencyFilter()
         {
             // A blank row limit stops here with a message. Zero passes this check, while a
-            // negative number is rejected below.
+            // negative number or text that is no number is rejected below.
             if (string.IsNullOrEmpty(txtTop.Text.Trim()))
             {
                 MessageBox.Show("请设置最大返回行！");
                 return null;
             }
-            if (int.Parse(txtTop.Text) < 0)
+            int top;
+            if (!int.TryParse(txtTop.Text, out top) || top < 0)
             {
                 MessageBox.Show("最大返回行必须不可小于0！");
                 return null;
@@ -552,10 +563,10 @@ namespace Obvevel.Win
             {
                 if (dgv3.CurrentRow != null)
                 {
-                    // The list entry is removed first, then the grid row. Both use the current row
-                    // index, so the two stay aligned.
+                    // The grid is bound to the list, so the entry is removed from the list and the
+                    // grid is then refreshed from it.
                     InputHistory.RemoveAt(dgv3.CurrentRow.Index);
-                    dgv3.Rows.Remove(dgv3.CurrentRow);
+                    binHistory.ResetBindings(false);
                 }
             }
         }
