@@ -150,11 +150,11 @@ namespace SM2.BLL
             // CHECK_START_DATE is the cycle's day of month. Once today has reached it, the cycle
             // starts this month; otherwise it started last month. With day 25 on the 10th,
             // receipts after the 25th of last month are taken. A day the month lacks (e.g. 31)
-            // makes DateTime.Parse throw.
+            // is taken as the month's last day.
             DateTime startMonth = customer.CHECK_START_DATE <= DateTime.Today.Day ? DateTime.Today : DateTime.Today.AddMonths(-1);
             var checkList = inMod.GetListByWhere(where,
                 new System.Data.SqlClient.SqlParameter("@VENDOR_ID", vendorID),
-                new System.Data.SqlClient.SqlParameter("CREATE_TIME", DateTime.Parse(string.Format("{0}-{1}-{2}", startMonth.Year, startMonth.Month, customer.CHECK_START_DATE))),
+                new System.Data.SqlClient.SqlParameter("CREATE_TIME", DateTime.Parse(string.Format("{0}-{1}-{2}", startMonth.Year, startMonth.Month, Math.Min(customer.CHECK_START_DATE, DateTime.DaysInMonth(startMonth.Year, startMonth.Month))))),
                 new System.Data.SqlClient.SqlParameter("@CURRENCY_ID", customer.CURRENCY)
                     );
 

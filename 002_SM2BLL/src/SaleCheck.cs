@@ -277,10 +277,12 @@ namespace SM2.BLL
 
             #region 未对账出库单
             //获取行
+            // A start day the month lacks (e.g. 31) is taken as the month's last day.
+            DateTime startMonth = customerMod.CHECK_START_DATE <= DateTime.Today.Day ? DateTime.Today : DateTime.Today.AddMonths(-1);
             List<SM2.Model.SALE_OUT_LIST_VIEW> SalseOutList = new SALE_OUT().GetList(
                 " IS_REC=0 AND  IS_LOCK='Y' AND CREATE_TIME<@CREATE_TIME AND   CUSTOMER_ID=@CUSTOMER_ID AND CURRENCY_ID=@CURRENCY_ID "
                 , new System.Data.SqlClient.SqlParameter("@CUSTOMER_ID", customerID)
-                , new System.Data.SqlClient.SqlParameter("@CREATE_TIME", DateTime.Parse(string.Format("{0}-{1}-{2}", customerMod.CHECK_START_DATE <= DateTime.Today.Day ? DateTime.Today.Year : DateTime.Today.AddMonths(-1).Year, customerMod.CHECK_START_DATE <= DateTime.Today.Day ?  DateTime.Today.Month  : DateTime.Today.AddMonths(-1).Month, customerMod.CHECK_START_DATE)))
+                , new System.Data.SqlClient.SqlParameter("@CREATE_TIME", DateTime.Parse(string.Format("{0}-{1}-{2}", startMonth.Year, startMonth.Month, Math.Min(customerMod.CHECK_START_DATE, DateTime.DaysInMonth(startMonth.Year, startMonth.Month)))))
                 , new System.Data.SqlClient.SqlParameter("@CURRENCY_ID", customerMod.CURRENCY));
             #endregion
 

@@ -338,7 +338,8 @@ namespace SM2.Tests
         {
             string c = Customer(), m = Material(c, 10);
             Guid outId = Shipment(c, m, 5, 10, true);
-            // only shipments before the customer's check start day (the 1st) are taken
+            // only shipments before the customer's check start day are taken: the 31st, or the last day of a shorter month
+            Db.Scalar("UPDATE BASE_CUSTOMERS SET CHECK_START_DATE=31 WHERE ID=@ID", new SqlParameter("@ID", c));
             Db.Scalar("UPDATE SALE_OUT SET CREATE_TIME=@T WHERE ID=@ID", new SqlParameter("@T", DateTime.Today.AddDays(1 - DateTime.Today.Day).AddDays(-3)), new SqlParameter("@ID", outId));
             Ui.Run(() =>
             {
