@@ -209,6 +209,12 @@ namespace SM2.Tests
                 Ui.OnDialog<frmProduceMatchines>(d => { opened = d.InputID; d.Close(); });
                 Ui.Call(l, "back", null, EventArgs.Empty);
                 Assert.Equal(order.ID, opened);
+                // On an empty list it opens nothing.
+                var empty = new frmSaleOrderListView { InputWhereStr = "1=0" };
+                empty.Show();
+                opened = Guid.Empty;
+                Ui.Call(empty, "back", null, EventArgs.Empty);
+                Assert.Equal(Guid.Empty, opened);
 
                 var f = new frmProduceMatchines { InputID = order.ID };
                 f.Show();

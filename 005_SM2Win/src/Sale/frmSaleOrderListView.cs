@@ -447,6 +447,7 @@ namespace SM2.Win.Sale
         private void back(object sender, EventArgs e)
         {
             if (!Helper.CheckRight("MP302")) { return; }
+            if (dgv1.CurrentCell == null) { return; }
             Win.Produce.frmProduceMatchines frm = new Win.Produce.frmProduceMatchines();
             // This uses the current row only, not the selection.
             frm.InputID = (Guid)dgv1[this.dgvID.Name, dgv1.CurrentCell.RowIndex].Value;
