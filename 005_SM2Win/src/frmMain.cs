@@ -85,7 +85,12 @@ namespace SM2.Win
                 {
                     var dt1 = SM2.BLL.Helper.GetDataSet(item.CMD).Tables[0];
                     if (dt1.Rows.Count > 0)
+                    {
+                        // The timer waits while the window is open, so windows do not stack up.
+                        time.Stop();
                         new Form1() { Text = item.NAME, InputDb = dt1 }.ShowDialog();
+                        time.Start();
+                    }
                 };
                 time.Start();
             }
