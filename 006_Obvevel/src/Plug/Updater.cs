@@ -20,7 +20,7 @@ namespace Obvevel.Plug
         public static bool Check(string updaterUrl,int AppId) {
             if (!updaterUrl.Contains("://"))
             {
-                updaterUrl = string.Format("http://updates.example/webpublic/" + updaterUrl);
+                updaterUrl = string.Format("https://updates.example/webpublic/" + updaterUrl);
             }
             Obvevel.Model.Updater updater = GetUpdaterInfo(updaterUrl);
             if (updater != null) {
@@ -42,7 +42,7 @@ namespace Obvevel.Plug
         public static Obvevel.Model.Updater GetUpdaterInfo(string updaterUrl) {
             if (!updaterUrl.Contains("://"))
             {
-                updaterUrl = string.Format("http://updates.example/webpublic/" + updaterUrl);
+                updaterUrl = string.Format("https://updates.example/webpublic/" + updaterUrl);
             }
             Obvevel.Model.Updater model = null;
             try
@@ -84,7 +84,7 @@ namespace Obvevel.Plug
         {
             if (!updaterUrl.Contains("://"))
             {
-                updaterUrl = string.Format("http://updates.example/webpublic/" + updaterUrl);
+                updaterUrl = string.Format("https://updates.example/webpublic/" + updaterUrl);
             }
             Obvevel.Model.Updater updater = Updater.GetUpdaterInfo(updaterUrl);
             if (updater != null)
