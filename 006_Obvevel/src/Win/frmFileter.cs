@@ -189,8 +189,8 @@ namespace Obvevel.Win
                     MessageBox.Show("请选择运算符！");
                     return;
                 }
-                // An equals or range condition with an empty value box would leave its operator
-                // without an operand.
+                // A custom, equals or range condition with an empty value box would leave its
+                // operator without an operand.
                 string tag = label1.Tag.ToString();
                 if ((cboxGj1.Checked && zdyValue.Text == "")
                     || (!cboxGj1.Checked && tag == "0" && defStringCbox1.Checked && defStringTxtValue1.Text == "")
