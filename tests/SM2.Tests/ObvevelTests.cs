@@ -41,6 +41,7 @@ namespace SM2.Tests
                 Ui.Find<RadioButton>(f, "defStringCbox2").Checked = true;
                 Ui.Find<Button>(f, "btnAdd").PerformClick();
                 Ui.Find<TextBox>(f, "txtTop").Text = "50";
+                Ui.Find<TextBox>(f, "txtSet1").Text = "";
                 Ui.Find<Button>(f, "btnEnter").PerformClick();
 
                 var r0 = got.Single();

@@ -527,8 +527,10 @@ namespace Obvevel.Win
                 InputHistory = new List<Model.HistoryFiter>();
             }
             // The limit is checked before adding and removes only the oldest entry. Example: limit
-            // 20 with 20 entries removes one and adds one, leaving 20.
-            if (InputHistory.Count >= int.Parse(txtSet1.Text))
+            // 20 with 20 entries removes one and adds one, leaving 20. A box left empty sets no
+            // limit.
+            int limit;
+            if (int.TryParse(txtSet1.Text, out limit) && InputHistory.Count > 0 && InputHistory.Count >= limit)
             {
                 InputHistory.RemoveAt(0);
             }
