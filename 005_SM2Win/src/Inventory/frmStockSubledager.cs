@@ -193,7 +193,8 @@ namespace SM2.Win.Inventory
                     paraId.Add("@v" + i);
                     paras.Add(new SqlParameter("@v" + i, dgv1.SelectedRows[i].Cells["dgvID"].Value.ToString()));
                 }
-                ReturnValue(bll.GetSubledagerByWhere(string.Format("ID IN ( {0} )", string.Join(",", paraId)), paras.ToArray()));
+                if (paraId.Count > 0)
+                    ReturnValue(bll.GetSubledagerByWhere(string.Format("ID IN ( {0} )", string.Join(",", paraId)), paras.ToArray()));
                 this.Close();
             }
         }
